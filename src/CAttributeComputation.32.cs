@@ -1,0 +1,17 @@
+using Types;
+using DeviceDriver.Types;
+using DeviceDriver.Attributes;
+using DeviceDriver.AttributeHandling;
+using DeviceDriver.Parameters;
+
+namespace DeviceDriver.AttributeComputation
+{
+	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
+	{
+		/// <summary>
+		/// Source of every parameter value read by the handling computations in this class; each
+		/// read passes the same online or offline index the attribute is being computed for.
+		/// </summary>
+		private DeviceDriver.DeviceInteraction.CProducerConsumer m_DeviceInteraction;
+	}
+}

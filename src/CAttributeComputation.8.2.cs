@@ -1,0 +1,38 @@
+namespace DeviceDriver.AttributeComputation
+    {
+    public partial class CAttributeComputation
+        {
+        /// <summary>
+        /// Computes and publishes the handling of this parameter for idx. Each read uses that idx.
+        /// </summary>
+        private static void StartCompute_attrIdx_CorTB_0_PARAM58_SYSPARADENSITYDAMPING_cil_handling_attr(CAttributeComputation me,
+            DeviceDriver.Types.eAttributeIdx attr,
+            global::Types.eOnOfflineIdx idx)
+            {
+            // Read-only needs a download starting, or an HMI lock at either level together with
+            // (DS state 0, or write lock 1 with the local bit set). For example, write lock 1
+            // outside local mode with the display locked gives Local.
+            if (((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)                                                   // param DS state == 0
+            || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 )                                                     // RB write locked
+                && ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (int)DeviceDriver.Types.eCorTB_0_PARAM5_MODE_BLK2_ACTUAL.ModeBlk2ActualBit_Local_selected) != 0)) // in local mode
+                && ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int)DeviceDriver.Types.eDisplayTB_0_PARAM12_HMISTATELOCKING.Locked_by_HMI_HI)
+                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int)DeviceDriver.Types.eDisplayTB_0_PARAM12_HMISTATELOCKING.Locked_by_HMI))
+                     // locked by HMI
+                || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)DeviceDriver.Types.eDTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE.start_downloading)
+                )
+                {
+                // Handling == Local_readonly
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local_readonly;
+                }
+            else
+                {
+                // Handling == Local
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local;
+                }
+            // FlagInit is cleared only once a handling value exists, before observers are told.
+            me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.eAttrFlags.FlagInit);
+            // Observers are notified whether or not the value changed.
+            me.AttributeInformObservers(attr, idx);
+            }
+        }
+    }
