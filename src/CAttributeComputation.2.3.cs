@@ -1,11 +1,8 @@
 using log4net;
 using DeviceDriver.Types;
 using Types;
-using Debugger;
-using SpecificApplicationInterface;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.SpecificApplicationInterface;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -8,7 +8,6 @@ namespace DeviceDriver.AttributeComputation
     using log4net.Config;
     using global::Types;
     using DeviceDriver.Types;
-    using CWBaseDefinitions;
 
 
     // [BEGIN SOURCE CODE Application_STL_Constants:Globals]
@@ -358,21 +357,6 @@ namespace DeviceDriver.AttributeComputation
         // [BEGIN SOURCE CODE Application_STL_Variables:Globals]
         // [BEGIN SOURCE CODE Application_STL_Variables:Thread]
 
-        private static readonly log4net.ILog log = LogManager.GetLogger(
-                    System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType);
-		/// <summary>
-		/// This is read once at type load, so changing the log4net level later does not turn these
-		/// debug lines on or off.
-		/// </summary>
-		private static readonly bool isDebugEnabled = log.IsDebugEnabled;
-
-        // static class members
-        private static readonly eParamIdx [] RequiredForCompute;
-        /// <summary>
-        /// This array is indexed by (int)eAttributeIdx. Each entry's RequiredForCompute Low..High
-        /// range indexes into the RequiredForCompute array above.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const;
 		// [END USER CODE:ctor]
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Threading;
-using Debugger;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeIdTable;

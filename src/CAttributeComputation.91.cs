@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using Types;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Subscription;
 using log4net;
 
 
@@ -15,75 +14,6 @@ namespace DeviceDriver.AttributeComputation {
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {
 
 		//-------------------------------
-
-		private static readonly log4net.ILog log = 
-            log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
-		/// <summary>
-		/// The debug level is read once, when the type is initialised. Turning debug logging on
-		/// later through log4net configuration does not enable the guarded Debug calls in this
-		/// class.
-		/// </summary>
-		private static readonly bool isDebugEnabled = log.IsDebugEnabled;
-
-		#region class-internal data-structures, defined by TARGET framework:  RequiredForCompute[], DependendAttributes[], ParamDependendAttributes[]:
-
-		/// <summary>
-		/// <code>RequiredForCompute</code> refers to each <code>AttributeComputeElement</code>, which 
-		/// parameters/attributes are <code>required</code> for the computation of this particular
-		/// attribute Element. 
-		/// 
-		/// This is needed <code>per Attribute</code>, thus, <code>RequiredForCompute</code> can be 
-		/// pictured as an array addiresses by an attribute.
-		/// </summary>
-		private static readonly Types.eParamIdx[] RequiredForCompute;
-
-		/// <summary>
-		/// refers to each <code>AttributeComputeElement</code>. It is needed to store the 
-		/// <code>DependendAttributes</code> of each Element. The table <code>DependendAttributes</code> is
-		/// used in <code>tAttributeFlags</code> for uptodateness handling: <br/><br/>
-		///  - if an attribute <code>attr</code> changes (is computed), then other attributes may depend
-		///    on it, so they become 'dirty' 
-		/// (need recomputation). We store this situation by propagating the <code>dirty</code> flag from the
-		/// computed attriubte to all dependent <code>AttributeComputeElements</code> <br/>
-		/// <note>
-		/// Currently a change of a parameter leads to a recomputation of the 'dependend attribute' but not 
-		/// to a notification of the user! A notification is triggerd only if all required observer-attributes change.
-		/// </note>
-		/// 
-		/// The design of the table <code>DependendAttributes</code> is a 1:1 copy of the 
-		/// <code>RequiredForCompute</code> table, but theoretically, these tables could be independent
-		/// from each other!
-		/// </summary>
-		private static readonly Types.eAttributeIdx[] DependendAttributes;
-
-		/// <summary>
-		/// In a subscription, for UI updates etc. we observer mainly parameters, not attributes. Thus,
-		/// an index structure is needed for each parameter to get all attributes which depend on this parameter.
-		/// 
-		/// In fact we need to build an 'inverse-of-RequiredForCompute' beacuse the RequiredForCompute relation
-		/// is only a 'stricly ascending' function, given an attribute, the required parameter can be determined,
-		/// but not the other way around. 
-		/// 
-		/// Thus, <code>tDependendAttributes</code> contains a 'sub-array' within <code>DependendAttributes[]</code>.
-		/// <code>ParamDependendAttributes[param-idx].Idx</code> specifies the lower bound of the sub-array, 
-		/// and <code>ParamDependendAttributes[param-idx].Num</code> the length of the sub-array.
-		/// 
-		/// <code>ParamDependendAttributes</code> is keens of a sparse array: (1) not all table entries are
-		/// actually used (müssen) (2) if the range contains multiple used entries, then they are not sorted.
-		/// </summary>
-		private static readonly Types.tDependendAttributes[] ParamDependendAttributes;
-
-		#endregion
-
-		#region compile-time constant  Attribute_const[AttributeIdx_Last], but array instances per AttributeIdx
-
-		/// <summary>
-		/// For each Attribute there exist a set of constant data, stored in table <code>Attribute_const</code>
-		/// and a set of instance data, stored in table <code>Attribute[]</code>.
-		/// </summary>
-		internal static readonly Types.tAttribute_const[] Attribute_const;
-
-		#endregion
 
 			#region  field-implementation of AttributeComputation, Attribute() Table and Observe()/ Dirty topological sorting
 
@@ -214,7 +144,7 @@ namespace DeviceDriver.AttributeComputation {
 				// selectable bit flips. So redundant notifications never count twice.
 				global::Types.tParamFlags intersectFlags     = (isFlagSet ? (oldParamFlags | modifiedParamFlags) : (oldParamFlags & ~modifiedParamFlags));
 				global::Types.tParamFlags modifiedParamFlagsChanged = oldParamFlags ^ intersectFlags;
-				bool isOfflineCollection = (global::Types.eOnOfflineIdx.Online == OnOffl);
+				bool isOfflineCollection = (global::Types.eOnOfflineIdx.Offline == OnOffl);
 				bool isPanelOfflineOnlineCompatible = ((oldParamFlags & global::Types.tParamFlags.notPanelOfflineOnlineCompatible) == 0);
 				bool increment;
 				bool decrement;

@@ -1,13 +1,7 @@
-using ActiveScope;
 using DeviceDriver.DebuggerLayer;
-using FFDD_2;
 using log4net;
 using System.Collections.Concurrent;
 using System.Xml.Serialization;
-using DeviceDriver.Environment;
-using DeviceDriver.ScriptInterface;
-using SDC.Library;
-using DeviceDriver_Interfaces.AttributeComputation;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -11,23 +11,14 @@ namespace DeviceDriver.AttributeComputation
 
 	using System;
 
-	using FF;
-
 	using global::Types;
 	using DeviceDriver.Types;
 	using DeviceDriver.DeviceInteraction;
-	using DeviceDriver.GUI;
+	using DeviceDriver.DebuggerLayer;
 
 
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		private static readonly log4net.ILog log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
-		/// <summary>
-		/// The debug flag is read once when the class loads. Later log4net level changes do not
-		/// affect these guards, which skip building the log strings.
-		/// </summary>
-		private static readonly bool isDebugEnabled = log.IsDebugEnabled;
-
 		private const string _strGetODResult = "__DDC_ADDONS.0.__DDC__GETODRESULT";
 		private const string _strGetODMessage = "__DDC_ADDONS.0.__DDC__GETODMESSAGE";
 		private const string _strDataSetState = "__DDC_ADDONS.0.__DDC__DATASETSTATE";
@@ -413,12 +404,6 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static readonly DeviceDriver.Types.tUnitRelationCondCompute[] UnitRelationCondFct;
 
-		/// <summary>
-		/// This static table is indexed by the same (int)eAttributeIdx as the per-instance
-		/// Attribute array. It holds data shared by all instances, such as the StartCompute
-		/// delegate used to run a method.
-		/// </summary>
-		internal static readonly DeviceDriver.Types.tAttribute_const[] Attribute_const;
 		internal DeviceDriver.Types.tUnitRelationCondCompute AttributeUnitRelCondFct (DeviceDriver.Types.eAttributeIdx attr)
 		{
 			DeviceDriver.Types.tUnitRelationCondCompute condfct = null;

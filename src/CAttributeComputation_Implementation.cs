@@ -4,10 +4,8 @@ using DeviceDriver.Types;
 using Types;
 using log4net;
 using DeviceDriver.DeviceInteraction;
-using Debugger;
-using SpecificApplicationInterface;
+using DeviceDriver.DebuggerLayer;
 using DeviceDriver.AttributeIdTable;
-using DeviceDriver.SpecificApplicationInterface;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -64,7 +62,7 @@ namespace DeviceDriver.AttributeComputation
         /// installs the commands used to connect to the device
         /// and to configure the communication
         /// </summary>
-        public void StartAttributeComputation(CProducerConsumer pDevInteraction,
+        public void StartAttributeComputation(DeviceDriver.DeviceInteraction.CProducerConsumer pDevInteraction,
             IDebuggerLayer pDebuggerLayer,
             CSDKModule pSDKModule)
         {
@@ -79,6 +77,7 @@ namespace DeviceDriver.AttributeComputation
             CDeviceDriver.Assert(true, "private/public ParamFlags do collide", log);
 
             m_DeviceInteraction = pDevInteraction;
+            m_DeviceInteraction.AttributeComputationProdCons = this;
             m_DebuggerLayer = pDebuggerLayer;
             m_SDKModule = pSDKModule;
             m_ActionsComputation = new CActionsComputation((CProducerConsumer)this, true);

@@ -5,7 +5,6 @@ using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeIdTable;
 using log4net;
 using System.Diagnostics;
-using Debugger;
 using Types;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,5 +1,4 @@
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver_Interfaces.AttributeComputation;
 using log4net;
 using log4net.Core;
 using System;

@@ -1,6 +1,5 @@
 using DeviceDriver.DebuggerLayer;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver_Interfaces.AttributeComputation;
 using log4net;
 using log4net.Core;
 using System;
@@ -63,7 +62,7 @@ namespace DeviceDriver.AttributeComputation
     {
       bool threadCrashed = false;
       string crashErrorStr = string.Empty;
-      log4net.CStack ndcStack = log4net.ThreadContext.Stacks["NDC"].Push(m_AttributeComputation.SDKModule.DTMInstanceID);
+      IDisposable ndcStack = log4net.ThreadContext.Stacks["NDC"].Push(m_AttributeComputation.SDKModule.DTMInstanceID);
       try // ComputeThread()
       {
         while (true)

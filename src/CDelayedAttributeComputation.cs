@@ -3,7 +3,6 @@ using log4net;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using DD_SharedTypes;
 
 namespace DeviceDriver.AttributeComputation
 {

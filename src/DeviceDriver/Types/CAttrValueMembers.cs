@@ -1,8 +1,4 @@
 using DeviceDriver;
-using DeviceDriver.Interfaces;
-using DeviceDriver.Constants;
-using DeviceDriver.Exceptions;
-using DeviceDriver.Utilities;
 
 
 

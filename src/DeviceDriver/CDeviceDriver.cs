@@ -1,0 +1,44 @@
+using System;
+using log4net;
+
+namespace DeviceDriver
+{
+	/// <summary>
+	/// The device driver: the class the frame application talks to.
+	/// </summary>
+	public partial class CDeviceDriver
+	{
+		/// <summary>
+		/// What the attribute computation is doing now.
+		/// </summary>
+		public enum eExecutionMode
+		{
+			ConstructedNotStartedMode,
+			NormalRunningMode,
+			MethodExecutionMode,
+			IdentCheckMode
+		}
+
+		/// <summary>
+		/// Reports a breached condition; execution goes on.
+		/// </summary>
+		internal static void Assert(bool condition, string message, ILog log)
+		{
+			if (!condition)
+				log.Error("Assertion failed: " + message);
+		}
+
+		internal static void Fail(string message, ILog log)
+		{
+			log.Error("Failure: " + message);
+		}
+
+		/// <summary>
+		/// The last resort when even the log fails: the process's error output.
+		/// </summary>
+		internal static void WriteEventLog(string source, Exception e)
+		{
+			Console.Error.WriteLine(source + ": " + e);
+		}
+	}
+}

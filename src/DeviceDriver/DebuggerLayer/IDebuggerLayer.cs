@@ -1,0 +1,9 @@
+namespace DeviceDriver.DebuggerLayer
+{
+	/// <summary>
+	/// The debugger link of the frame. The engine only keeps the reference.
+	/// </summary>
+	public interface IDebuggerLayer
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Types
+{
+	/// <summary>
+	/// An octet-string parameter value.
+	/// </summary>
+	public interface IParamValueStringOctet
+	{
+	}
+}
