@@ -79,7 +79,15 @@ namespace DeviceDriver.DeviceInteraction
 			DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM6_BLOCK_ERR, DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES
 		};
 		internal static readonly DeviceDriver.Types.eParamIdx[] CAttrValueUnsignedInteger1 = {
-			DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM31_MAX_NOTIFY
+			DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM31_MAX_NOTIFY,
+			DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM12_DEV_REV
+		};
+		// the device identity, which the DD methods and GetOD read as unsigned numbers
+		internal static readonly DeviceDriver.Types.eParamIdx[] CAttrValueUnsignedInteger2 = {
+			DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM11_DEV_TYPE
+		};
+		internal static readonly DeviceDriver.Types.eParamIdx[] CAttrValueUnsignedInteger4 = {
+			DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM10_MANUFAC_ID
 		};
 	}
 }
