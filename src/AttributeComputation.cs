@@ -1,22 +1,5 @@
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.Backend;
-using DeviceDriver.Communication;
-using DeviceDriver.Operation;
-using DeviceDriver.RemoteObjects;
-using DeviceDriver.DebugSupport;
-using DeviceDriver.Operation.BatchDownload;
-using DeviceDriver.UserInteraction;
-using DeviceDriver.Exceptions;
-using DeviceDriverAccess.CommunicationObjects;
-using DeviceDriver.Frame;
-using DeviceDriver.Frame.ProfibusDP;
-using DeviceDriver.Frame.HART;
-using DeviceDriver.Frame.Profibus;
-using DeviceDriver.Frame.Foundation;
-using DeviceDriver.Frame.PROFINET;
-using DeviceDriver.Frame.EthernetPhysicalLayer;
-using DeviceDriver.Frame.BACNET;
 
 using DeviceDriver.DeviceInteraction;
 

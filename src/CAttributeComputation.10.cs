@@ -1,7 +1,5 @@
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.Components;
-using EDDDeviceDriverBase;
 using DeviceDriver.DeviceInteraction;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,8 +1,5 @@
-using Codes.Calrito.FieldCare.Drv;
-using DevicePresentation;
 using DeviceDriver;
 using DeviceDriver.Types;
-using DeviceDriver.DataInterface;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeComputation;
 using _Types = global::Types;

@@ -1,15 +1,8 @@
-using Utilities;
 using Types;
 
 
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Parameters;
-using DeviceDriver.Attributes;
-using DeviceDriver.DataKnowledge;
-using DeviceDriver.DeviceMethods;
-using CommunicationDriver.SDKWrapper;
-using DDApplication;
 
 namespace DeviceDriver.AttributeComputation
 {

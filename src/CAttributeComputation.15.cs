@@ -1,13 +1,6 @@
-using Common;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.HMIBase;
-using DeviceDriver.HMIRecipe;
-using DeviceDriver.UploadDownload;
-using DeviceDriver.Exception;
-using DeviceDriver.Tracing;
 using DeviceDriver.DeviceInteraction;
-using DTMComputations;
 
 namespace DeviceDriver.AttributeComputation
 {

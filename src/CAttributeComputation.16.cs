@@ -1,5 +1,4 @@
 using Types;
-using DeviceDriver.CommonTypes;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation

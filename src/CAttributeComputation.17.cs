@@ -1,12 +1,7 @@
-using System.Windows.Forms;
 using Types;
 using DeviceDriver.Types;
 using DeviceDriver;
 using DeviceDriver.DeviceInteraction;
-using CommonElements;
-using Valrorex.ResolveFFVariables;
-using Valrorex.AttributeComputation_Dependency;
-using SDKTYPELIBLib;
 
 // === Code: Main type and start calculation functions === //
 namespace DeviceDriver.AttributeComputation

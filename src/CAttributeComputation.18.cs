@@ -1,14 +1,7 @@
 using DeviceDriver;
-using DeviceDriver.DDUtilities;
-using DeviceDriver.FFAssertUtilities;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using DebuggerLayer;
 using Types;
-using DDDLInterpreterWrappers;
-using DeviceDriver.DeviceData;
-using CommunicationLayerInterface;
-using DeviceDriver.CommLayerWrapper;
 
 namespace DeviceDriver.AttributeComputation
 {

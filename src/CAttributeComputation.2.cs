@@ -1,7 +1,6 @@
 using DeviceDriver;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeComputation;
-using Itp;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,13 +1,10 @@
 using System;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using DeviceServer.Common;
-using Log;
 
 #if PROTOCOL_HART
 using Types;
 #else
-using devDriver.Types;
 #endif
 
 namespace DeviceDriver.AttributeComputation

@@ -1,23 +1,9 @@
-using DDAccess = DeviceDriverAccess;
 
-using Workarounds;
 
-using GlobalConstants = Types.GlobalConstants;
-using eAttributeQualityFlags = Types.eAttributeQualityFlags;
-using eBOOL = Types.eBOOL;
-using eConversionResult = Types.eConversionResult;
-using eDeviceValueStatus = Types.eDeviceValueStatus;
-using eGeneralModelResult = Types.eGeneralModelResult;
 using eHandling = Types.eHandling;
-using eMAC = Types.eMAC;
 using eOnOfflineIdx = Types.eOnOfflineIdx;
-using eParamValueClipping = Types.eParamValueClipping;
-using ePluginEditMode = Types.ePluginEditMode;
-using ePluginMode = Types.ePluginMode;
 using tAttributeFlags = Types.tAttributeFlags;
-using tDevValValueUnion = Types.tDevValValueUnion;
 
-using ValueConversion;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,7 +1,6 @@
 using Types;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DeviceInteractionServices; //Methoden von DeviceInteraction
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -2,7 +2,6 @@ using System.Xml.XPath;
 using Types;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.CommfunctionalityBase;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,6 +1,4 @@
 using DeviceDriver.Types;
-using DeviceDriver.DebugOutput;
-using DeviceDriver.AttributeObserver;
 using DeviceDriver.DeviceInteraction;
 using Types;
 

@@ -3,11 +3,6 @@ using System.Diagnostics.Contracts;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using Types;
-using Resources;
-using DebugLayer;
-using DDEnums;
-using DDNumConst;
-using DDAddons;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,11 +1,8 @@
-using DeviceDriver.DataModel;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 
 using Types;
 
-using DeviceDriverAccess;
-using BlockOffsets = DT_PRINOZO_1051_0301_ModuleBase.clsBlockOffsets;
 
 namespace DeviceDriver.AttributeComputation
 {	

@@ -5,7 +5,6 @@ using Types;
 using DeviceDriver;
 
 using DeviceDriver.Types;
-using DeviceDriver.Errors;
 
 using DeviceDriver.DeviceInteraction;
 

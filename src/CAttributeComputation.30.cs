@@ -1,10 +1,8 @@
 using DeviceDriver;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Exceptions;
 using DeviceDriver.Types;
 using DeviceDriver;
-using BasetypesRangeChecker;
 using Types;
     namespace DeviceDriver.AttributeComputation
     {

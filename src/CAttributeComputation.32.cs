@@ -1,8 +1,5 @@
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.Attributes;
-using DeviceDriver.AttributeHandling;
-using DeviceDriver.Parameters;
 
 namespace DeviceDriver.AttributeComputation
 {

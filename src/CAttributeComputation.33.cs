@@ -1,11 +1,7 @@
-using CommonTypes;
 using Types;
-using TypeEnumConversion;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.CCwType_library;
-using DeviceDriverAccess;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,6 +1,5 @@
 using DeviceDriver;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DeviceRequests;
 using DeviceDriver.Types;
 using Types;
 

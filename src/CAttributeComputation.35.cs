@@ -2,8 +2,6 @@ using Types;
 using DeviceDriver.Types;
 
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.AttributeManagement;
-using DeviceDriver.XML;
 
 namespace DeviceDriver.AttributeComputation
 {

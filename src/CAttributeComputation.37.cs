@@ -1,7 +1,5 @@
-using RTS.Utils;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Utils;
 using Types;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,15 +1,8 @@
 namespace DeviceDriver.AttributeComputation {
 	using DeviceDriver.Types;
-	using DeviceDriver.AttrValues;
-	using DeviceDriver.Attributes;
-	using DeviceDriver.DeviceParameters;
 	using DeviceDriver.DeviceInteraction;
-	using DeviceDriver.DebugMaintenance;
-	using DeviceDriver.ErrorHandling;
 
 	using Types;
-	using AttrValue;
-	using Debugging;
 
 	using eOnOfflineIdx = global::Types.eOnOfflineIdx;
 	using tAttributeFlags = global::Types.tAttributeFlags;

@@ -1,16 +1,8 @@
-using PZSysTypes;
-using ResourceManagement;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.StorageLayer;
-using DeviceDriver.General;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeComputation;
-using ClientInterfaces;
-using ephasedefs;
 
-using General;
-using CWBaseDefinitions;
 
 
 namespace DeviceDriver.AttributeComputation 

@@ -1,5 +1,4 @@
 using Types;
-using CWBaseDefinitions;
 using DeviceDriver;
 using DeviceDriver.Types;
 

@@ -4,32 +4,16 @@ namespace DeviceDriver.AttributeComputation
 {
 	using eParamIdx = DeviceDriver.Types.eParamIdx;
     using eAttributeIdx = DeviceDriver.Types.eAttributeIdx;
-    using eParamListIdx = DeviceDriverAccess.DDAStructAccessor.eParamListIdx;
-    using eIdOfCountable1 = DeviceDriverAccess.DDAStructAccessor.eIdOfCountable1;
-    using eIdRelevant = DeviceDriverAccess.DDAStructAccessor.eIdRelevant;
-    using eMenuItemIdx = DeviceDriverAccess.DDAStructAccessor.eMenuItemIdx;
 
-    using CParamValue = DeviceDriver.Types.CParamValue;
     using CAttrValue = DeviceDriver.Types.CAttrValue;
-    using tScope = DeviceDriver.Types.tScope;
     using tAttributeFlags = global::Types.tAttributeFlags;
 
     using CAttrValueEnum1 = DeviceDriver.Types.CAttrValueEnum1;
     using CAttrValueEnum2 = DeviceDriver.Types.CAttrValueEnum2;
-    using CAttrValueVariant = DeviceDriver.Types.CAttrValueVariant;
-    using CAttrValueVariant1 = DeviceDriver.Types.CAttrValueVariant1;
-    using CAttrValueVariant2 = DeviceDriver.Types.CAttrValueVariant2;
-    using CAttrValueEnhEnum = DeviceDriver.Types.CAttrValueEnhEnum;
-    using eAttrRequestsAccSelection = DeviceDriver.Types.eAttrRequestsAccSelection;
     using CAttrValueBitEnum1 = DeviceDriver.Types.CAttrValueBitEnum1;
-    using CAttrValueCollection1 = DeviceDriver.Types.CAttrValueCollection1;
     using CAttrValueHandling = DeviceDriver.Types.CAttrValueHandling;
-    using eParamListSource = DeviceDriver.Types.eParamListSource;
 
-    using m_ParamValue = DeviceDriver.Variable.CElementaryVariableValue_WithDependencyAndListClient;
-    using m_AttrValue = DeviceDriver.Variable.CElementaryVariableValue_WithDependencyAndListClient;
 
-    using pCorrectedVariableValue_WithDependencyAndListClient = DeviceDriver.Variable.pCorrectedVariableValue_WithDependencyAndListClient;
 
 
 

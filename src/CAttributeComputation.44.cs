@@ -1,7 +1,5 @@
 using Types;
-using Error;
 using DeviceDriver.Types;
-using DeviceDriver.TableEntries;
 
 namespace DeviceDriver.AttributeComputation
 {

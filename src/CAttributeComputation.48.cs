@@ -1,6 +1,4 @@
 using DeviceDriver.Types;
-using DeviceDriver.AttributeComputation.Function.Api;
-using DeviceDriver.AttributeComputation.Function.Libm;
 using Global = global::Types;
 
 namespace DeviceDriver.AttributeComputation

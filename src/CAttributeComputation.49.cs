@@ -1,15 +1,7 @@
 using	Microsoft.Win32;
-using	WutilToc;
-using	WLib;
-using	WDebugLayer;
 using	Types;
-using	DeviceDriver.InterfaceSDKLayer;
-using	DeviceDriver.DeviceAccess;
 using	DeviceDriver.DeviceInteraction;
-using	DeviceDriver.Devices;
-using	DeviceDriver.MethodExecution;
 using	DeviceDriver.Types;
-using  DeviceDriver.AttributeComputation.EDD;
 namespace DeviceDriver.AttributeComputation
 {
 	#region Class CAttributeComputation

@@ -1,7 +1,5 @@
 using Types;
-using DataClasses;
 using DeviceDriver.Types;
-using CommunicationProtocols;
 using DeviceDriver.DeviceInteraction;
 
 #pragma warning disable CS0162

@@ -1,9 +1,6 @@
 using System.Diagnostics;
 using System.Reflection;
 using DeviceDriver;
-using DeviceDriver.DeviceAccessLayer;
-using DeviceDriver.DeviceAccessLayer.FieldBus;
-using DeviceDriver.DeviceAccessLayer.FIP;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeComputation;

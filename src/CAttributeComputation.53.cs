@@ -6,9 +6,7 @@ namespace DeviceDriver.AttributeComputation
 	using global::Types;
 	using AttributeIdTable;
 	using DeviceInteraction;
-	using LIB;
 
-	using UpDownloadStrategy;
 
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{

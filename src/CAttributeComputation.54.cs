@@ -1,7 +1,4 @@
 using Types;
-using BlockInstance;
-using PluginBaseApi;
-using DDEditor_Communication;
 using DeviceDriver;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeIdTable;

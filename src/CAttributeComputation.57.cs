@@ -5,10 +5,6 @@ namespace DeviceDriver.AttributeComputation
 	using DeviceDriver.DeviceInteraction;
 	using Types;
 	using DeviceDriver.AttributeIdTable;
-	using CABC_Types;
-	using CABC_VariableAccess;
-	using DevicePicture;
-	using CABC_CRC;
 	
 	using eOnOfflineIdx = global::Types.eOnOfflineIdx;
 	using tAttributeFlags = global::Types.tAttributeFlags;

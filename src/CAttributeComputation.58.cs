@@ -1,15 +1,7 @@
 using System;
 using DeviceDriver.Types;
-using DeviceDriver.AttributeCollection;
 using DeviceDriver.AttributeIdTable;
-using DeviceDriver.SimActComposAndParIdTables;
-using DeviceDriver.ScriptMethods;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.ParamIdTable;
-using DeviceDriver.CommObject;
-using DeviceDriver.StringLabelsTable;
-using DeviceDriver.ScriptMethods.StandardLibrary;
-using PM=DeviceDriver.ParamIdTable.CParamIdTable;
 using AM=DeviceDriver.AttributeIdTable.CAttributeIdTable;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,12 +1,6 @@
 using System;
 using Types;
 using DeviceDriver;
-using DDContainer;
-using AMS;
-using AttributeDB;
-using EDDInterface;
-using DeviceFileManager;
-using FileManagerErr;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeIdTable;

@@ -10,10 +10,7 @@ namespace DeviceDriver.AttributeComputation
     using CommonTypes = global::Types;
     using DATypes = DeviceDriver.Types;
     using DeviceDriver.AttributeIdTable;
-    using DeviceDriver.AttributeLinkInfo;
     using DeviceDriver.DeviceInteraction;
-    using DeviceDriver.Diagnostics;
-    using DeviceDriver.AttributeIdTypeTable;
 
     public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods  
     {

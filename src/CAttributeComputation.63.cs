@@ -1,16 +1,6 @@
 using System;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DevProt;
-using DeviceDriver.Prefetching;
-using Dsu.Common;
-using DevCfg.IDeviceStructure;
-using Dsu.Common.Utilities.ExtendedAttributes;
-using Dsu.Driver;
-using Ddms = Dsu.Driver.Interfaces.Ddms;
-using CfgExceptionTI = Dsu.Common.Utilities.Ddms.ConfigException;
-using Dsu.Common.Communication.Interfaces;
-using DeviceDriver.ProfibusCommunication;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,4 +1,3 @@
-using Storage;
 using DeviceDriver.Types;
 using Types;
 namespace DeviceDriver.AttributeComputation

@@ -1,63 +1,15 @@
-using DeviceDriver.Events;
-using DeviceDriver.Observers;
-using DeviceDriver.CommunicationProtocol;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.DebuggerLayer;
-using DeviceDriver.DebuggerLayer.Eventtracing.ExternalDefinitions;
-using DeviceDriver.DataCollection;
-using DeviceDriver.AlarmCalculation;
 
 
-using TCP_IP_SDK_Namespace;
-using UNF.DeviceDriver.Additional.Observers;
 
 
 
 using DeviceDriver.Types;
-using AttributeClasses;
-using TP_CONF = DeviceDriver.AttributeComputation.GET_TP_CONF_PARAM;
-using DEV_PAIR_TYPES = DeviceDriver.Types.DD_DevNodeConnection_Parameter_Types;
-using PROD_TYPE = DeviceDriver.AttributeComputation.AttributeComputation_Param.Prod_Type;
-using HIER_CODE_NAME = DeviceDriver.Types.DD_DevNodeConnect_Parameter_Types;
 
 namespace DeviceDriver.AttributeComputation
 {
-	using _eCN = eCN;
-	using _eGV = eGV;
-	using _eSET_PARAM = eSET_PARAM;
-	using _tBitActionParamEvPass = tBitActionParamEvPass;
-	using _tBitActionParamRetPass = tBitActionParamRetPass;
-	using _tBitCondParam2Pass = tBitCondParam2Pass;
-	using _tBitNotParam0Pass = tBitNotParam0Pass;
-	using _tBitNotParam1Pass = tBitNotParam1Pass;
-	using _tBitNotParam2Pass = tBitNotParam2Pass;
-	using _tDataExchangeArguments = tDataExchangeArguments;
-	using _tDataExchangeOutput = tDataExchangeOutput;
-	using _tGenericParam0Pass = tGenericParam0Pass;
-	using _tGenericParam1Pass = tGenericParam1Pass;
-	using _tGenericParam2Pass = tGenericParam2Pass;
-	using _tGenericParam3Pass = tGenericParam3Pass;
-	using _tGenericParam3PassAttributeIdx = tGenericParam3PassAttributeIdx;
- using _tCachePair = tCachePair;
- using _tResultOpenComListenOpen = tResultOpenComListenOpen;
- using _tResultOpenComListen = tResultOpenComListen;
- using _tResultCONNECT = tResultCONNECT;
- using _tResultUpdate = tResultUpdate;
- using _tConfigure = tConfigure;
- using _tTcpSocketParam = tTcpSocketParam;
- using _tResultAutoscan = tResultAutoscan;
- using _tResultDiscover = tResultDiscover;
- using _tResultComPool = tResultComPool;
- using _tParamStates = tParamStates;
- using _tItemInfo = tItemInfo;
- using _tHardware = tHardware;
- using _tHardwareInterface = tHardwareInterface;
-    using HARDWAREARGS = Types.HARDWAREARGS;
-    using __eCN = Types.eCN;
     using UpdateThread = IAttributeComputationDirect_ForDDMethods.UpdateThread;
-    using DuplicateAddress = DeviceDriver.AttributeComputation.AttributeComputation_Param.DuplicateAddress;
-    using TP_CONN_STAT = DeviceDriver.AttributeComputation.GET_TP_CONN_STAT;
-    using UpdateRequest = DeviceDriver.CommunicationProtocol.IDeviceCommunication.UpdateRequest;
 
 
 

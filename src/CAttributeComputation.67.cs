@@ -1,11 +1,6 @@
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DeviceInteractionErrorRelated;
-using DeviceDriver.ComputationErrorRelated;
-using DeviceDriver.DeviceDriverAccessLayerDatatypes;
-using CustomTypes;
 using Types;
-using DeviceDd = DeviceDriverAccess.Types;
 namespace DeviceDriver.AttributeComputation
 {
 	/// <summary>

@@ -1,9 +1,5 @@
 using Types;
 using DeviceDriver.Types;
-using CDT = DeviceDriver.DebugTracing;
-using SmartDebugFW;
-using CWBaseDefinitions;
-using DeviceDriverAccess;
 
 
 namespace DeviceDriver.AttributeComputation

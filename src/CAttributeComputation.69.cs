@@ -1,6 +1,5 @@
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.DataStorage;
 using DeviceDriver.DeviceInteraction;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,9 +1,6 @@
 namespace DeviceDriver.AttributeComputation {
-    using Device_skeleton;
     using DeviceDriver.DDMethods;
     using DeviceDriver.Types;
-    using Interfaces;
-    using PublicTypes;
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {
         /// <summary>

@@ -1,11 +1,8 @@
 namespace DeviceDriver.AttributeComputation
 {
   using System.Collections.Generic;
-  using DeviceDriver.BaseDefinitions;
   using DeviceDriver.DeviceInteraction;
-  using DeviceDriver.MethodController;
   using DeviceDriver.Types;
-  using FFD_func;
 
   using FFD_Types = global::Types;
   

@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 
-using SDKTYPELIBLib;		// for SDKTypeLib
-using SDKFFPROTOCOLLib;		// for SDKProtocolLib
 
 namespace DeviceDriver.AttributeComputation
 {

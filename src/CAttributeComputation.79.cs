@@ -1,12 +1,6 @@
 namespace DeviceDriver.AttributeComputation
 {
-	using DeviceDriver.Debugger;
-    using DeviceDriver.CommonErrorMessages;
-    using DeviceDriver.DeviceConstants;
-    using DeviceDriver.DeviceEventController;
     using DeviceDriver.DeviceInteraction;
-    using DeviceDriver.Resources;
-    using DeviceDriver.Threading;
     using DeviceDriver.Types;
 
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods

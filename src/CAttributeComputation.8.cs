@@ -1,9 +1,7 @@
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Operation;
 using DeviceDriver.Types;
 using Types;
 using CommonTypes = global::Types;
-using SDC_Types = global::Types.TypesSDC3;
 
 namespace DeviceDriver.AttributeComputation
 {

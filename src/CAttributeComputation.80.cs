@@ -1,15 +1,8 @@
 using DeviceDriver.Types;
-using TTSharedUtilities;
 using Types;
-using CW_BaseDefinitions;
 using System;
 using System.Xml.Serialization;
-using EDDL_FFDev_Process_Namespace;
-using DeviceDriver.ParameterInteraction;
-using Siemens.FFComm.FFCondition;
-using Siemens.Shared.LoggerCWF;
 using System.Runtime.ConstrainedExecution;
-using DeviceDriver.Construction;
 using System.Runtime.CompilerServices;
 
 

@@ -1,9 +1,6 @@
 using Types;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriverSDK;
-using DebuggerLayer.Wrapper.ProjectCWE;
-using DebuggerLayer.Wrapper.AnsiCWrapper;
 
 namespace DeviceDriver.AttributeComputation
 {

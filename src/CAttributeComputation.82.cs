@@ -1,9 +1,6 @@
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.Functions;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DeviceModel;
-using DeviceDriver.PublicInterfaces;
 
 namespace DeviceDriver.AttributeComputation
 {

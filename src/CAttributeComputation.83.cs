@@ -1,7 +1,5 @@
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using AttributeComputationNS;
-using NetConvert;
 using Types;
 
 namespace DeviceDriver.AttributeComputation

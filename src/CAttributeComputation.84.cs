@@ -1,12 +1,5 @@
-using HartMain;
 using DeviceDriver.Types;
-using DeviceDriver.DDUtil;
-using DeviceDriver.SDCInterface;
 using DeviceDriver.DeviceInteraction;
-using HART_RemoteAccessIf;
-using DeviceDriver.CommDTM.Utility;
-using DeviceDriver.Global2DT;
-using UserLibrary.AttributeValueTypes;
 using Types;
 
 namespace DeviceDriver.AttributeComputation

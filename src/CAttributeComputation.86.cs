@@ -1,10 +1,8 @@
 using System.Security.Cryptography;
 
-using StepTypeDefinitions;
 
 using Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.ObserverSupport;
 using DeviceDriver.Types;
 using DeviceDriver;
 

@@ -1,13 +1,7 @@
 namespace DeviceDriver.AttributeComputation;
 using global::Types;
 using DeviceDriver.Types;
-using base_DebuggerLayer;
-using brainDeadLib;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.OperationModel;
-using DeviceDriver.OperationView;
-using DeviceDriver.OperationService;
-using DeviceDriver.Parameter;
 
 public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {
   /// <summary>

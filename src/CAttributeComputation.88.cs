@@ -1,7 +1,6 @@
 using Types;
 
 using DeviceDriver.Types;
-using DeviceDriver.Platform;
 using DeviceDriver.AttributeComputation;
 
 namespace DeviceDriver.AttributeComputation

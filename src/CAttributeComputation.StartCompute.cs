@@ -1,5 +1,3 @@
-using Errors;
-using Iop;
 using Types;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;

@@ -1,6 +1,5 @@
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using ParameterComputationItf;
 using Types;
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,4 +1,3 @@
-using CBasicTypes;
 using Types;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeComputation;

@@ -1,7 +1,5 @@
 using System;
 using Types;
-using CWComInterface;
-using Debugger;
 
 namespace DeviceDriver.Types
 {
