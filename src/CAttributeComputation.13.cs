@@ -14,7 +14,7 @@ namespace DeviceDriver.AttributeComputation
         /// assignment, so the attribute always receives a value. String id 1 serves as the fallback
         /// for any unit or variable that is not mapped.
         /// </summary>
-        static partial void StartCompute_attrIdx_CorTB_0_PARAM81_SUPERVISIONSIMVAL_cil_constant_unit_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
+        static void StartCompute_attrIdx_CorTB_0_PARAM81_SUPERVISIONSIMVAL_cil_constant_unit_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             // The simulated measured variable picks which system unit parameter is consulted. Mass
             // flow, volume flow, standard volume flow, density, standard density and temperature
@@ -245,7 +245,7 @@ namespace DeviceDriver.AttributeComputation
         /// Sets the unit label of the carrier tube damping value from the system temperature unit
         /// alone. Units 0 to 3 map to string ids 141 to 144 (offset +141). Any other value gives 1.
         /// </summary>
-        static partial void StartCompute_attrIdx_CorTB_0_PARAM90_SERVICECORIOLISCARRTUBEDAMPING_cil_constant_unit_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
+        static void StartCompute_attrIdx_CorTB_0_PARAM90_SERVICECORIOLISCARRTUBEDAMPING_cil_constant_unit_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             // The unit is read with the same idx as the attribute, so the online label follows the
             // online unit and the offline label follows the offline unit.
@@ -267,7 +267,7 @@ namespace DeviceDriver.AttributeComputation
         /// ReadWriteDisabled or ReadWriteEnabled is ever assigned, so the handling attribute never
         /// ends up with another state from this method.
         /// </summary>
-        static partial void StartCompute_attrIdx_DisplayTB_0_PARAM2_TAG_DESC_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
+        static void StartCompute_attrIdx_DisplayTB_0_PARAM2_TAG_DESC_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             // Operator precedence matters here because && binds tighter than ||. The test reads as
             // ((DATASETSTATE == 0 || (WRITE_LOCK == 1 && MODE_BLK2_ACTUAL has bit 128)) &&

@@ -6,7 +6,7 @@ using DeviceDriver.Types;
 namespace DeviceDriver.AttributeComputation
 {
 /// <summary/>
-public partial class CAttributeComputation : AttributeComputationDirect.IAttributeComputationDirect_ForDDMethods
+public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 {
     /// <summary>
     /// Sets the unit string id shown beside the display's 100 percent value. The result depends on

@@ -10,11 +10,6 @@ namespace DeviceDriver.AttributeComputation
 	////////////////////////////////////////////////////////////////////////////////////////////////////
 	public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods
 	{
-		/// <summary>
-		/// This is the source of all parameter values that the handling rules read, per online or
-		/// offline dataset.
-		/// </summary>
-		private CProducerConsumer m_DeviceInteraction;
 
         /// <summary>
         /// This works out the HIDDEN/VISIBLE handling of the transducer-scale units index for one

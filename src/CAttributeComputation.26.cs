@@ -12,13 +12,8 @@ namespace DeviceDriver.AttributeComputation
     /// parameters of the same data set. It then clears that attribute's upToDate flag and informs
     /// its observers.
     /// </summary>
-    public class CAttributeComputation : IAttributeComputationDirect_ForDDMethods 
+    public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods 
     {
-        /// <summary>
-        /// Every device parameter read below goes through this field. It must be assigned before
-        /// any compute method runs, because none of them checks it for null.
-        /// </summary>
-        private CProducerConsumer m_DeviceInteraction;
 #region CWD compute functions  
 #region analog_input_block_1__PARAM12_GRANT_DENY2_DENY_:c12523612
         /// <summary>

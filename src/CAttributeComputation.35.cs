@@ -8,7 +8,6 @@ namespace DeviceDriver.AttributeComputation
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
 //################################################################################################################################
-        private CProducerConsumer m_DeviceInteraction;
 //################################################################################################################################
 
 

@@ -5,13 +5,8 @@ namespace DeviceDriver.AttributeComputation
     /// read/write. The computation uses dataset state, write lock, the block's actual mode, display
     /// locking and the download flag.
     /// </summary>
-    public class CAttributeComputation: IAttributeComputationDirect_ForDDMethods
+    public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// Every condition reads its parameters through this field. It must be set before any
-        /// compute method runs, because each method dereferences it without a check.
-        /// </summary>
-        DeviceDriver.DeviceInteraction.CProducerConsumer m_DeviceInteraction;
 
 
 

@@ -10,7 +10,6 @@ namespace DeviceDriver.AttributeComputation
 {
 public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 {
-	private static readonly ILog log = LogManager.GetLogger(MethodInfo.GetCurrentMethod().DeclaringType);
 	/// <summary>
 	/// Builds the visible item set of this offline supervision menu from scratch on every compute.
 	/// All Valid flags are cleared first, so an item shown on an earlier pass does not stay valid

@@ -12,11 +12,6 @@ namespace DeviceDriver.AttributeComputation
     {
         #region Members
 
-        /// <summary>
-        /// One logger serves the whole class. The debug lines below name the setting whose change
-        /// caused parameters to be dropped.
-        /// </summary>
-        private static readonly ILog log = LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 
         #endregion
 

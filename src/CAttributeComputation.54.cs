@@ -5,12 +5,8 @@ using DeviceDriver.AttributeIdTable;
 using System;
 
 namespace DeviceDriver.AttributeComputation
-{public partial class CAttributeComputation : DeviceDriver.Types.IAttributeComputationDirect_ForDDMethods
+{public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 {
-/// <summary>
-/// Indexed by (int)eAttributeIdx. StartCompute may be null for attributes that have no computation.
-/// </summary>
-internal static readonly DeviceDriver.Types.tAttribute_const[] Attribute_const;
 
 /// <summary>
 /// StartCompute handler for block 0's output unit relation attribute. It recomputes the unit, and

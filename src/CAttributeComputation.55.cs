@@ -316,10 +316,5 @@ namespace DeviceDriver.AttributeComputation
         }
         #endregion
 
-        /// <summary>
-        /// This is indexed by (int)eAttributeIdx. An entry's StartCompute may be null, and the
-        /// lookups check for that before calling it.
-        /// </summary>
-        internal static readonly DeviceDriver.Types.tAttribute_const[] Attribute_const;
     }
 }

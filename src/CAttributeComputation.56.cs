@@ -7,11 +7,6 @@ using Types;
 
 namespace DeviceDriver.AttributeComputation {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {
-        /// <summary>
-        /// Indexed by (int)eAttributeIdx. An entry's StartCompute delegate can be null, which the
-        /// _cond methods check before calling it.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const;
 
         /// <summary>
         /// Runs when the OUT scale unit selection of analog input block 3 is recomputed. It first
@@ -407,39 +402,6 @@ namespace DeviceDriver.AttributeComputation {
             // call was made with informObserver false.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlags_ATTRIBUTE_CHANGED_BY_DIRECT_WRITE_METHOD);
             me.AttributeInformObservers(attr, idx);
-        }
-        // next method is a condition for StartCompute_attrIdx___analog_input_block_4_UNIT2___unit_ai_out_cil_unit_relation_attr
-        // and defines all changes to set selectorAttribute in case if sourceAttribute
-        // changes...
-        static void StartCompute_attrIdx___analog_input_block_4_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit) {
-            newUnit = 0;
-            // read selector attribute (enum) which is decisive for dependant (enumlist) attribute
-            uint enumValue = ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX, idx)).value;
-            // reset of source attribute, so that we read the updated enumlist
-            eAttributeIdx attrIdx___enumlist = CAttributeIdTable.GetTLOAttributeId(1422/* FMA0_cil_tloid_ai_out_cil_units_enum_list */, 8/* FMA0 */);
-            // A null StartCompute means the enum list is read as currently stored.
-            if (Attribute_const[(int)attrIdx___enumlist].StartCompute != null)
-                Attribute_const[(int) attrIdx___enumlist].StartCompute(me, attrIdx___enumlist, idx);
-            // read enumlist attribute
-            CAttrValueEnumList attrSource = (CAttrValueEnumList) me.AttributeGetValue(attrIdx___enumlist, idx);
-            // lookup the enumValue in list of values
-            int itemno = attrSource.GetItem_ItemNo(enumValue);
-            // A -1 item number leaves newUnit at 0.
-            if (itemno != -1) {
-                // read the enumlist label at that item
-                eAttributeIdx attrIdxValue = (eAttributeIdx) attrSource.GetItem_Label((ushort) itemno);
-                // read the value of that label
-                CAttrValueStringId sourceValue = (CAttrValueStringId) me.AttributeGetValue(attrIdxValue, idx);
-                newUnit = sourceValue.value;
-            }
-            // oldUnit is taken before newUnit is stored, which keeps the change test in the caller
-            // meaningful.
-            oldUnit = ((CAttrValueStringId) me.AttributeGetValue(attr, idx)).value;
-            ((CAttrValueStringId) me.AttributeGetValue(attr, idx)).value = newUnit;
-            if (informObserver) {
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlags_ATTRIBUTE_CHANGED_BY_DIRECT_WRITE_METHOD);
-                me.AttributeInformObservers(attr, idx);
-            }
         }
         #endregion
     }

@@ -15,17 +15,8 @@ namespace DeviceDriver.AttributeComputation
 	/// Computes unit attributes of analog input blocks from the block's units index. It then keeps
 	/// the unit-dependent parameters consistent on the device, or discards their offline copies.
 	/// </summary>
-	public class CAttributeComputation: IAttributeComputationDirect_ForDDMethods
+	public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods
 	{
-		/// <summary>
-		/// All parameter reads, writes and invalidations go through this object.
-		/// </summary>
-		private CProducerConsumer m_DeviceInteraction;
-		/// <summary>
-		/// Indexed by (int)eAttributeIdx. An entry's StartCompute may be null when the attribute
-		/// has no computation.
-		/// </summary>
-		internal static readonly tAttribute_const[] Attribute_const;
 	
 		/// <summary>
 		/// Resolves the units index of block 4's output scale to a unit code and stores it in attr.

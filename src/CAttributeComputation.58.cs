@@ -10,7 +10,6 @@ namespace DeviceDriver.AttributeComputation
 
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		internal static readonly DeviceDriver.Types.tAttribute_const[] Attribute_const;
 
 		/// <summary>
 		/// Recomputes the block 6 UNIT2 unit attribute from the OUT_SCALE units index. If the unit

@@ -10,11 +10,6 @@ namespace DeviceDriver.AttributeComputation {
 
     public partial class  CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// Indexed by (int)eAttributeIdx. An entry's StartCompute may be null, so callers test it
-        /// before invoking.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const;
 
 		/// <summary>
 		/// Same resolution as the PID variant below, for the analog input block's OUT scale units.

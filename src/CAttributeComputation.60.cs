@@ -15,11 +15,6 @@ namespace DeviceDriver.AttributeComputation
     public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods  
     {
  
-    /// <summary>
-    /// This table is indexed by eAttributeIdx, and an entry's StartCompute may be null, so it is
-    /// checked before each call.
-    /// </summary>
-    internal static readonly DATypes.tAttribute_const[ ]  Attribute_const;
 
     //Start Compute function of attribute: UNIT 2 
 

@@ -7,7 +7,6 @@ namespace DeviceDriver.AttributeComputation
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
 
-        private CProducerConsumer m_DeviceInteraction;
 
         /// <summary>
         /// Rebuilds the normal-mode choice list from the permitted-mode bit set. Every item is

@@ -9,7 +9,6 @@ using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation
 {
-    using UpdateThread = IAttributeComputationDirect_ForDDMethods.UpdateThread;
 
 
 
