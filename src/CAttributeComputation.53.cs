@@ -16,7 +16,7 @@ namespace DeviceDriver.AttributeComputation
 {
 		// Only the offline set is tracked, and not under cyclic refresh, which re-reads everything
 		// anyway.
-		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=RefreshMode.RefreshCyclic)
+		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=1)
 		{
 				CAttrValueEnum1 orig1 = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorTB_0_PARAM50_PROCPARAMEASUREFLUID, idx);
 				CAttrValueEnum1 stored = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -41,7 +41,7 @@ namespace DeviceDriver.AttributeComputation
 	
 	static private void StartCompute_attrIdx_CorTB_0_REFRESH11_PROCPARAMEASUREFLUID2_Refresh_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
-		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=RefreshMode.RefreshCyclic)
+		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=1)
 		{
 				CAttrValueEnum1 orig1 = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorTB_0_PARAM52_PROCPARAMEASUREFLUID2, idx);
 				CAttrValueEnum1 stored = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -59,7 +59,7 @@ namespace DeviceDriver.AttributeComputation
 	
 	static private void StartCompute_attrIdx_CorTB_0_REFRESH12_PROCPARADENSITYADJ_Refresh_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
-		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=RefreshMode.RefreshCyclic)
+		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=1)
 		{
 				CAttrValueEnum1 orig1 = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorTB_0_PARAM53_PROCPARADENSITYADJ, idx);
 				CAttrValueEnum1 stored = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -91,7 +91,7 @@ namespace DeviceDriver.AttributeComputation
 	
 	static private void StartCompute_attrIdx_CorTB_0_REFRESH13_PROCPARARESTOREORIG_Refresh_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
-		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=RefreshMode.RefreshCyclic)
+		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=1)
 		{
 				CAttrValueEnum1 orig1 = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorTB_0_PARAM54_PROCPARARESTOREORIG, idx);
 				CAttrValueEnum1 stored = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -121,7 +121,7 @@ namespace DeviceDriver.AttributeComputation
 	
 	static private void StartCompute_attrIdx_CorTB_0_REFRESH14_SUPERVISIONSIMMEASVAR_Refresh_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
-		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=RefreshMode.RefreshCyclic)
+		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=1)
 		{
 				CAttrValueEnum1 orig1 = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorTB_0_PARAM80_SUPERVISIONSIMMEASVAR, idx);
 				CAttrValueEnum1 stored = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -141,7 +141,7 @@ namespace DeviceDriver.AttributeComputation
 	
 	static private void StartCompute_attrIdx_CorTB_0_REFRESH15_SERVICECORIOLISGASTYPE_Refresh_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
-		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=RefreshMode.RefreshCyclic)
+		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=1)
 		{
 				CAttrValueEnum1 orig1 = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorTB_0_PARAM96_SERVICECORIOLISGASTYPE, idx);
 				CAttrValueEnum1 stored = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -165,7 +165,7 @@ namespace DeviceDriver.AttributeComputation
 {
 		ushort newUnit = 0;
 		ushort oldUnit = 0;
-		StartCompute_attrIdx_TotTB_0_UNIT1_TOTUNIT1_Unit_cil_unit_relation_attr_cond(me, attr, idx, false, out newUnit, out oldUnit);
+		StartCompute_attrIdx_TotTB_0_UNIT1_TOTUNIT1_Unit_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 		// Conversion only happens on a real change from a known unit. An unresolved earlier unit
 		// (0) is treated as no prior unit.
 		if (oldUnit!=newUnit && oldUnit!=0)
@@ -189,7 +189,7 @@ namespace DeviceDriver.AttributeComputation
 			{ //### (17)Offline_Att: destroy dependent parameters
 				// Cyclic refresh re-reads values on its own, so destroying them there would only
 				// force redundant reads.
-				if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshCyclic)
+				if (me.m_DeviceInteraction.RefreshMode != 1)
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_TotTB_0_PARAM13_TOTSUM1, idx);
 			} //### (17)Offline_Att*
 		}
@@ -205,7 +205,7 @@ namespace DeviceDriver.AttributeComputation
 	/// hands back the previous and new unit ids. It does not convert values; the caller decides
 	/// that from the two ids.
 	/// </summary>
-	static private void StartCompute_attrIdx_TotTB_0_UNIT1_TOTUNIT1_Unit_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, out ushort newUnit, out ushort oldUnit)
+	static private void StartCompute_attrIdx_TotTB_0_UNIT1_TOTUNIT1_Unit_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
 {
 
 		/* determine new unit from parameters */
@@ -257,7 +257,7 @@ namespace DeviceDriver.AttributeComputation
 {
 		ushort newUnit = 0;
 		ushort oldUnit = 0;
-		StartCompute_attrIdx_TotTB_0_UNIT2_TOTUNIT2_Unit_cil_unit_relation_attr_cond(me, attr, idx, false, out newUnit, out oldUnit);
+		StartCompute_attrIdx_TotTB_0_UNIT2_TOTUNIT2_Unit_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 		if (oldUnit!=newUnit && oldUnit!=0)
 		{
 			//### (23)(1)UpDown_Att: unit update of totalizers if the current unit changes
@@ -272,7 +272,7 @@ namespace DeviceDriver.AttributeComputation
 			} //### (23)(1)UpDown_Att*
 			else
 			{ //### (17)Offline_Att: destroy dependent parameters
-				if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshCyclic)
+				if (me.m_DeviceInteraction.RefreshMode != 1)
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_TotTB_0_PARAM18_TOTSUM2, idx);
 			} //### (17)Offline_Att*
 		}
@@ -281,7 +281,7 @@ namespace DeviceDriver.AttributeComputation
 		
 	}
 	
-	static private void StartCompute_attrIdx_TotTB_0_UNIT2_TOTUNIT2_Unit_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, out ushort newUnit, out ushort oldUnit)
+	static private void StartCompute_attrIdx_TotTB_0_UNIT2_TOTUNIT2_Unit_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
 {
 
 		/* determine new unit from parameters */
@@ -321,7 +321,7 @@ namespace DeviceDriver.AttributeComputation
 {
 		ushort newUnit = 0;
 		ushort oldUnit = 0;
-		StartCompute_attrIdx_TotTB_0_UNIT3_TOTUNIT3_Unit_cil_unit_relation_attr_cond(me, attr, idx, false, out newUnit, out oldUnit);
+		StartCompute_attrIdx_TotTB_0_UNIT3_TOTUNIT3_Unit_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 		if (oldUnit!=newUnit && oldUnit!=0)
 		{
 			//### (23)(1)UpDown_Att: unit update of totalizers if the current unit changes
@@ -336,7 +336,7 @@ namespace DeviceDriver.AttributeComputation
 			} //### (23)(1)UpDown_Att*
 			else
 			{ //### (17)Offline_Att: destroy dependent parameters
-				if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshCyclic)
+				if (me.m_DeviceInteraction.RefreshMode != 1)
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_TotTB_0_PARAM23_TOTSUM3, idx);
 			} //### (17)Offline_Att*
 		}
@@ -345,7 +345,7 @@ namespace DeviceDriver.AttributeComputation
 		
 	}
 	
-	static private void StartCompute_attrIdx_TotTB_0_UNIT3_TOTUNIT3_Unit_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, out ushort newUnit, out ushort oldUnit)
+	static private void StartCompute_attrIdx_TotTB_0_UNIT3_TOTUNIT3_Unit_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
 {
 
 		/* determine new unit from parameters */
@@ -385,7 +385,7 @@ namespace DeviceDriver.AttributeComputation
 {
 		ushort newUnit = 0;
 		ushort oldUnit = 0;
-		StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, out newUnit, out oldUnit);
+		StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 		// oldUnit of 0 means no unit was ever resolved, so there is nothing meaningful to convert
 		// from. Skipping that case keeps the first read from rescaling stored values by a bogus
 		// factor.
@@ -423,7 +423,7 @@ namespace DeviceDriver.AttributeComputation
 				// Offline there is no device to write converted values to, so the dependent values
 				// are discarded instead and re-read later. Cyclic refresh keeps them because they
 				// are refreshed anyway.
-				if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshCyclic)
+				if (me.m_DeviceInteraction.RefreshMode != 1)
 				{
 					//### (7)AI-BLOCK RatePressCmp: Scaling and Unit Destroy Block 1
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
@@ -439,7 +439,7 @@ namespace DeviceDriver.AttributeComputation
 		
 	}
 	
-	static private void StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, out ushort newUnit, out ushort oldUnit)
+	static private void StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
 {
 
 		/* determine new unit from parameters */

@@ -93,8 +93,8 @@ namespace DeviceDriver.AttributeComputation
                 }
                 else
                 {
-                    // In on-demand refresh mode nothing is discarded here.
-                    if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.RefreshMode_OnDemand)
+                    // In refresh mode 1 nothing is discarded here.
+                    if (me.m_DeviceInteraction.RefreshMode != 1)
                     {
                         // Destroying the cached values makes the next access read them again from
                         // the device.
@@ -198,7 +198,7 @@ namespace DeviceDriver.AttributeComputation
                 }
                 else
                 {
-                    if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.RefreshMode_OnDemand)
+                    if (me.m_DeviceInteraction.RefreshMode != 1)
                     {
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_2_PARAM8_OUT2_VALUE, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100, idx);
@@ -276,7 +276,7 @@ namespace DeviceDriver.AttributeComputation
                 }
                 else
                 {
-                    if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.RefreshMode_OnDemand)
+                    if (me.m_DeviceInteraction.RefreshMode != 1)
                     {
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE, idx);

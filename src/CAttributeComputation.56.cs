@@ -119,9 +119,9 @@ namespace DeviceDriver.AttributeComputation {
                 }
                 else {
                     // Online values are not converted; destroying them makes them get read again
-                    // in the new unit. In SimulationValues refresh mode the online values are kept
+                    // in the new unit. In refresh mode 1 the online values are kept
                     // instead.
-                    if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.SimulationValues) {
+                    if (me.m_DeviceInteraction.RefreshMode != 1) {
                         // This list must match the offline conversion list above, so both views
                         // cover the same parameters.
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_3_PARAM8_OUT2_VALUE, idx);
@@ -234,9 +234,9 @@ namespace DeviceDriver.AttributeComputation {
                     }
                 }
                 else {
-                    // Online values are dropped so they are read again, except in SimulationValues
-                    // refresh mode.
-                    if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.SimulationValues) {
+                    // Online values are dropped so they are read again, except in refresh
+                    // mode 1.
+                    if (me.m_DeviceInteraction.RefreshMode != 1) {
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM10_XD_SCALE1_EU_100, idx);
@@ -379,9 +379,9 @@ namespace DeviceDriver.AttributeComputation {
                     }
                 }
                 else {
-                    // Online values are dropped so they are read again, except in SimulationValues
-                    // refresh mode. This list must match the offline list above.
-                    if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.SimulationValues) {
+                    // Online values are dropped so they are read again, except in refresh
+                    // mode 1. This list must match the offline list above.
+                    if (me.m_DeviceInteraction.RefreshMode != 1) {
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM8_OUT2_VALUE, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0, idx);

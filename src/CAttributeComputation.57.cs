@@ -116,7 +116,7 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 				else
-				if ( me.m_DeviceInteraction.RefreshMode != eRefreshMode.idxRefreshModeImpossible )
+				if ( me.m_DeviceInteraction.RefreshMode != 1 )
 				{
 					// Destroy takes the same parameter set as the online branch, so both modes
 					// cover the same values.
@@ -247,7 +247,7 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 				else
-				if ( me.m_DeviceInteraction.RefreshMode != eRefreshMode.idxRefreshModeImpossible )
+				if ( me.m_DeviceInteraction.RefreshMode != 1 )
 				{
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_5_PARAM8_OUT2_VALUE, idx);
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_5_PARAM11_OUT_SCALE1_EU_100, idx);
@@ -342,7 +342,7 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 				else
-				if ( me.m_DeviceInteraction.RefreshMode != eRefreshMode.idxRefreshModeImpossible )
+				if ( me.m_DeviceInteraction.RefreshMode != 1 )
 				{
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_6_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_6_PARAM9_SIMULATE2_SIMULATE_VALUE, idx);

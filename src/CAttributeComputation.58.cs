@@ -79,9 +79,9 @@ namespace DeviceDriver.AttributeComputation
 				}
 				else
 				{
-					// Cached values are discarded only outside SingelShot refresh mode. In
-					// SingelShot mode the cached values are kept as they are.
-					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshModes.SingelShot)
+					// Cached values are discarded only outside refresh mode 1. In
+					// mode 1 the cached values are kept as they are.
+					if (me.m_DeviceInteraction.RefreshMode != 1)
 					{
 						// These 13 parameters must be the same set, in the same order, as the
 						// online conversion list above.
@@ -188,8 +188,8 @@ namespace DeviceDriver.AttributeComputation
 				}
 				else
 				{
-					// As above, cached values are discarded only outside SingelShot refresh mode.
-					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshModes.SingelShot)
+					// As above, cached values are discarded only outside refresh mode 1.
+					if (me.m_DeviceInteraction.RefreshMode != 1)
 					{
 						me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
 						me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM9_SIMULATE2_SIMULATE_VALUE, idx);
@@ -298,8 +298,8 @@ namespace DeviceDriver.AttributeComputation
 				}
 				else
 				{
-					// As above, cached values are discarded only outside SingelShot refresh mode.
-					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshModes.SingelShot)
+					// As above, cached values are discarded only outside refresh mode 1.
+					if (me.m_DeviceInteraction.RefreshMode != 1)
 					{
 						me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM8_OUT2_VALUE, idx);
 						me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM11_OUT_SCALE1_EU_100, idx);

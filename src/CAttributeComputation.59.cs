@@ -176,9 +176,9 @@ namespace DeviceDriver.AttributeComputation {
 				}
 				else
 				{
-					// In eEditDD refresh mode the cached values are left in place and only the
+					// In refresh mode 1 the cached values are left in place and only the
 					// unit attribute changes.
-					if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.eEditDD)
+					if (me.m_DeviceInteraction.RefreshMode != 1)
 					{
 						// These are the same 23 parameters that the online branch converts. A
 						// parameter added to one list belongs in the other as well.

@@ -124,6 +124,16 @@ namespace DeviceDriver.DeviceInteraction
 		}
 		#endregion
 
+		/// <summary>
+		/// The refresh mode; the compute methods keep or drop cached values when it is not 1.
+		/// </summary>
+		public int RefreshMode { get { return 0; } }
+
+		/// <summary>
+		/// An upload or download to the device is running; unit relations then do not convert.
+		/// </summary>
+		public bool UpDownloadActive { get; set; }
+
 		#region values and flags
 		public IParamValue DevParameterGetValue(eParamIdx param, eOnOfflineIdx OnOffl)
 		{
