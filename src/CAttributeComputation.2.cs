@@ -24,7 +24,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
             case 2:
                 // mass flow units
                 unit = ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorTB_0_PARAM14_SYSUNITMASSFLOW, idx)).value;
-                ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = unit <= 23 ? unit + 5 : 1;
+                ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = (ushort)(unit <= 23 ? unit + 5 : 1);
                 break;
             case 4:
                 // volume flow units
@@ -46,12 +46,12 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                 {
                     volumeStringId = 1;
                 }
-                ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = volumeStringId;
+                ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = (ushort)volumeStringId;
                 break;
             case 6:
                 // standard volume flow units
                 unit = ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorTB_0_PARAM18_SYSUNITSTDVOLFLOW, idx)).value;
-                ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = unit <= 15 ? unit + 117 : 1;
+                ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = (ushort)(unit <= 15 ? unit + 117 : 1);
                 break;
         }
         // The invalid flag is cleared only after the value is written, so observers told on the

@@ -296,7 +296,7 @@ namespace DeviceDriver.AttributeComputation
             // the attribute during notification finds it marked valid. With the order reversed,
             // observers would be told of a change while the attribute still carried the invalid
             // flag. This runs on every path, including an assignment that matched no case.
-            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.attributeFlag_InfValueIsInvalid);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attributeFlag_InfValueIsInvalid);
             // Observers are informed once per computation, after both the string id and the flags
             // are settled, so they never see a partly updated state.
             me.AttributeInformObservers(attr, idx);

@@ -28,11 +28,11 @@ namespace DeviceDriver.AttributeComputation
 					// access_permitted set, locking 2 and no download give editable. The same
 					// inputs with locking 0 give read_only. Every parameter is read with the same
 					// idx the result is stored under.
-					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (global::Types.eDDCDatasetState)(0))
-					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
-					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(1))
-					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(2))))
-					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (global::Types.eStreamActive)(1))))))
+					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (int)(global::Types.eDDCDatasetState)(0))
+					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (int)(global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (int)(global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
+					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(1))
+					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(2))))
+					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (int)(global::Types.eStreamActive)(1))))))
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.editable;
 					else
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.read_only;
@@ -52,11 +52,11 @@ namespace DeviceDriver.AttributeComputation
 					// HMI state locking is fetched twice, and the second fetch happens only when
 					// the first value is not 1. A single read compared against both values would
 					// decide the same way.
-					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (global::Types.eDDCDatasetState)(0))
-					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
-					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(1))
-					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(2))))
-					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (global::Types.eStreamActive)(1))))))
+					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (int)(global::Types.eDDCDatasetState)(0))
+					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (int)(global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (int)(global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
+					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(1))
+					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(2))))
+					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (int)(global::Types.eStreamActive)(1))))))
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.editable;
 					else
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.read_only;
@@ -71,11 +71,11 @@ namespace DeviceDriver.AttributeComputation
 				{
 					// An active download grants edit on its own, whatever the write lock, mode or
 					// locking values are.
-					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (global::Types.eDDCDatasetState)(0))
-					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
-					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(1))
-					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(2))))
-					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (global::Types.eStreamActive)(1))))))
+					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (int)(global::Types.eDDCDatasetState)(0))
+					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (int)(global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (int)(global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
+					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(1))
+					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(2))))
+					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (int)(global::Types.eStreamActive)(1))))))
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.editable;
 					else
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.read_only;
@@ -89,11 +89,11 @@ namespace DeviceDriver.AttributeComputation
 				{
 					// The units index follows the same inputs as the EU values of XD_SCALE, so for
 					// equal parameter values it is never editable while they are read_only.
-					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (global::Types.eDDCDatasetState)(0))
-					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
-					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(1))
-					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(2))))
-					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (global::Types.eStreamActive)(1))))))
+					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (int)(global::Types.eDDCDatasetState)(0))
+					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (int)(global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (int)(global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
+					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(1))
+					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(2))))
+					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (int)(global::Types.eStreamActive)(1))))))
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.editable;
 					else
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.read_only;
@@ -107,11 +107,11 @@ namespace DeviceDriver.AttributeComputation
 				{
 					// The mode test masks a single bit. Other bits set in the actual mode do not
 					// affect the result; only access_permitted counts.
-					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (global::Types.eDDCDatasetState)(0))
-					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
-					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(1))
-					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(2))))
-					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (global::Types.eStreamActive)(1))))))
+					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (int)(global::Types.eDDCDatasetState)(0))
+					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (int)(global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (int)(global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
+					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(1))
+					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(2))))
+					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (int)(global::Types.eStreamActive)(1))))))
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.editable;
 					else
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.read_only;
@@ -125,11 +125,11 @@ namespace DeviceDriver.AttributeComputation
 				{
 					// With a write lock other than 1 the middle branch is false. Only a dataset
 					// state of 0 or an active download can then make the parameter editable.
-					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (global::Types.eDDCDatasetState)(0))
-					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
-					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(1))
-					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(2))))
-					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (global::Types.eStreamActive)(1))))))
+					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (int)(global::Types.eDDCDatasetState)(0))
+					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (int)(global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (int)(global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
+					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(1))
+					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(2))))
+					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (int)(global::Types.eStreamActive)(1))))))
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.editable;
 					else
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.read_only;
@@ -143,11 +143,11 @@ namespace DeviceDriver.AttributeComputation
 				{
 					// Locking values other than 1 and 2 make the middle branch false even when
 					// write lock and mode both pass.
-					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (global::Types.eDDCDatasetState)(0))
-					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
-					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(1))
-					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(2))))
-					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (global::Types.eStreamActive)(1))))))
+					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (int)(global::Types.eDDCDatasetState)(0))
+					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (int)(global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (int)(global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
+					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(1))
+					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(2))))
+					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (int)(global::Types.eStreamActive)(1))))))
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.editable;
 					else
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.read_only;
@@ -159,11 +159,11 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx )
 				{
-					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (global::Types.eDDCDatasetState)(0))
-					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
-					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(1))
-					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(2))))
-					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (global::Types.eStreamActive)(1))))))
+					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (int)(global::Types.eDDCDatasetState)(0))
+					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (int)(global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (int)(global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
+					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(1))
+					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(2))))
+					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (int)(global::Types.eStreamActive)(1))))))
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.editable;
 					else
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.read_only;
@@ -175,11 +175,11 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM11_OUT_SCALE4_DECIMAL_cil_handling_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx )
 				{
-					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (global::Types.eDDCDatasetState)(0))
-					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
-					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(1))
-					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(2))))
-					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (global::Types.eStreamActive)(1))))))
+					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (int)(global::Types.eDDCDatasetState)(0))
+					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (int)(global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (int)(global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
+					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(1))
+					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(2))))
+					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (int)(global::Types.eStreamActive)(1))))))
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.editable;
 					else
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.read_only;
@@ -191,11 +191,11 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM12_GRANT_DENY1_GRANT_cil_handling_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx )
 				{
-					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (global::Types.eDDCDatasetState)(0))
-					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
-					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(1))
-					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(2))))
-					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (global::Types.eStreamActive)(1))))))
+					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (int)(global::Types.eDDCDatasetState)(0))
+					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (int)(global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (int)(global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
+					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(1))
+					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(2))))
+					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (int)(global::Types.eStreamActive)(1))))))
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.editable;
 					else
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.read_only;
@@ -208,11 +208,11 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM12_GRANT_DENY2_DENY_cil_handling_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx )
 				{
-					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (global::Types.eDDCDatasetState)(0))
-					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
-					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(1))
-					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(2))))
-					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (global::Types.eStreamActive)(1))))))
+					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (int)(global::Types.eDDCDatasetState)(0))
+					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (int)(global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (int)(global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
+					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(1))
+					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(2))))
+					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (int)(global::Types.eStreamActive)(1))))))
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.editable;
 					else
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.read_only;
@@ -224,11 +224,11 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM13_IO_OPTS_cil_handling_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx )
 				{
-					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (global::Types.eDDCDatasetState)(0))
-					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
-					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(1))
-					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(2))))
-					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (global::Types.eStreamActive)(1))))))
+					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (int)(global::Types.eDDCDatasetState)(0))
+					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (int)(global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (int)(global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
+					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(1))
+					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(2))))
+					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (int)(global::Types.eStreamActive)(1))))))
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.editable;
 					else
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.read_only;
@@ -240,11 +240,11 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM14_STATUS_OPTS_cil_handling_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx )
 				{
-					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (global::Types.eDDCDatasetState)(0))
-					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
-					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(1))
-					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (global::Types.eHMI_StateLocking)(2))))
-					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (global::Types.eStreamActive)(1))))))
+					if  (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (int)(global::Types.eDDCDatasetState)(0))
+					 || (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (int)(global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (int)(global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))
+					 && (((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(1))
+					 || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(2))))
+					 || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (int)(global::Types.eStreamActive)(1))))))
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.editable;
 					else
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.read_only;

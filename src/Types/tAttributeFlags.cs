@@ -113,5 +113,6 @@ namespace Types
 		flaWrite = dirty,
 		isUpdating = dirty,
 		Value = dirty,
+		attributeFlag_InfValueIsInvalid = dirty,
 	}
 }
