@@ -1,3 +1,5 @@
+using DeviceDriver.Types;
+
 namespace DeviceDriver.AttributeComputation
 {
 	public partial class CAttributeComputation

@@ -19,6 +19,16 @@ namespace DeviceDriver
 			IdentCheckMode
 		}
 
+		private static readonly ILog log = LogManager.GetLogger(typeof(CDeviceDriver));
+
+		/// <summary>
+		/// Reports a breached condition through the driver's own logger; execution goes on.
+		/// </summary>
+		internal static void Assert(bool condition, string message)
+		{
+			Assert(condition, message, log);
+		}
+
 		/// <summary>
 		/// Reports a breached condition; execution goes on.
 		/// </summary>

@@ -35,6 +35,22 @@ namespace DeviceDriver.Types
 		}
 
 		/// <summary>
+		/// Makes the items first..last (inclusive) visible.
+		/// </summary>
+		public void SetItem_Flags(ushort first, ushort last)
+		{
+			SetItem_Flags(first, last, tListItemFlags.visible);
+		}
+
+		/// <summary>
+		/// Hides every item.
+		/// </summary>
+		public void ResetItem_Flags()
+		{
+			ResetItem_Flags(tListItemFlags.visible);
+		}
+
+		/// <summary>
 		/// Clears flags on every item.
 		/// </summary>
 		public override void ResetItem_Flags(tListItemFlags flags)

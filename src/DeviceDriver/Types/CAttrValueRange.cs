@@ -520,7 +520,7 @@ namespace DeviceDriver.Types
     /// The result does not depend on any argument. Every ItemNo, every driver and every online or
     /// offline status gets the same two flags, even an ItemNo beyond ItemCount.
     /// </summary>
-    public tListItemFlags GetItem_Flags(ushort ItemNo, DeviceDriverAccess.IDeviceDriver me, global::Types.eOnOfflineIdx Status)
+    public tListItemFlags GetItem_Flags(ushort ItemNo, DeviceDriver.CDeviceDriver me, global::Types.eOnOfflineIdx Status)
     {
       // configuration for "one element list"
       return tListItemFlags.eItem_Active | tListItemFlags.eItem_Persistent;
