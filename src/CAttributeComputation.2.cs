@@ -1,13 +1,12 @@
 using DeviceDriver;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeComputation;
-using Itp;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation
 {
 /// <summary/>
-public partial class CAttributeComputation : AttributeComputationDirect.IAttributeComputationDirect_ForDDMethods
+public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 {
     /// <summary>
     /// Sets the unit string id shown beside the display's 100 percent value. The result depends on
@@ -25,7 +24,7 @@ public partial class CAttributeComputation : AttributeComputationDirect.IAttribu
             case 2:
                 // mass flow units
                 unit = ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorTB_0_PARAM14_SYSUNITMASSFLOW, idx)).value;
-                ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = unit <= 23 ? unit + 5 : 1;
+                ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = (ushort)(unit <= 23 ? unit + 5 : 1);
                 break;
             case 4:
                 // volume flow units
@@ -47,12 +46,12 @@ public partial class CAttributeComputation : AttributeComputationDirect.IAttribu
                 {
                     volumeStringId = 1;
                 }
-                ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = volumeStringId;
+                ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = (ushort)volumeStringId;
                 break;
             case 6:
                 // standard volume flow units
                 unit = ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorTB_0_PARAM18_SYSUNITSTDVOLFLOW, idx)).value;
-                ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = unit <= 15 ? unit + 117 : 1;
+                ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = (ushort)(unit <= 15 ? unit + 117 : 1);
                 break;
         }
         // The invalid flag is cleared only after the value is written, so observers told on the

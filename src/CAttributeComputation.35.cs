@@ -2,15 +2,12 @@ using Types;
 using DeviceDriver.Types;
 
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.AttributeManagement;
-using DeviceDriver.XML;
 
 namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
 //################################################################################################################################
-        private CProducerConsumer m_DeviceInteraction;
 //################################################################################################################################
 
 

@@ -1,9 +1,6 @@
 using System.Diagnostics;
 using System.Reflection;
 using DeviceDriver;
-using DeviceDriver.DeviceAccessLayer;
-using DeviceDriver.DeviceAccessLayer.FieldBus;
-using DeviceDriver.DeviceAccessLayer.FIP;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeComputation;
@@ -13,7 +10,6 @@ namespace DeviceDriver.AttributeComputation
 {
 public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 {
-	private static readonly ILog log = LogManager.GetLogger(MethodInfo.GetCurrentMethod().DeclaringType);
 	/// <summary>
 	/// Builds the visible item set of this offline supervision menu from scratch on every compute.
 	/// All Valid flags are cleared first, so an item shown on an earlier pass does not stay valid

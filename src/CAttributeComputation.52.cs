@@ -12,11 +12,6 @@ namespace DeviceDriver.AttributeComputation
     {
         #region Members
 
-        /// <summary>
-        /// One logger serves the whole class. The debug lines below name the setting whose change
-        /// caused parameters to be dropped.
-        /// </summary>
-        private static readonly ILog log = LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 
         #endregion
 
@@ -36,7 +31,7 @@ namespace DeviceDriver.AttributeComputation
             // The check runs only against the device copy and only when the driver is not already
             // re-reading everything. In any other case nothing is compared or dropped, but the
             // refresh flag is still cleared further down.
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != eRefreshMode.REFRESH_ALL)
+            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -121,7 +116,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != eRefreshMode.REFRESH_ALL)
+            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -194,7 +189,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != eRefreshMode.REFRESH_ALL)
+            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -278,7 +273,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != eRefreshMode.REFRESH_ALL)
+            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -349,7 +344,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != eRefreshMode.REFRESH_ALL)
+            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -405,7 +400,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != eRefreshMode.REFRESH_ALL)
+            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -480,7 +475,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != eRefreshMode.REFRESH_ALL)
+            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -551,7 +546,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != eRefreshMode.REFRESH_ALL)
+            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -611,7 +606,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != eRefreshMode.REFRESH_ALL)
+            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -686,7 +681,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != eRefreshMode.REFRESH_ALL)
+            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -739,7 +734,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != eRefreshMode.REFRESH_ALL)
+            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -798,7 +793,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != eRefreshMode.REFRESH_ALL)
+            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 

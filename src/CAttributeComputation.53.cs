@@ -6,218 +6,17 @@ namespace DeviceDriver.AttributeComputation
 	using global::Types;
 	using AttributeIdTable;
 	using DeviceInteraction;
-	using LIB;
 
-	using UpDownloadStrategy;
 
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		private readonly static log4net.ILog log = log4net.LogManager.GetLogger(typeof(CAttributeComputation));
 
-		/// <summary>
-		/// Per-attribute descriptors. The StartCompute entries are also looked up by index
-		/// elsewhere, so entries must keep their position; inserting or reordering them would
-		/// attach the wrong compute routine to an attribute.
-		/// </summary>
-		internal readonly static tAttribute_const[] Attribute_const = new tAttribute_const[]
-		{
-		new tAttribute_const(
-		allow_write: gAllowWrite.allowWriteId,
-		single_module: eSingleModule.tNothing,
-		group: (cParameterGroupId)gParameterGroupId.cpBasicId,
-		delay: gDelay.wn,
-		access: 1,
-		eval: 0,
-		send: 1,
-		flags: 0,
-		mem_trans: 4,
-		mem_size: 0, //USINT
-		mem_max: 0, //USINT MAX
-		transition: 0x44f01800+0
-		,
-		start_compute: StartCompute_attrIdx_CorTB_0_REFRESH10_PROCPARAMEASUREFLUID_Refresh_cil_refresh_relation_attr,
-		end_compute: null,
-		string_id: 0x2C7F,
-		is_4_events: false
-		),
-		new tAttribute_const(
-		allow_write: gAllowWrite.allowWriteId,
-		single_module: eSingleModule.tNothing,
-		group: (cParameterGroupId)gParameterGroupId.cpBasicId,
-		delay: gDelay.wn,
-		access: 1,
-		eval: 0,
-		send: 1,
-		flags: 0,
-		mem_trans: 4,
-		mem_size: 0, //USINT
-		mem_max: 0, //USINT MAX
-		transition: 0x44f01800+0
-		,
-		start_compute: StartCompute_attrIdx_CorTB_0_REFRESH11_PROCPARAMEASUREFLUID2_Refresh_cil_refresh_relation_attr,
-		end_compute: null,
-		string_id: 0x2C7F,
-		is_4_events: false
-		),
-		new tAttribute_const(
-		allow_write: gAllowWrite.allowWriteId,
-		single_module: eSingleModule.tNothing,
-		group: (cParameterGroupId)gParameterGroupId.cpBasicId,
-		delay: gDelay.wn,
-		access: 1,
-		eval: 0,
-		send: 1,
-		flags: 0,
-		mem_trans: 4,
-		mem_size: 0, //USINT
-		mem_max: 0, //USINT MAX
-		transition: 0x44f01800+0
-		,
-		start_compute: StartCompute_attrIdx_CorTB_0_REFRESH12_PROCPARADENSITYADJ_Refresh_cil_refresh_relation_attr,
-		end_compute: null,
-		string_id: 0x2C7F,
-		is_4_events: false
-		),
-		new tAttribute_const(
-		allow_write: gAllowWrite.allowWriteId,
-		single_module: eSingleModule.tNothing,
-		group: (cParameterGroupId)gParameterGroupId.cpBasicId,
-		delay: gDelay.wn,
-		access: 1,
-		eval: 0,
-		send: 1,
-		flags: 0,
-		mem_trans: 4,
-		mem_size: 0, //USINT
-		mem_max: 0, //USINT MAX
-		transition: 0x44f01800+0
-		,
-		start_compute: StartCompute_attrIdx_CorTB_0_REFRESH13_PROCPARARESTOREORIG_Refresh_cil_refresh_relation_attr,
-		end_compute: null,
-		string_id: 0x2C7F,
-		is_4_events: false
-		),
-		new tAttribute_const(
-		allow_write: gAllowWrite.allowWriteId,
-		single_module: eSingleModule.tNothing,
-		group: (cParameterGroupId)gParameterGroupId.cpBasicId,
-		delay: gDelay.wn,
-		access: 1,
-		eval: 0,
-		send: 1,
-		flags: 0,
-		mem_trans: 4,
-		mem_size: 0, //USINT
-		mem_max: 0, //USINT MAX
-		transition: 0x44f01800+0
-		,
-		start_compute: StartCompute_attrIdx_CorTB_0_REFRESH14_SUPERVISIONSIMMEASVAR_Refresh_cil_refresh_relation_attr,
-		end_compute: null,
-		string_id: 0x2C7F,
-		is_4_events: false
-		),
-		new tAttribute_const(
-		allow_write: gAllowWrite.allowWriteId,
-		single_module: eSingleModule.tNothing,
-		group: (cParameterGroupId)gParameterGroupId.cpBasicId,
-		delay: gDelay.wn,
-		access: 1,
-		eval: 0,
-		send: 1,
-		flags: 0,
-		mem_trans: 4,
-		mem_size: 0, //USINT
-		mem_max: 0, //USINT MAX
-		transition: 0x44f01800+0
-		,
-		start_compute: StartCompute_attrIdx_CorTB_0_REFRESH15_SERVICECORIOLISGASTYPE_Refresh_cil_refresh_relation_attr,
-		end_compute: null,
-		string_id: 0x2C7F,
-		is_4_events: false
-		),
-		new tAttribute_const(
-		allow_write: gAllowWrite.allowWriteId,
-		single_module: eSingleModule.tNothing,
-		group: (cParameterGroupId)gParameterGroupId.cpBasicId,
-		delay: gDelay.wn,
-		access: 1,
-		eval: 0,
-		send: 1,
-		flags: 0,
-		mem_trans: 4,
-		mem_size: 0, //USINT
-		mem_max: 0, //USINT MAX
-		transition: 0x44f01800+0
-		,
-		start_compute: StartCompute_attrIdx_TotTB_0_UNIT1_TOTUNIT1_Unit_cil_unit_relation_attr,
-		end_compute: null,
-		string_id: 0x2C80,
-		is_4_events: false
-		),
-		new tAttribute_const(
-		allow_write: gAllowWrite.allowWriteId,
-		single_module: eSingleModule.tNothing,
-		group: (cParameterGroupId)gParameterGroupId.cpBasicId,
-		delay: gDelay.wn,
-		access: 1,
-		eval: 0,
-		send: 1,
-		flags: 0,
-		mem_trans: 4,
-		mem_size: 0, //USINT
-		mem_max: 0, //USINT MAX
-		transition: 0x44f01800+0
-		,
-		start_compute: StartCompute_attrIdx_TotTB_0_UNIT2_TOTUNIT2_Unit_cil_unit_relation_attr,
-		end_compute: null,
-		string_id: 0x2C81,
-		is_4_events: false
-		),
-		new tAttribute_const(
-		allow_write: gAllowWrite.allowWriteId,
-		single_module: eSingleModule.tNothing,
-		group: (cParameterGroupId)gParameterGroupId.cpBasicId,
-		delay: gDelay.wn,
-		access: 1,
-		eval: 0,
-		send: 1,
-		flags: 0,
-		mem_trans: 4,
-		mem_size: 0, //USINT
-		mem_max: 0, //USINT MAX
-		transition: 0x44f01800+0
-		,
-		start_compute: StartCompute_attrIdx_TotTB_0_UNIT3_TOTUNIT3_Unit_cil_unit_relation_attr,
-		end_compute: null,
-		string_id: 0x2C82,
-		is_4_events: false
-		),
-		new tAttribute_const(
-		allow_write: gAllowWrite.allowWriteId,
-		single_module: eSingleModule.tNothing,
-		group: (cParameterGroupId)gParameterGroupId.cpBasicId,
-		delay: gDelay.wn,
-		access: 1,
-		eval: 0,
-		send: 1,
-		flags: 0,
-		mem_trans: 4,
-		mem_size: 0, //USINT
-		mem_max: 0, //USINT MAX
-		transition: 0x44f01800+0
-		,
-		start_compute: StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr,
-		end_compute: null,
-		string_id: 0x2C83,
-		is_4_events: false
-		),
-		};
 	
 	static private void StartCompute_attrIdx_CorTB_0_REFRESH10_PROCPARAMEASUREFLUID_Refresh_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
 		// Only the offline set is tracked, and not under cyclic refresh, which re-reads everything
 		// anyway.
-		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=RefreshMode.RefreshCyclic)
+		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=1)
 		{
 				CAttrValueEnum1 orig1 = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorTB_0_PARAM50_PROCPARAMEASUREFLUID, idx);
 				CAttrValueEnum1 stored = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -242,7 +41,7 @@ namespace DeviceDriver.AttributeComputation
 	
 	static private void StartCompute_attrIdx_CorTB_0_REFRESH11_PROCPARAMEASUREFLUID2_Refresh_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
-		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=RefreshMode.RefreshCyclic)
+		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=1)
 		{
 				CAttrValueEnum1 orig1 = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorTB_0_PARAM52_PROCPARAMEASUREFLUID2, idx);
 				CAttrValueEnum1 stored = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -260,7 +59,7 @@ namespace DeviceDriver.AttributeComputation
 	
 	static private void StartCompute_attrIdx_CorTB_0_REFRESH12_PROCPARADENSITYADJ_Refresh_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
-		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=RefreshMode.RefreshCyclic)
+		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=1)
 		{
 				CAttrValueEnum1 orig1 = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorTB_0_PARAM53_PROCPARADENSITYADJ, idx);
 				CAttrValueEnum1 stored = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -292,7 +91,7 @@ namespace DeviceDriver.AttributeComputation
 	
 	static private void StartCompute_attrIdx_CorTB_0_REFRESH13_PROCPARARESTOREORIG_Refresh_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
-		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=RefreshMode.RefreshCyclic)
+		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=1)
 		{
 				CAttrValueEnum1 orig1 = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorTB_0_PARAM54_PROCPARARESTOREORIG, idx);
 				CAttrValueEnum1 stored = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -322,7 +121,7 @@ namespace DeviceDriver.AttributeComputation
 	
 	static private void StartCompute_attrIdx_CorTB_0_REFRESH14_SUPERVISIONSIMMEASVAR_Refresh_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
-		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=RefreshMode.RefreshCyclic)
+		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=1)
 		{
 				CAttrValueEnum1 orig1 = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorTB_0_PARAM80_SUPERVISIONSIMMEASVAR, idx);
 				CAttrValueEnum1 stored = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -342,7 +141,7 @@ namespace DeviceDriver.AttributeComputation
 	
 	static private void StartCompute_attrIdx_CorTB_0_REFRESH15_SERVICECORIOLISGASTYPE_Refresh_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
-		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=RefreshMode.RefreshCyclic)
+		if (idx==eOnOfflineIdx.eOfflineIdx && me.m_DeviceInteraction.RefreshMode!=1)
 		{
 				CAttrValueEnum1 orig1 = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorTB_0_PARAM96_SERVICECORIOLISGASTYPE, idx);
 				CAttrValueEnum1 stored = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -366,7 +165,7 @@ namespace DeviceDriver.AttributeComputation
 {
 		ushort newUnit = 0;
 		ushort oldUnit = 0;
-		StartCompute_attrIdx_TotTB_0_UNIT1_TOTUNIT1_Unit_cil_unit_relation_attr_cond(me, attr, idx, false, out newUnit, out oldUnit);
+		StartCompute_attrIdx_TotTB_0_UNIT1_TOTUNIT1_Unit_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 		// Conversion only happens on a real change from a known unit. An unresolved earlier unit
 		// (0) is treated as no prior unit.
 		if (oldUnit!=newUnit && oldUnit!=0)
@@ -390,7 +189,7 @@ namespace DeviceDriver.AttributeComputation
 			{ //### (17)Offline_Att: destroy dependent parameters
 				// Cyclic refresh re-reads values on its own, so destroying them there would only
 				// force redundant reads.
-				if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshCyclic)
+				if (me.m_DeviceInteraction.RefreshMode != 1)
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_TotTB_0_PARAM13_TOTSUM1, idx);
 			} //### (17)Offline_Att*
 		}
@@ -406,7 +205,7 @@ namespace DeviceDriver.AttributeComputation
 	/// hands back the previous and new unit ids. It does not convert values; the caller decides
 	/// that from the two ids.
 	/// </summary>
-	static private void StartCompute_attrIdx_TotTB_0_UNIT1_TOTUNIT1_Unit_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, out ushort newUnit, out ushort oldUnit)
+	static private void StartCompute_attrIdx_TotTB_0_UNIT1_TOTUNIT1_Unit_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
 {
 
 		/* determine new unit from parameters */
@@ -458,7 +257,7 @@ namespace DeviceDriver.AttributeComputation
 {
 		ushort newUnit = 0;
 		ushort oldUnit = 0;
-		StartCompute_attrIdx_TotTB_0_UNIT2_TOTUNIT2_Unit_cil_unit_relation_attr_cond(me, attr, idx, false, out newUnit, out oldUnit);
+		StartCompute_attrIdx_TotTB_0_UNIT2_TOTUNIT2_Unit_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 		if (oldUnit!=newUnit && oldUnit!=0)
 		{
 			//### (23)(1)UpDown_Att: unit update of totalizers if the current unit changes
@@ -473,7 +272,7 @@ namespace DeviceDriver.AttributeComputation
 			} //### (23)(1)UpDown_Att*
 			else
 			{ //### (17)Offline_Att: destroy dependent parameters
-				if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshCyclic)
+				if (me.m_DeviceInteraction.RefreshMode != 1)
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_TotTB_0_PARAM18_TOTSUM2, idx);
 			} //### (17)Offline_Att*
 		}
@@ -482,7 +281,7 @@ namespace DeviceDriver.AttributeComputation
 		
 	}
 	
-	static private void StartCompute_attrIdx_TotTB_0_UNIT2_TOTUNIT2_Unit_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, out ushort newUnit, out ushort oldUnit)
+	static private void StartCompute_attrIdx_TotTB_0_UNIT2_TOTUNIT2_Unit_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
 {
 
 		/* determine new unit from parameters */
@@ -522,7 +321,7 @@ namespace DeviceDriver.AttributeComputation
 {
 		ushort newUnit = 0;
 		ushort oldUnit = 0;
-		StartCompute_attrIdx_TotTB_0_UNIT3_TOTUNIT3_Unit_cil_unit_relation_attr_cond(me, attr, idx, false, out newUnit, out oldUnit);
+		StartCompute_attrIdx_TotTB_0_UNIT3_TOTUNIT3_Unit_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 		if (oldUnit!=newUnit && oldUnit!=0)
 		{
 			//### (23)(1)UpDown_Att: unit update of totalizers if the current unit changes
@@ -537,7 +336,7 @@ namespace DeviceDriver.AttributeComputation
 			} //### (23)(1)UpDown_Att*
 			else
 			{ //### (17)Offline_Att: destroy dependent parameters
-				if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshCyclic)
+				if (me.m_DeviceInteraction.RefreshMode != 1)
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_TotTB_0_PARAM23_TOTSUM3, idx);
 			} //### (17)Offline_Att*
 		}
@@ -546,7 +345,7 @@ namespace DeviceDriver.AttributeComputation
 		
 	}
 	
-	static private void StartCompute_attrIdx_TotTB_0_UNIT3_TOTUNIT3_Unit_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, out ushort newUnit, out ushort oldUnit)
+	static private void StartCompute_attrIdx_TotTB_0_UNIT3_TOTUNIT3_Unit_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
 {
 
 		/* determine new unit from parameters */
@@ -586,7 +385,7 @@ namespace DeviceDriver.AttributeComputation
 {
 		ushort newUnit = 0;
 		ushort oldUnit = 0;
-		StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, out newUnit, out oldUnit);
+		StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 		// oldUnit of 0 means no unit was ever resolved, so there is nothing meaningful to convert
 		// from. Skipping that case keeps the first read from rescaling stored values by a bogus
 		// factor.
@@ -624,7 +423,7 @@ namespace DeviceDriver.AttributeComputation
 				// Offline there is no device to write converted values to, so the dependent values
 				// are discarded instead and re-read later. Cyclic refresh keeps them because they
 				// are refreshed anyway.
-				if (me.m_DeviceInteraction.RefreshMode != RefreshMode.RefreshCyclic)
+				if (me.m_DeviceInteraction.RefreshMode != 1)
 				{
 					//### (7)AI-BLOCK RatePressCmp: Scaling and Unit Destroy Block 1
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
@@ -640,7 +439,7 @@ namespace DeviceDriver.AttributeComputation
 		
 	}
 	
-	static private void StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, out ushort newUnit, out ushort oldUnit)
+	static private void StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
 {
 
 		/* determine new unit from parameters */

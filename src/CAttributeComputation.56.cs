@@ -7,11 +7,6 @@ using Types;
 
 namespace DeviceDriver.AttributeComputation {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {
-        /// <summary>
-        /// Indexed by (int)eAttributeIdx. An entry's StartCompute delegate can be null, which the
-        /// _cond methods check before calling it.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const;
 
         /// <summary>
         /// Runs when the OUT scale unit selection of analog input block 3 is recomputed. It first
@@ -124,9 +119,9 @@ namespace DeviceDriver.AttributeComputation {
                 }
                 else {
                     // Online values are not converted; destroying them makes them get read again
-                    // in the new unit. In SimulationValues refresh mode the online values are kept
+                    // in the new unit. In refresh mode 1 the online values are kept
                     // instead.
-                    if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.SimulationValues) {
+                    if (me.m_DeviceInteraction.RefreshMode != 1) {
                         // This list must match the offline conversion list above, so both views
                         // cover the same parameters.
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_3_PARAM8_OUT2_VALUE, idx);
@@ -239,9 +234,9 @@ namespace DeviceDriver.AttributeComputation {
                     }
                 }
                 else {
-                    // Online values are dropped so they are read again, except in SimulationValues
-                    // refresh mode.
-                    if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.SimulationValues) {
+                    // Online values are dropped so they are read again, except in refresh
+                    // mode 1.
+                    if (me.m_DeviceInteraction.RefreshMode != 1) {
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM10_XD_SCALE1_EU_100, idx);
@@ -384,9 +379,9 @@ namespace DeviceDriver.AttributeComputation {
                     }
                 }
                 else {
-                    // Online values are dropped so they are read again, except in SimulationValues
-                    // refresh mode. This list must match the offline list above.
-                    if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.SimulationValues) {
+                    // Online values are dropped so they are read again, except in refresh
+                    // mode 1. This list must match the offline list above.
+                    if (me.m_DeviceInteraction.RefreshMode != 1) {
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM8_OUT2_VALUE, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0, idx);
@@ -407,39 +402,6 @@ namespace DeviceDriver.AttributeComputation {
             // call was made with informObserver false.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlags_ATTRIBUTE_CHANGED_BY_DIRECT_WRITE_METHOD);
             me.AttributeInformObservers(attr, idx);
-        }
-        // next method is a condition for StartCompute_attrIdx___analog_input_block_4_UNIT2___unit_ai_out_cil_unit_relation_attr
-        // and defines all changes to set selectorAttribute in case if sourceAttribute
-        // changes...
-        static void StartCompute_attrIdx___analog_input_block_4_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit) {
-            newUnit = 0;
-            // read selector attribute (enum) which is decisive for dependant (enumlist) attribute
-            uint enumValue = ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX, idx)).value;
-            // reset of source attribute, so that we read the updated enumlist
-            eAttributeIdx attrIdx___enumlist = CAttributeIdTable.GetTLOAttributeId(1422/* FMA0_cil_tloid_ai_out_cil_units_enum_list */, 8/* FMA0 */);
-            // A null StartCompute means the enum list is read as currently stored.
-            if (Attribute_const[(int)attrIdx___enumlist].StartCompute != null)
-                Attribute_const[(int) attrIdx___enumlist].StartCompute(me, attrIdx___enumlist, idx);
-            // read enumlist attribute
-            CAttrValueEnumList attrSource = (CAttrValueEnumList) me.AttributeGetValue(attrIdx___enumlist, idx);
-            // lookup the enumValue in list of values
-            int itemno = attrSource.GetItem_ItemNo(enumValue);
-            // A -1 item number leaves newUnit at 0.
-            if (itemno != -1) {
-                // read the enumlist label at that item
-                eAttributeIdx attrIdxValue = (eAttributeIdx) attrSource.GetItem_Label((ushort) itemno);
-                // read the value of that label
-                CAttrValueStringId sourceValue = (CAttrValueStringId) me.AttributeGetValue(attrIdxValue, idx);
-                newUnit = sourceValue.value;
-            }
-            // oldUnit is taken before newUnit is stored, which keeps the change test in the caller
-            // meaningful.
-            oldUnit = ((CAttrValueStringId) me.AttributeGetValue(attr, idx)).value;
-            ((CAttrValueStringId) me.AttributeGetValue(attr, idx)).value = newUnit;
-            if (informObserver) {
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlags_ATTRIBUTE_CHANGED_BY_DIRECT_WRITE_METHOD);
-                me.AttributeInformObservers(attr, idx);
-            }
         }
         #endregion
     }

@@ -5,10 +5,6 @@ namespace DeviceDriver.AttributeComputation
 	using DeviceDriver.DeviceInteraction;
 	using Types;
 	using DeviceDriver.AttributeIdTable;
-	using CABC_Types;
-	using CABC_VariableAccess;
-	using DevicePicture;
-	using CABC_CRC;
 	
 	using eOnOfflineIdx = global::Types.eOnOfflineIdx;
 	using tAttributeFlags = global::Types.tAttributeFlags;
@@ -19,17 +15,8 @@ namespace DeviceDriver.AttributeComputation
 	/// Computes unit attributes of analog input blocks from the block's units index. It then keeps
 	/// the unit-dependent parameters consistent on the device, or discards their offline copies.
 	/// </summary>
-	public class CAttributeComputation: IAttributeComputationDirect_ForDDMethods
+	public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods
 	{
-		/// <summary>
-		/// All parameter reads, writes and invalidations go through this object.
-		/// </summary>
-		private CProducerConsumer m_DeviceInteraction;
-		/// <summary>
-		/// Indexed by (int)eAttributeIdx. An entry's StartCompute may be null when the attribute
-		/// has no computation.
-		/// </summary>
-		internal static readonly tAttribute_const[] Attribute_const;
 	
 		/// <summary>
 		/// Resolves the units index of block 4's output scale to a unit code and stores it in attr.
@@ -129,7 +116,7 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 				else
-				if ( me.m_DeviceInteraction.RefreshMode != eRefreshMode.idxRefreshModeImpossible )
+				if ( me.m_DeviceInteraction.RefreshMode != 1 )
 				{
 					// Destroy takes the same parameter set as the online branch, so both modes
 					// cover the same values.
@@ -260,7 +247,7 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 				else
-				if ( me.m_DeviceInteraction.RefreshMode != eRefreshMode.idxRefreshModeImpossible )
+				if ( me.m_DeviceInteraction.RefreshMode != 1 )
 				{
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_5_PARAM8_OUT2_VALUE, idx);
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_5_PARAM11_OUT_SCALE1_EU_100, idx);
@@ -355,7 +342,7 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 				else
-				if ( me.m_DeviceInteraction.RefreshMode != eRefreshMode.idxRefreshModeImpossible )
+				if ( me.m_DeviceInteraction.RefreshMode != 1 )
 				{
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_6_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_6_PARAM9_SIMULATE2_SIMULATE_VALUE, idx);

@@ -1,12 +1,6 @@
 using System;
 using Types;
 using DeviceDriver;
-using DDContainer;
-using AMS;
-using AttributeDB;
-using EDDInterface;
-using DeviceFileManager;
-using FileManagerErr;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeIdTable;
@@ -16,11 +10,6 @@ namespace DeviceDriver.AttributeComputation {
 
     public partial class  CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// Indexed by (int)eAttributeIdx. An entry's StartCompute may be null, so callers test it
-        /// before invoking.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const;
 
 		/// <summary>
 		/// Same resolution as the PID variant below, for the analog input block's OUT scale units.
@@ -187,9 +176,9 @@ namespace DeviceDriver.AttributeComputation {
 				}
 				else
 				{
-					// In eEditDD refresh mode the cached values are left in place and only the
+					// In refresh mode 1 the cached values are left in place and only the
 					// unit attribute changes.
-					if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.eEditDD)
+					if (me.m_DeviceInteraction.RefreshMode != 1)
 					{
 						// These are the same 23 parameters that the online branch converts. A
 						// parameter added to one list belongs in the other as well.

@@ -10,19 +10,11 @@ namespace DeviceDriver.AttributeComputation
     using CommonTypes = global::Types;
     using DATypes = DeviceDriver.Types;
     using DeviceDriver.AttributeIdTable;
-    using DeviceDriver.AttributeLinkInfo;
     using DeviceDriver.DeviceInteraction;
-    using DeviceDriver.Diagnostics;
-    using DeviceDriver.AttributeIdTypeTable;
 
     public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods  
     {
  
-    /// <summary>
-    /// This table is indexed by eAttributeIdx, and an entry's StartCompute may be null, so it is
-    /// checked before each call.
-    /// </summary>
-    internal static readonly DATypes.tAttribute_const[ ]  Attribute_const;
 
     //Start Compute function of attribute: UNIT 2 
 
