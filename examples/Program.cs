@@ -1,6 +1,7 @@
 // STAND-IN: the FDT frame application, which is not here. A console program that starts the
 // device driver on the simulated device and calls it, one command a line from standard input,
-// printing what comes back. The commands are listed in README.md.
+// printing what comes back. The commands are listed in README.md. A DD method's dialog takes its
+// answer from the next input line.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -19,6 +20,12 @@ namespace Host
 		private readonly TextWriter m_Output;
 		private readonly CDeviceDriver m_Driver;
 		private readonly Dictionary<string, tObserverCallBack> m_Observers = new Dictionary<string, tObserverCallBack>();
+		private readonly object m_Lock = new object();
+		/// <summary>methods started and not ended; online methods held until the next "online"</summary>
+		private int m_Running, m_Held;
+		/// <summary>a dialog waits for its answer; the input has ended</summary>
+		private bool m_Dialog, m_Closed;
+		private string m_Answer;
 
 		public Program(TextReader input, TextWriter output, Stubs.SimulatedDevice device)
 		{
@@ -43,6 +50,48 @@ namespace Host
 		}
 
 		/// <summary>
+		/// Prints the dialog and waits for the next input line: "cancel" aborts, any other line is
+		/// the answer (OK, a choice's number, the edited value).
+		/// </summary>
+		public string MethodDialog(string prompt, string[] choices, string value)
+		{
+			m_Output.WriteLine("dialog: " + prompt);
+			for (int i = 0; choices != null && i < choices.Length; i++)
+				m_Output.WriteLine("  " + (i + 1) + ": " + choices[i]);
+			if (value != null)
+				m_Output.WriteLine("  value: " + value);
+			lock (m_Lock)
+			{
+				m_Dialog = !m_Closed;
+				Monitor.PulseAll(m_Lock);
+				while (m_Dialog)
+					Monitor.Wait(m_Lock);
+				return m_Closed || m_Answer == "cancel" ? null : m_Answer;
+			}
+		}
+
+		/// <summary>
+		/// The next input line, read once no method runs or a method's dialog waits for it.
+		/// </summary>
+		private string NextLine()
+		{
+			lock (m_Lock)
+				while (m_Running > 0 && !m_Dialog)
+					Monitor.Wait(m_Lock);
+			string line = m_Input.ReadLine();
+			lock (m_Lock)
+			{
+				m_Closed = line == null;
+				if (!m_Dialog && !m_Closed)
+					return line;
+				m_Answer = line?.Trim();
+				m_Dialog = false;
+				Monitor.PulseAll(m_Lock);
+				return m_Closed ? null : "";
+			}
+		}
+
+		/// <summary>
 		/// Starts the driver, runs the commands until quit or the end of the input, stops it.
 		/// </summary>
 		public void Run()
@@ -50,7 +99,7 @@ namespace Host
 			m_Driver.Start();
 			m_Output.WriteLine("started");
 			string line;
-			while ((line = m_Input.ReadLine()) != null && line.Trim() != "quit")
+			while ((line = NextLine()) != null && line.Trim() != "quit")
 			{
 				try
 				{
@@ -110,9 +159,19 @@ namespace Host
 						break;
 					}
 				case "method":
-					Need(c, 3);
-					ac.TriggerMethodExecute(Attr(c[1]), Set(c[2]), true, true, status => m_Output.WriteLine("method " + c[1] + ": " + status));
-					break;
+					{
+						Need(c, 3);
+						eAttributeIdx method = Attr(c[1]);
+						eOnOfflineIdx set = Set(c[2]);
+						lock (m_Lock)
+							if (set == eOnOfflineIdx.online) m_Held++; else m_Running++;
+						ac.TriggerMethodExecute(method, set, true, true, status =>
+						{
+							m_Output.WriteLine("method " + c[1] + ": " + status);
+							lock (m_Lock) { m_Running--; Monitor.PulseAll(m_Lock); }
+						});
+						break;
+					}
 				case "copy":
 					Need(c, 3);
 					ac.CopyDataset(Set(c[1]), Set(c[2]), status => m_Output.WriteLine("copy " + c[1] + " " + c[2] + ": " + status));
@@ -138,6 +197,7 @@ namespace Host
 						break;
 					}
 				case "online":
+					lock (m_Lock) { m_Running += m_Held; m_Held = 0; }
 					m_Driver.OnlineStateReached();
 					break;
 				case "suspend":

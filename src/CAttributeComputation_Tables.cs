@@ -46,7 +46,34 @@ namespace DeviceDriver.AttributeComputation
 					int next = first[Array.IndexOf(first, start) + 1];
 					table[(int)attr].initvalue = new CAttrValueMembers((ushort)(next - start));
 				}
+
+				// the DD methods: each method definition attribute runs the method of the same name
+				for (eAttributeIdx a = eAttributeIdx.attrIdx___resource_block_2_0_METHOD1_get_Simulation_from_BlockError_cil_method_definition_attr; CAttributeIdx.IsMethodAttrIdx(a); a++)
+					table[(int)a].StartCompute = (tStartCompute)Delegate.CreateDelegate(typeof(tStartCompute), typeof(DDMethods.CDDMethod), "DDMethod_" + a);
+
+				// the enumeration lists that the DD methods show as text (get_status_string); each item's
+				// label is a string id attribute after the value attributes. The label texts are not in
+				// the sources, so a label's string id is the value of its item.
+				int label = (int)eAttributeIdx.numParams + (int)eParamIdx.numDeviceParams;
+				EnumList(table, eAttributeIdx.attrIdx_VisionTB_0_LOCAL3_SOFTWAREOPTION_ONLINE_enumerated, ref label, 0, 1, 2, 3, 255);
+				EnumList(table, eAttributeIdx.attrIdx_VisionTB_0_LOCAL4_SOFTWAREOPTION_OFFLINE_enumerated, ref label, 0, 1, 2, 3, 255);
+				EnumList(table, eAttributeIdx.attrIdx___DDC_addons_0_LOCAL37___DDC__IdentCheckResult_enumerated, ref label, 0, 1, 2, 3, 4, 5, 6, 7);
 				return table;
+			}
+
+			/// <summary>
+			/// A constant enumeration list with the item values; its labels take the attributes from label on.
+			/// </summary>
+			private static void EnumList(tAttribute_const[] table, eAttributeIdx list, ref int label, params uint[] values)
+			{
+				int[] labels = new int[values.Length];
+				for (int i = 0; i < values.Length; i++, label++)
+				{
+					labels[i] = label;
+					table[label].initvalue = new CAttrValueStringId { value = (ushort)values[i] };
+				}
+				table[(int)list].initvalue = new CAttrValueEnumList(values, labels);
+				table[(int)list].StartCompute = StartComputeGeneric4ConstValue;
 			}
 		}
 

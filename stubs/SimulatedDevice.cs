@@ -1,13 +1,13 @@
 // STAND-IN: a simulated Foundation Fieldbus device (the Coriolis flow meter), not the real device
 // nor its communication server. It holds the online values of the parameters (initial values from
-// device_values.txt beside it, every other value 0), answers reads and writes asynchronously, and
-// behaves as the DD methods rely on: MODE_BLK ACTUAL follows TARGET, and writing HMIACCESSCODE
+// device_values.txt beside it, every other value 0), answers reads and writes asynchronously after
+// a bus time of 20 ms, and behaves as the DD methods rely on: MODE_BLK ACTUAL follows TARGET, and writing HMIACCESSCODE
 // sets HMISTATELOCKING (equal to HMIPRIVATECODE gives 1, 4685 gives 2, anything else 0).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using System.Threading;
+using System.Threading.Tasks;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 
@@ -17,6 +17,8 @@ namespace Stubs
 	{
 		/// <summary>the code that gives access to the service level</summary>
 		private const double ServiceCode = 4685;
+		/// <summary>how long the device takes to answer</summary>
+		private const int AnswerTime = 20;
 
 		private readonly Dictionary<eParamIdx, object> m_Values = new Dictionary<eParamIdx, object>();
 
@@ -55,7 +57,7 @@ namespace Stubs
 		public void Read(eParamIdx param, Action<object, uint> completed)
 		{
 			object value = this[param];
-			ThreadPool.QueueUserWorkItem(_ => completed(value, 0));
+			Task.Delay(AnswerTime).ContinueWith(_ => completed(value, 0));
 		}
 
 		public void Write(eParamIdx param, object value, Action<uint> completed)
@@ -74,7 +76,7 @@ namespace Stubs
 						: code == ServiceCode ? 2.0 : 0.0;
 				}
 			}
-			ThreadPool.QueueUserWorkItem(_ => completed(0));
+			Task.Delay(AnswerTime).ContinueWith(_ => completed(0));
 		}
 	}
 }

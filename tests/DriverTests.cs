@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Threading;
 using DeviceDriver;
 using DeviceDriver.Types;
@@ -9,14 +10,31 @@ using Xunit;
 namespace DeviceDriver.Tests
 {
 	/// <summary>
-	/// The frame's part in the tests: counts the online requests.
+	/// The frame's part in the tests: counts the online requests; answers the method dialogs from
+	/// Answers ("cancel" or none left cancels, "abort" aborts the method's thread) and keeps their
+	/// prompts.
 	/// </summary>
 	class TestFrame : IFrameApplication
 	{
 		internal int OnlineRequests;
 		internal string LastError;
+		internal readonly Queue<string> Answers = new Queue<string>();
+		internal readonly List<string> Prompts = new List<string>();
 		public void RequestOnlineState(bool online) { Interlocked.Increment(ref OnlineRequests); }
 		public void ErrorMessage(string message) { LastError = message; }
+
+		public string MethodDialog(string prompt, string[] choices, string value)
+		{
+			string answer;
+			lock (Answers)
+			{
+				Prompts.Add(prompt);
+				answer = Answers.Count > 0 ? Answers.Dequeue() : null;
+			}
+			if (answer == "abort")
+				Thread.CurrentThread.Abort();
+			return answer == "cancel" ? null : answer;
+		}
 	}
 
 	/// <summary>

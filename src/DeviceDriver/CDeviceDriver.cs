@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 using log4net;
 
 namespace DeviceDriver
@@ -41,6 +42,19 @@ namespace DeviceDriver
 		internal static void Fail(string message, ILog log)
 		{
 			log.Error("Failure: " + message);
+		}
+
+		/// <summary>
+		/// A byte array as text, one character a byte (ISO-8859-1), as a method edits it; and back.
+		/// </summary>
+		internal static string ConvertByteArrayToString(byte[] bytes)
+		{
+			return Encoding.GetEncoding("ISO-8859-1").GetString(bytes ?? new byte[0]);
+		}
+
+		internal static byte[] ConvertStringToByteArray(string text)
+		{
+			return Encoding.GetEncoding("ISO-8859-1").GetBytes(text ?? "");
 		}
 
 		/// <summary>

@@ -24,5 +24,26 @@ namespace DeviceDriver
 		{
 			m_Frame?.RequestOnlineState(online);
 		}
+
+		public void Acknowledge(string message)
+		{
+			MethodDialog(message, null, null);
+		}
+
+		/// <summary>
+		/// The frame here keeps the online state once it was reached.
+		/// </summary>
+		public bool isOfflineAborted()
+		{
+			return false;
+		}
+
+		/// <summary>
+		/// Without a frame there is no user: every dialog ends as Abort.
+		/// </summary>
+		public string MethodDialog(string prompt, string[] choices, string value)
+		{
+			return m_Frame?.MethodDialog(prompt, choices, value);
+		}
 	}
 }

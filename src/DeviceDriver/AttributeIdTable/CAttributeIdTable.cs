@@ -14,9 +14,75 @@ namespace DeviceDriver.AttributeIdTable
 	{
 		private static readonly Dictionary<string, eAttributeIdx> s_ValueAttributes = new Dictionary<string, eAttributeIdx>(StringComparer.OrdinalIgnoreCase);
 		private static readonly Dictionary<string, eAttributeIdx> s_MethodAttributes = new Dictionary<string, eAttributeIdx>(StringComparer.OrdinalIgnoreCase);
+		/// <summary>
+		/// generated: the item ids (TLO ids) of the variables that the DD methods name, and their
+		/// parameters; records (MODE_BLK) are mapped by the methods themselves
+		/// </summary>
+		private static readonly Dictionary<short, eParamIdx> s_Items = new Dictionary<short, eParamIdx> {
+			{ 555, eParamIdx.idxParam_DisplayTB_0_PARAM11_HMIACCESSCODE }, { 556, eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING },
+			{ 558, eParamIdx.idxParam_DisplayTB_0_PARAM14_HMIPRIVATECODE }, { 588, eParamIdx.idxParam_DisplayTB_0_CHAR0_DisplayTB_character1_BLOCK_TAG },
+			{ 601, eParamIdx.idxParam_DisplayTB_0_LOCAL0__DDC_IsInstantiate }, { 632, eParamIdx.idxParam_VisionTB_0_PARAM20_QUICKSETUPTRANSMDAT },
+			{ 635, eParamIdx.idxParam_VisionTB_0_LOCAL2_QUICKSETUPTRANSMDAT_LOCAL }, { 636, eParamIdx.idxParam_VisionTB_0_LOCAL3_SOFTWAREOPTION_ONLINE },
+			{ 637, eParamIdx.idxParam_VisionTB_0_LOCAL4_SOFTWAREOPTION_OFFLINE }, { 638, eParamIdx.idxParam_VisionTB_0_CHAR0_VisionTB_character1_BLOCK_TAG },
+			{ 651, eParamIdx.idxParam_VisionTB_0_LOCAL0__DDC_IsInstantiate }, { 693, eParamIdx.idxParam_TotTB_0_CHAR0_TotTB_character1_BLOCK_TAG },
+			{ 706, eParamIdx.idxParam_TotTB_0_LOCAL0__DDC_IsInstantiate }, { 736, eParamIdx.idxParam_CorViscTb_0_PARAM19_VISCPARAAPP_MODEL },
+			{ 742, eParamIdx.idxParam_CorViscTb_0_CHAR0_CorViscTb_character1_BLOCK_TAG }, { 755, eParamIdx.idxParam_CorViscTb_0_LOCAL0__DDC_IsInstantiate },
+			{ 794, eParamIdx.idxParam_CorCalcDensTb_0_PARAM28_DENSITYPARADENSFUNCTIONASSIGN },
+			{ 816, eParamIdx.idxParam_CorCalcDensTb_0_CHAR0_CorCalcDensTb_character1_BLOCK_TAG },
+			{ 829, eParamIdx.idxParam_CorCalcDensTb_0_LOCAL0__DDC_IsInstantiate }, { 853, eParamIdx.idxParam_CorAdvDiagTb_0_PARAM13_MAINTENANCEREFCONDUSER },
+			{ 1001, eParamIdx.idxParam_CorAdvDiagTb_0_CHAR0_CorAdvDiagTb_character1_BLOCK_TAG },
+			{ 1014, eParamIdx.idxParam_CorAdvDiagTb_0_LOCAL0__DDC_IsInstantiate }, { 1015, eParamIdx.idxParam___resource_block_2_0_LOCAL1_SIMULATION },
+			{ 1024, eParamIdx.idxParam___resource_block_2_0_PARAM6_BLOCK_ERR }, { 1042, eParamIdx.idxParam___resource_block_2_0_PARAM10_MANUFAC_ID },
+			{ 1043, eParamIdx.idxParam___resource_block_2_0_PARAM11_DEV_TYPE }, { 1044, eParamIdx.idxParam___resource_block_2_0_PARAM12_DEV_REV },
+			{ 1067, eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK },
+			{ 1105, eParamIdx.idxParam___resource_block_2_0_CHAR0___res_2_character1_BLOCK_TAG },
+			{ 1118, eParamIdx.idxParam___resource_block_2_0_LOCAL0__DDC_IsInstantiate }, { 1122, eParamIdx.idxParam___analog_input_block_0_PARAM4_ALERT_KEY },
+			{ 1149, eParamIdx.idxParam___analog_input_block_0_PARAM15_CHANNEL }, { 1150, eParamIdx.idxParam___analog_input_block_0_PARAM16_L_TYPE },
+			{ 1199, eParamIdx.idxParam___analog_input_block_0_CHAR0___ai_character1_BLOCK_TAG },
+			{ 1215, eParamIdx.idxParam___analog_input_block_1_PARAM4_ALERT_KEY }, { 1242, eParamIdx.idxParam___analog_input_block_1_PARAM15_CHANNEL },
+			{ 1243, eParamIdx.idxParam___analog_input_block_1_PARAM16_L_TYPE },
+			{ 1292, eParamIdx.idxParam___analog_input_block_1_CHAR0___ai_character1_BLOCK_TAG },
+			{ 1308, eParamIdx.idxParam___analog_input_block_2_PARAM4_ALERT_KEY }, { 1335, eParamIdx.idxParam___analog_input_block_2_PARAM15_CHANNEL },
+			{ 1336, eParamIdx.idxParam___analog_input_block_2_PARAM16_L_TYPE },
+			{ 1385, eParamIdx.idxParam___analog_input_block_2_CHAR0___ai_character1_BLOCK_TAG },
+			{ 1401, eParamIdx.idxParam___analog_input_block_3_PARAM4_ALERT_KEY }, { 1428, eParamIdx.idxParam___analog_input_block_3_PARAM15_CHANNEL },
+			{ 1429, eParamIdx.idxParam___analog_input_block_3_PARAM16_L_TYPE },
+			{ 1478, eParamIdx.idxParam___analog_input_block_3_CHAR0___ai_character1_BLOCK_TAG },
+			{ 1494, eParamIdx.idxParam___analog_input_block_4_PARAM4_ALERT_KEY }, { 1521, eParamIdx.idxParam___analog_input_block_4_PARAM15_CHANNEL },
+			{ 1522, eParamIdx.idxParam___analog_input_block_4_PARAM16_L_TYPE },
+			{ 1571, eParamIdx.idxParam___analog_input_block_4_CHAR0___ai_character1_BLOCK_TAG },
+			{ 1587, eParamIdx.idxParam___analog_input_block_5_PARAM4_ALERT_KEY }, { 1614, eParamIdx.idxParam___analog_input_block_5_PARAM15_CHANNEL },
+			{ 1615, eParamIdx.idxParam___analog_input_block_5_PARAM16_L_TYPE },
+			{ 1664, eParamIdx.idxParam___analog_input_block_5_CHAR0___ai_character1_BLOCK_TAG },
+			{ 1680, eParamIdx.idxParam___analog_input_block_6_PARAM4_ALERT_KEY }, { 1707, eParamIdx.idxParam___analog_input_block_6_PARAM15_CHANNEL },
+			{ 1708, eParamIdx.idxParam___analog_input_block_6_PARAM16_L_TYPE },
+			{ 1757, eParamIdx.idxParam___analog_input_block_6_CHAR0___ai_character1_BLOCK_TAG },
+			{ 1773, eParamIdx.idxParam___analog_input_block_7_PARAM4_ALERT_KEY }, { 1800, eParamIdx.idxParam___analog_input_block_7_PARAM15_CHANNEL },
+			{ 1801, eParamIdx.idxParam___analog_input_block_7_PARAM16_L_TYPE },
+			{ 1850, eParamIdx.idxParam___analog_input_block_7_CHAR0___ai_character1_BLOCK_TAG },
+			{ 1863, eParamIdx.idxParam___analog_input_block_7_LOCAL0__DDC_IsInstantiate },
+			{ 1864, eParamIdx.idxParam___analog_input_block_6_LOCAL0__DDC_IsInstantiate },
+			{ 1865, eParamIdx.idxParam___analog_input_block_5_LOCAL0__DDC_IsInstantiate },
+			{ 1866, eParamIdx.idxParam___analog_input_block_4_LOCAL0__DDC_IsInstantiate },
+			{ 1867, eParamIdx.idxParam___analog_input_block_3_LOCAL0__DDC_IsInstantiate },
+			{ 1868, eParamIdx.idxParam___analog_input_block_2_LOCAL0__DDC_IsInstantiate },
+			{ 1869, eParamIdx.idxParam___analog_input_block_1_LOCAL0__DDC_IsInstantiate },
+			{ 1870, eParamIdx.idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate }, { 2047, eParamIdx.idxParam_CorTB_0_PARAM22_SYSUNITSTDDENSITY },
+			{ 2052, eParamIdx.idxParam_CorTB_0_PARAM27_PROCPARAASSIGNLOWFLOW }, { 2053, eParamIdx.idxParam_CorTB_0_PARAM28_PROCPARALOWFLOWCUTONVAL },
+			{ 2055, eParamIdx.idxParam_CorTB_0_PARAM30_PROCPARALOWFLOWCUTHYST }, { 2064, eParamIdx.idxParam_CorTB_0_PARAM39_PROCPARAREFERENCEMODE },
+			{ 2065, eParamIdx.idxParam_CorTB_0_PARAM40_PROCPARAFIXREFDENSITY }, { 2067, eParamIdx.idxParam_CorTB_0_PARAM42_PROCPARAEXPCOEFLIN },
+			{ 2068, eParamIdx.idxParam_CorTB_0_PARAM43_PROCPARAEXPCOEFSQR }, { 2069, eParamIdx.idxParam_CorTB_0_PARAM44_PROCPARAREFERENCETEMP },
+			{ 2125, eParamIdx.idxParam_CorTB_0_CHAR0_CorTB_character1_BLOCK_TAG }, { 2138, eParamIdx.idxParam_CorTB_0_LOCAL0__DDC_IsInstantiate },
+			{ 2139, eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE }, { 2142, eParamIdx.idxParam_DTMObjects_0_LOCAL4_unnamed },
+			{ 2180, eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult },
+			{ 2181, eParamIdx.idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult }, { 2182, eParamIdx.idxParam___DDC_addons_0_LOCAL39___DDC__GETODMESSAGE }
+		};
+		private static readonly Dictionary<eParamIdx, short> s_ItemIds = new Dictionary<eParamIdx, short>();
 
 		static CAttributeIdTable()
 		{
+			foreach (KeyValuePair<short, eParamIdx> item in s_Items)
+				s_ItemIds[item.Value] = item.Key;
 			Regex paramName = new Regex(@"^idxParam_(.*)_(\d+)_(?:PARAM|LOCAL|CHAR)\d+_(.*)$");
 			for (eParamIdx p = 0; p < eParamIdx.numDeviceParams; p++)
 			{
@@ -58,11 +124,29 @@ namespace DeviceDriver.AttributeIdTable
 		}
 
 		/// <summary>
-		/// The attribute that a selector names for a TLO; noAttribute when the TLO has none.
+		/// The attribute that a selector names for a TLO: 7 the value attribute of a variable, 8 its
+		/// enumeration list (attrIdx_*_enumerated); noAttribute when the TLO has none.
 		/// </summary>
 		public static eAttributeIdx GetTLOAttributeId(short TLOId, int selector)
 		{
+			eParamIdx param;
+			eAttributeIdx list;
+			if (!s_Items.TryGetValue(TLOId, out param))
+				return eAttributeIdx.noAttribute;
+			if (selector == 7)
+				return CAttributeIdx.ParamIdx2ValueAttrIdx(param);
+			if (selector == 8 && Enum.TryParse("attrIdx_" + param.ToString().Substring("idxParam_".Length) + "_enumerated", out list))
+				return list;
 			return eAttributeIdx.noAttribute;
+		}
+
+		/// <summary>
+		/// The item id of a parameter; -1 when the table has none.
+		/// </summary>
+		public static short GetTLOId(eParamIdx param)
+		{
+			short id;
+			return s_ItemIds.TryGetValue(param, out id) ? id : (short)-1;
 		}
 	}
 }

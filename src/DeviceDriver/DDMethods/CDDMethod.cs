@@ -74,7 +74,7 @@ namespace DeviceDriver.DDMethods
             }
 
             internal CDDMethodContext(CProducerConsumer AttributeComputation, eAttributeIdx attr,global::Types.eOnOfflineIdx OnOffl, string MethodName) : this() {
-                m_AttributeComputation = AttributeComputation;
+                m_AttributeComputation = (IAttributeComputationDirect_ForDDMethods)AttributeComputation;
 
                 m_MethodName = MethodName;
                 m_Attribute = attr;
@@ -3762,7 +3762,7 @@ namespace DeviceDriver.DDMethods
                     _string[i] = 0;
                 // Each character is encoded separately, and only the first byte is kept. If
                 // windows-1252 fails, the first UTF-7 byte is used instead.
-                for(int i = 0;i < s.Length && i <= maxlen ;i++) {
+                for(int i = 0;i < s.Length && i < maxlen ;i++) {
                     char ch = s[i];
                     byte[] p = new byte[5];
                     try {
@@ -4155,10 +4155,10 @@ namespace DeviceDriver.DDMethods
                         BlTXN |= BlComplete;
                         BlCommErr = !(((paramflags & global::Types.tParamFlags.F_ACCESS_ERROR) == 0));
                         BlRespCode =  !BlCommErr && (paramflags & global::Types.tParamFlags.F_RESPONSE_CODE_ERROR) != 0;
-                        // The loop leaves only after a pending state was seen, the transaction is
-                        // no longer pending, and an error flag is set. Any other end comes through
-                        // the timeout or offline-abort branch.
-                        if (!BlComplete && BlTXN != false && (BlRespCode || BlCommErr))
+                        // The loop leaves once a pending state was seen and the transaction is no
+                        // longer pending, with or without an error flag. Any other end comes
+                        // through the timeout or offline-abort branch.
+                        if (!BlComplete && BlTXN != false)
                             break;
                     }
                     else {

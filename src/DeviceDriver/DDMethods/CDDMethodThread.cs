@@ -16,6 +16,8 @@ namespace DeviceDriver.DDMethods
 		private static readonly ILog log = LogManager.GetLogger(typeof(CDDMethodThread));
 		[ThreadStatic]
 		private static bool t_GUIAccessAllowed;
+		[ThreadStatic]
+		private static bool t_IsMethodThread;
 
 		private readonly tStartCompute m_Method;
 		private readonly CAttributeComputation m_AttributeComputation;
@@ -45,8 +47,17 @@ namespace DeviceDriver.DDMethods
 			return t_GUIAccessAllowed;
 		}
 
+		/// <summary>
+		/// True on the thread of a DD method.
+		/// </summary>
+		internal static bool IsMethodThread
+		{
+			get { return t_IsMethodThread; }
+		}
+
 		private void Run()
 		{
+			t_IsMethodThread = true;
 			t_GUIAccessAllowed = m_AllowGUIAccess;
 			eMethodExecStatus status = eMethodExecStatus.SUCCESS;
 			try

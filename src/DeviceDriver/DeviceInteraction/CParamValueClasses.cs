@@ -31,7 +31,22 @@ namespace DeviceDriver.DeviceInteraction
 			DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM53_PROCPARADENSITYADJ, DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM54_PROCPARARESTOREORIG,
 			DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM55_PROCPARAPRESSUREMODE, DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM80_SUPERVISIONSIMMEASVAR,
 			DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM95_SERVICECORIOLISGASMODE, DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM96_SERVICECORIOLISGASTYPE,
-			DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE
+			DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,
+			// read and written by the DD methods
+			DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_LOCAL1_SIMULATION, DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_LOCAL2_QUICKSETUPTRANSMDAT_LOCAL,
+			DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL4_unnamed, DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult,
+			DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult, DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_LOCAL0__DDC_IsInstantiate,
+			DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_LOCAL0__DDC_IsInstantiate, DeviceDriver.Types.eParamIdx.idxParam_CorViscTb_0_LOCAL0__DDC_IsInstantiate,
+			DeviceDriver.Types.eParamIdx.idxParam_CorCalcDensTb_0_LOCAL0__DDC_IsInstantiate, DeviceDriver.Types.eParamIdx.idxParam_CorAdvDiagTb_0_LOCAL0__DDC_IsInstantiate,
+			DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_LOCAL0__DDC_IsInstantiate, DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_LOCAL0__DDC_IsInstantiate,
+			DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_LOCAL0__DDC_IsInstantiate, DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_LOCAL0__DDC_IsInstantiate,
+			DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_LOCAL0__DDC_IsInstantiate, DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_LOCAL0__DDC_IsInstantiate,
+			DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_LOCAL0__DDC_IsInstantiate, DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_LOCAL0__DDC_IsInstantiate,
+			DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_LOCAL0__DDC_IsInstantiate, DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_LOCAL0__DDC_IsInstantiate,
+			DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM16_L_TYPE, DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM16_L_TYPE,
+			DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM16_L_TYPE, DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM16_L_TYPE,
+			DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM16_L_TYPE, DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM16_L_TYPE,
+			DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM16_L_TYPE, DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM16_L_TYPE
 		};
 		internal static readonly DeviceDriver.Types.eParamIdx[] CAttrValueBitEnum1 = {
 			DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK3_PERMITTED,
@@ -51,7 +66,16 @@ namespace DeviceDriver.DeviceInteraction
 			DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK3_PERMITTED,
 			DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL,
 			DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK3_PERMITTED, DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK2_ACTUAL,
-			DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK3_PERMITTED
+			DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK3_PERMITTED,
+			// read and written by the DD methods
+			DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK1_TARGET, DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK1_TARGET,
+			DeviceDriver.Types.eParamIdx.idxParam_CorViscTb_0_PARAM5_MODE_BLK1_TARGET, DeviceDriver.Types.eParamIdx.idxParam_CorCalcDensTb_0_PARAM5_MODE_BLK1_TARGET,
+			DeviceDriver.Types.eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK1_TARGET, DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK1_TARGET,
+			DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK1_TARGET, DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK1_TARGET,
+			DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK1_TARGET, DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK1_TARGET,
+			DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK1_TARGET, DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK1_TARGET,
+			DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK1_TARGET, DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK1_TARGET,
+			DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK1_TARGET, DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK1_TARGET
 		};
 		internal static readonly DeviceDriver.Types.eParamIdx[] CAttrValueEnum2 = {
 			DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX, DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX,
@@ -72,7 +96,7 @@ namespace DeviceDriver.DeviceInteraction
 			DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX
 		};
 		internal static readonly DeviceDriver.Types.eParamIdx[] CAttrValueReal4 = {
-			DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM11_HMIACCESSCODE, DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM19_MEASVARDENSITY,
+			DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM19_MEASVARDENSITY,
 			DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM48_PROCPARADENSITYSETVAL, DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM51_PROCPARADENSITYSETVAL2
 		};
 		internal static readonly DeviceDriver.Types.eParamIdx[] CAttrValueBitEnum2 = {
@@ -80,7 +104,12 @@ namespace DeviceDriver.DeviceInteraction
 		};
 		internal static readonly DeviceDriver.Types.eParamIdx[] CAttrValueUnsignedInteger1 = {
 			DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM31_MAX_NOTIFY,
-			DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM12_DEV_REV
+			DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM12_DEV_REV,
+			// read and written by the DD methods
+			DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM4_ALERT_KEY, DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM4_ALERT_KEY,
+			DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM4_ALERT_KEY, DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_3_PARAM4_ALERT_KEY,
+			DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_4_PARAM4_ALERT_KEY, DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM4_ALERT_KEY,
+			DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM4_ALERT_KEY, DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_7_PARAM4_ALERT_KEY
 		};
 		// the device identity, which the DD methods and GetOD read as unsigned numbers
 		internal static readonly DeviceDriver.Types.eParamIdx[] CAttrValueUnsignedInteger2 = {
@@ -88,6 +117,13 @@ namespace DeviceDriver.DeviceInteraction
 		};
 		internal static readonly DeviceDriver.Types.eParamIdx[] CAttrValueUnsignedInteger4 = {
 			DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM10_MANUFAC_ID
+		};
+		// the floats that the DD methods write (put_float_value takes a CParamValueReal4)
+		internal static readonly DeviceDriver.Types.eParamIdx[] CParamValueReal4 = {
+			DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM11_HMIACCESSCODE, DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM14_HMIPRIVATECODE,
+			DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM28_PROCPARALOWFLOWCUTONVAL, DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM30_PROCPARALOWFLOWCUTHYST,
+			DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM40_PROCPARAFIXREFDENSITY, DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM42_PROCPARAEXPCOEFLIN,
+			DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM43_PROCPARAEXPCOEFSQR, DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM44_PROCPARAREFERENCETEMP
 		};
 	}
 }

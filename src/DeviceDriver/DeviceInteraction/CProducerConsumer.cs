@@ -140,6 +140,42 @@ namespace DeviceDriver.DeviceInteraction
 			return m_Values[(int)param, (int)OnOffl];
 		}
 
+		/// <summary>
+		/// The type of the value class, e.g. CAttrValueEnum1 is Enum1.
+		/// </summary>
+		public tParamType DevParameterGetValueType(eParamIdx param)
+		{
+			tParamType type;
+			string name = m_Values[(int)param, 0].GetType().Name.Replace("CAttrValue", "").Replace("CParamValue", "");
+			return Enum.TryParse(name, out type) ? type : tParamType.Unknown;
+		}
+
+		/// <summary>
+		/// The parameter's name without the idxParam_ prefix.
+		/// </summary>
+		public string DevParameterGetName(eParamIdx param)
+		{
+			return param.ToString().Substring("idxParam_".Length);
+		}
+
+		public short DevParameterGetTLOId(eParamIdx param)
+		{
+			return DeviceDriver.AttributeIdTable.CAttributeIdTable.GetTLOId(param);
+		}
+
+		public uint DevParameterGetResponsecode(eParamIdx param)
+		{
+			return m_ResponseCode[(int)param];
+		}
+
+		/// <summary>
+		/// An error of a DD method, which it reports here before it ends: it goes to the log.
+		/// </summary>
+		public void EmitError(string message)
+		{
+			log.Error(message);
+		}
+
 		public tParamFlags DevParameterGetFlags(eParamIdx param)
 		{
 			return m_Flags[(int)param];
@@ -283,6 +319,10 @@ namespace DeviceDriver.DeviceInteraction
 		/// </summary>
 		public void SetValue(eParamIdx param, eOnOfflineIdx OnOffl, object value, tSetValueCallBack callback)
 		{
+			// The outcome of an earlier transaction goes at once: a caller that polls the flags
+			// waits for this write.
+			if (OnOffl == eOnOfflineIdx.online)
+				ChangeFlags(param, OnOffl, tParamFlags.F_TXN_COMPLETED | tParamFlags.F_ACCESS_ERROR, false);
 			Post(() =>
 			{
 				if (OnOffl == eOnOfflineIdx.offline)
@@ -290,7 +330,6 @@ namespace DeviceDriver.DeviceInteraction
 					Store(param, OnOffl, value, callback);
 					return;
 				}
-				ChangeFlags(param, OnOffl, tParamFlags.F_TXN_COMPLETED, false);
 				if (m_Device == null)
 				{
 					ChangeFlags(param, OnOffl, tParamFlags.F_ACCESS_ERROR, true);

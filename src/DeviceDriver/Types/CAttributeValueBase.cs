@@ -159,7 +159,13 @@ namespace DeviceDriver.Types
 	public class CParamValueReal8 : CAttrValueReal8 { }
 	public class CAttrValueBoolean : CAttrValueSingle<bool> { }
 	public class CAttrValueHandling : CAttrValueSingle<eHandling> { }
-	public class CAttrValueStringId : CAttrValueSingle<ushort> { }
+	/// <summary>
+	/// A string id: a number standing for a label text; without a label table its text is the number.
+	/// </summary>
+	public class CAttrValueStringId : CAttrValueSingle<ushort>
+	{
+		public new string GetValue() { return value.ToString(CultureInfo.InvariantCulture); }
+	}
 
 	/// <summary>
 	/// A string parameter (visible or octet string).
@@ -183,4 +189,13 @@ namespace DeviceDriver.Types
 			idx = b.Length;
 		}
 	}
+
+	/// <summary>
+	/// Date and time parameters: their octets, held like an octet string (one character a byte).
+	/// </summary>
+	public class CParamValueDate : CParamValueString { }
+	public class CParamValueDateTime : CParamValueString { }
+	public class CParamValueDuration : CParamValueString { }
+	public class CParamValueTime : CParamValueString { }
+	public class CParamValueTimeValue : CParamValueString { }
 }

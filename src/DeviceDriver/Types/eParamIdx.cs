@@ -1077,6 +1077,8 @@ namespace DeviceDriver.Types
 		idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,
 		idxParam_DTMObjects_0_LOCAL2_IS_ONLINE,
 		idxParam_DTMObjects_0_LOCAL3_SF_BACKUP,
+		/// <summary>name not in the sources: the user-lock status that EnsureUnlockedDevice saves</summary>
+		idxParam_DTMObjects_0_LOCAL4_unnamed,
 		idxParam_DTMObjects_0_LOCAL0__DDC_IsInstantiate,
 		idxParam___DDC_addons_0_LOCAL3___DDC__DATASETMODIFIED,
 		idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,
