@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation
@@ -22,6 +23,7 @@ namespace DeviceDriver.AttributeComputation
 
 		private static class CAttributeConst
 		{
+			internal static readonly List<eParamIdx> Required = new List<eParamIdx>();
 			internal static readonly tAttribute_const[] Attribute_const = Build();
 
 			private static tAttribute_const[] Build()
@@ -34,25 +36,52 @@ namespace DeviceDriver.AttributeComputation
 				for (eParamIdx p = 0; p < eParamIdx.numDeviceParams; p++)
 					table[(int)CAttributeIdx.ParamIdx2ValueAttrIdx(p)].StartCompute = StartComputeGeneric4ConstValue;
 
-				// records and parameter lists are constant; their item counts come from the members table
-				int[] first = (int[])Enum.GetValues(typeof(CAttrValueMembers.eMembersFirstIdx));
-				Array.Sort(first);
-				foreach (string name in Enum.GetNames(typeof(CAttrValueMembers.eMembersFirstIdx)))
-				{
-					eAttributeIdx attr;
-					if (!Enum.TryParse(name, out attr))
-						continue;
-					int start = (int)Enum.Parse(typeof(CAttrValueMembers.eMembersFirstIdx), name);
-					int next = first[Array.IndexOf(first, start) + 1];
-					table[(int)attr].initvalue = new CAttrValueMembers((ushort)(next - start));
-				}
+				// lists take their item counts from the tables of the device description
+				InitLists(table, typeof(CAttrValueMembers.eMembersFirstIdx), "", n => new CAttrValueMembers(n));
+				InitLists(table, typeof(eMenuItemListIdx), "", n => new CAttrValueMembers(n));
+				InitLists(table, typeof(CAttrValueEnumList.eEnumeratorsFirstIdx), "_enumlist", n => new CAttrValueEnumList(n));
+
+				RegisterComputeMethods(table, Required);
 				return table;
 			}
+
+			/// <summary>
+			/// Each member of offsets starts the slice of one list attribute in a table; the slice
+			/// ends where the next one starts.
+			/// </summary>
+			private static void InitLists(tAttribute_const[] table, Type offsets, string suffix, Func<ushort, CAttributeValueBase> create)
+			{
+				int[] first = Enum.GetValues(offsets).Cast<object>().Select(Convert.ToInt32).Distinct().OrderBy(i => i).ToArray();
+				foreach (string name in Enum.GetNames(offsets))
+				{
+					eAttributeIdx attr;
+					string attrName = suffix == "" ? name : "attrIdx_" + name.Substring(0, name.Length - suffix.Length) + "_enumerated";
+					if (!name.EndsWith(suffix) || !Enum.TryParse(attrName, out attr))
+						continue;
+					int start = Convert.ToInt32(Enum.Parse(offsets, name));
+					int next = Array.IndexOf(first, start) + 1;
+					if (next < first.Length)
+						table[(int)attr].initvalue = create((ushort)(first[next] - start));
+				}
+			}
+		}
+
+		/// <summary>
+		/// Registers a compute method at its attribute with the value it starts with (list
+		/// attributes keep theirs) and the parameters it reads.
+		/// </summary>
+		private static void R(tAttribute_const[] table, List<eParamIdx> required, eAttributeIdx attr, tStartCompute compute, CAttributeValueBase initvalue, params eParamIdx[] reads)
+		{
+			table[(int)attr].StartCompute = compute;
+			table[(int)attr].initvalue = initvalue ?? table[(int)attr].initvalue;
+			if (reads.Length > 0)
+				table[(int)attr].RequiredForCompute = new tDependendAttributes { Low = (ushort)required.Count, High = (ushort)(required.Count + reads.Length - 1) };
+			required.AddRange(reads);
 		}
 
 		private static class CParamRequiredForCompute
 		{
-			internal static readonly eParamIdx[] RequiredForCompute = new eParamIdx[0];
+			internal static readonly eParamIdx[] RequiredForCompute = CAttributeConst.Required.ToArray();
 		}
 
 		/// <summary>

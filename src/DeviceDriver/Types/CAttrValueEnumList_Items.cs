@@ -8,7 +8,8 @@ namespace DeviceDriver.Types
 		private readonly int[] m_ItemLabels;
 
 		/// <summary>
-		/// An enumeration of itemCount items with the values 0..itemCount-1 and no labels.
+		/// An enumeration of itemCount items whose values and labels are not known here: no raw
+		/// value finds an item.
 		/// </summary>
 		public CAttrValueEnumList(ushort itemCount)
 			: this(null, null, itemCount)
@@ -26,13 +27,8 @@ namespace DeviceDriver.Types
 		private CAttrValueEnumList(uint[] values, int[] labels, ushort itemCount)
 			: base(itemCount)
 		{
-			m_ItemValues = new uint[itemCount];
-			m_ItemLabels = new int[itemCount];
-			for (ushort i = 0; i < itemCount; i++)
-			{
-				m_ItemValues[i] = values != null ? values[i] : i;
-				m_ItemLabels[i] = labels != null ? labels[i] : (int)eAttributeIdx.noAttribute;
-			}
+			m_ItemValues = values ?? new uint[0];
+			m_ItemLabels = labels ?? new int[0];
 		}
 
 		/// <summary>
