@@ -52,7 +52,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingInactive;
+				                eHandling.enHandlingActive;
 
 
 
@@ -63,7 +63,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingActive;
+				                eHandling.enHandlingInactive;
 
 
 
@@ -107,7 +107,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingInactive;
+				                eHandling.enHandlingActive;
 
 
 
@@ -118,7 +118,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingActive;
+				                eHandling.enHandlingInactive;
 
 
 
@@ -159,7 +159,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingInactive;
+				                eHandling.enHandlingActive;
 
 
 
@@ -170,7 +170,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingActive;
+				                eHandling.enHandlingInactive;
 
 
 
@@ -210,7 +210,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingInactive;
+				                eHandling.enHandlingActive;
 
 
 
@@ -221,7 +221,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingActive;
+				                eHandling.enHandlingInactive;
 
 
 
@@ -262,7 +262,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingInactive;
+				                eHandling.enHandlingActive;
 
 
 
@@ -273,7 +273,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingActive;
+				                eHandling.enHandlingInactive;
 
 
 
@@ -314,7 +314,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingInactive;
+				                eHandling.enHandlingActive;
 
 
 
@@ -325,7 +325,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingActive;
+				                eHandling.enHandlingInactive;
 
 
 
@@ -365,7 +365,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingInactive;
+				                eHandling.enHandlingActive;
 
 
 
@@ -376,7 +376,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingActive;
+				                eHandling.enHandlingInactive;
 
 
 
@@ -417,7 +417,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingInactive;
+				                eHandling.enHandlingActive;
 
 
 
@@ -428,7 +428,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingActive;
+				                eHandling.enHandlingInactive;
 
 
 
@@ -472,7 +472,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingInactive;
+				                eHandling.enHandlingActive;
 
 
 
@@ -483,7 +483,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingActive;
+				                eHandling.enHandlingInactive;
 
 
 
@@ -524,7 +524,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingInactive;
+				                eHandling.enHandlingActive;
 
 
 
@@ -535,7 +535,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingActive;
+				                eHandling.enHandlingInactive;
 
 
 
@@ -575,7 +575,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingInactive;
+				                eHandling.enHandlingActive;
 
 
 
@@ -586,7 +586,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingActive;
+				                eHandling.enHandlingInactive;
 
 
 
@@ -623,7 +623,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingInactive;
+				                eHandling.enHandlingActive;
 
 
 
@@ -634,7 +634,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingActive;
+				                eHandling.enHandlingInactive;
 
 
 
@@ -677,7 +677,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingInactive;
+				                eHandling.enHandlingActive;
 
 
 
@@ -688,7 +688,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingActive;
+				                eHandling.enHandlingInactive;
 
 
 
@@ -728,7 +728,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingInactive;
+				                eHandling.enHandlingActive;
 
 
 
@@ -739,7 +739,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingActive;
+				                eHandling.enHandlingInactive;
 
 
 
@@ -770,7 +770,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingInactive;
+				                eHandling.enHandlingActive;
 
 
 
@@ -781,7 +781,7 @@ namespace       DeviceDriver.AttributeComputation
 			                        ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr                                                                                        , idx)        //== parameter passing ==>> 
 			                        ).value
 			                        =
-				                eHandling.enHandlingActive;
+				                eHandling.enHandlingInactive;
 
 
 

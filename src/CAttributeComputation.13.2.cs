@@ -19,12 +19,12 @@ namespace DeviceDriver.AttributeComputation
                 )
                 {
                 // Handling == Local_readonly
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local_readonly;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local;
                 }
             else
                 {
                 // Handling == Local
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local_readonly;
                 }
             // FlagInit is cleared after a value has been stored and before observers are informed.
             me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)global::Types.eAttrFlags.FlagInit);

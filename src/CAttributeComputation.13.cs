@@ -282,9 +282,9 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
             )
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWriteDisabled;
-            else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWriteEnabled;
+            else
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWriteDisabled;
             // The flag is cleared after the handling value is set, so observers never see the
             // previous handling state paired with the new flags.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrModeDefault);

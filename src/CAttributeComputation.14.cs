@@ -36,11 +36,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))))).value == 2))) 
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))))).value == 1)))
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
             }
             else
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
             }
             // Dirty is cleared on both branches, after the new handling value is in place and
             // before observers run. An observer that reads the attribute therefore sees the fresh
@@ -67,11 +67,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))))).value == 2))) 
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))))).value == 1)))
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
             }
             else
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
             }
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
@@ -87,11 +87,11 @@ namespace DeviceDriver.AttributeComputation
             // Only the exact value 1 gives assert; 0 or any other value, such as 2, gives ignore.
             if (((((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))))).value == 1)))
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
             }
             else
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
             }
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
@@ -111,11 +111,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))))).value == 2))) 
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))))).value == 1)))
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
             }
             else
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
             }
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
@@ -135,11 +135,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))))).value == 2))) 
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))))).value == 1)))
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
             }
             else
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
             }
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
@@ -160,11 +160,11 @@ namespace DeviceDriver.AttributeComputation
                         || ((((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))))).value == 1) 
                         && ((((DeviceDriver.Types.CAttrValueBitEnum1)(((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx))))).value & 128) != 0))))
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
             }
             else
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
             }
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
@@ -184,11 +184,11 @@ namespace DeviceDriver.AttributeComputation
                         && ((((DeviceDriver.Types.CAttrValueBitEnum1)(((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx))))).value & 128) != 0))) 
                         && (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))))).value == 1)))
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
             }
             else
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
             }
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
@@ -206,11 +206,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))))).value == 2))) 
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))))).value == 1)))
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
             }
             else
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
             }
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
@@ -228,11 +228,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))))).value == 2))) 
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))))).value == 1)))
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
             }
             else
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
             }
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
@@ -250,11 +250,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))))).value == 2))) 
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))))).value == 1)))
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
             }
             else
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
             }
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
@@ -272,11 +272,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))))).value == 2))) 
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))))).value == 1)))
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
             }
             else
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
             }
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
@@ -295,11 +295,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))))).value == 2))) 
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))))).value == 1)))
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
             }
             else
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
             }
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
@@ -317,11 +317,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))))).value == 2))) 
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))))).value == 1)))
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
             }
             else
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
             }
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);
@@ -340,11 +340,11 @@ namespace DeviceDriver.AttributeComputation
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))))).value == 2))) 
                         || (((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))))).value == 1)))
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
             }
             else
             {
-                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
+                ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.assert);
             }
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Dirty);
             me.AttributeInformObservers(attr, idx);

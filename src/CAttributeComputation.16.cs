@@ -28,9 +28,9 @@ StartCompute_attrIdx_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO_cil_handling_attr(CAt
             && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000001
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000002))
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 0x00000001)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
-            else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingOK;
+            else
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
             // This runs after either branch, so the changing flag is cleared whichever handling
             // value was stored.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attr_flag_localchanging);
@@ -55,9 +55,9 @@ StartCompute_attrIdx_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO_cil_handling_a
             && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000001
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000002))
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 0x00000001)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
-            else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingOK;
+            else
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
             // The flag is cleared on both outcomes.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attr_flag_localchanging);
             // Observers see the final handling value and the cleared flag.
@@ -77,9 +77,9 @@ StartCompute_attrIdx_DisplayTB_0_PARAM37_HMIFORMATINFO_cil_handling_attr(CAttrib
             && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000001
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000002))
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 0x00000001)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
-            else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingOK;
+            else
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
             // The flag is cleared on both outcomes.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attr_flag_localchanging);
             // Observers are notified after the update.
@@ -99,9 +99,9 @@ StartCompute_attrIdx_DisplayTB_0_PARAM38_HMIDISPLAYMODEINFO_cil_handling_attr(CA
             && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000001
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000002))
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 0x00000001)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
-            else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingOK;
+            else
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
             // The flag is cleared on both outcomes.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attr_flag_localchanging);
             // Observers are notified after the update.
@@ -122,9 +122,9 @@ StartCompute_attrIdx_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO_cil_handling_attr
             && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000001
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000002))
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 0x00000001)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
-            else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingOK;
+            else
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
             // The flag is cleared on both outcomes.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attr_flag_localchanging);
             // Observers are notified after the update.
@@ -145,9 +145,9 @@ StartCompute_attrIdx_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO_cil_handli
             && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000001
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000002))
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 0x00000001)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
-            else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingOK;
+            else
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
             // The flag is cleared on both outcomes.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attr_flag_localchanging);
             // Observers are notified after the update.
@@ -167,9 +167,9 @@ StartCompute_attrIdx_DisplayTB_0_PARAM41_HMIFORMATMULTINFO_cil_handling_attr(CAt
             && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000001
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000002))
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 0x00000001)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
-            else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingOK;
+            else
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
             // The flag is cleared on both outcomes.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attr_flag_localchanging);
             // Observers are notified after the update.
@@ -190,9 +190,9 @@ StartCompute_attrIdx_DisplayTB_0_PARAM42_HMIDISPLAYMODEMULTINFO_cil_handling_att
             && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000001
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000002))
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 0x00000001)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
-            else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingOK;
+            else
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
             // The flag is cleared on both outcomes.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attr_flag_localchanging);
             // Observers are notified after the update.
@@ -213,9 +213,9 @@ StartCompute_attrIdx_DisplayTB_0_CHAR0_DisplayTB_character1_BLOCK_TAG_cil_handli
             && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000001
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000002))
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 0x00000001)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
-            else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingOK;
+            else
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
             // The flag is cleared on both outcomes.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attr_flag_localchanging);
             // Observers are notified after the update.
@@ -239,9 +239,9 @@ StartCompute_attrIdx_VisionTB_0_PARAM2_TAG_DESC_cil_handling_attr(CAttributeComp
             && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000001
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000002))
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 0x00000001)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
-            else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingOK;
+            else
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
             // The flag is cleared on both outcomes.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attr_flag_localchanging);
             // Observers are notified after the update.
@@ -263,9 +263,9 @@ StartCompute_attrIdx_VisionTB_0_PARAM3_STRATEGY_cil_handling_attr(CAttributeComp
             && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000001
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000002))
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 0x00000001)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
-            else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingOK;
+            else
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
             // The flag is cleared on both outcomes.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attr_flag_localchanging);
             // Observers are notified after the update.
@@ -287,9 +287,9 @@ StartCompute_attrIdx_VisionTB_0_PARAM4_ALERT_KEY_cil_handling_attr(CAttributeCom
             && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000001
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000002))
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 0x00000001)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
-            else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingOK;
+            else
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
             // The flag is cleared on both outcomes.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attr_flag_localchanging);
             // Observers are notified after the update.
@@ -307,9 +307,9 @@ StartCompute_attrIdx_VisionTB_0_PARAM5_MODE_BLK1_TARGET_cil_handling_attr(CAttri
             // and download activity play no part. A write lock of 1 gives Pending. A write lock of
             // 0 gives OK even while a download is active.
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 0x00000001)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
-            else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingOK;
+            else
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
             // The flag is cleared on both outcomes.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attr_flag_localchanging);
             // Observers are notified after the update.
@@ -331,9 +331,9 @@ StartCompute_attrIdx_VisionTB_0_PARAM5_MODE_BLK3_PERMITTED_cil_handling_attr(CAt
             && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000001
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 0x00000002))
             || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 0x00000001)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
-            else
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingOK;
+            else
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingPending;
             // The flag is cleared on both outcomes.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attr_flag_localchanging);
             // Observers are notified after the update.

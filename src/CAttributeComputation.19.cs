@@ -27,8 +27,8 @@ namespace DeviceDriver.AttributeComputation
             // attr:   handling
             // LOCKED : CHAR:characteristic
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorViscTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
-            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
             // The compute flag is cleared only after the handling value has been stored. If a cast
             // or a value read in the condition throws, this line and the notification below are
             // skipped, and the flag stays set.
@@ -51,11 +51,11 @@ namespace DeviceDriver.AttributeComputation
             // LOCKED : CHAR:characteristic
             if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorViscTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0))
                 if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
-                else
                     ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+                else
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
             // The flag is cleared on every path, operable or not, so the attribute counts as
             // computed once this method returns.
             me.AttributeDelFlags(attr, idx, (tAttributeFlags)(cAttributeFlags.flagNeedtocompute));
@@ -72,8 +72,8 @@ namespace DeviceDriver.AttributeComputation
             // attr:   handling
             // LOCKED : CHAR:characteristic
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorViscTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
-            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
             me.AttributeDelFlags(attr, idx, (tAttributeFlags)(cAttributeFlags.flagNeedtocompute));
             me.AttributeInformObservers(attr, idx);
         }
@@ -90,8 +90,8 @@ namespace DeviceDriver.AttributeComputation
             // attr:   handling
             // LOCKED : CHAR:characteristic
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorCalcDensTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
-            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
             me.AttributeDelFlags(attr, idx, (tAttributeFlags)(cAttributeFlags.flagNeedtocompute));
             me.AttributeInformObservers(attr, idx);
         }
@@ -102,8 +102,8 @@ namespace DeviceDriver.AttributeComputation
             // attr:   handling
             // LOCKED : CHAR:characteristic
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorCalcDensTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
-            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
             me.AttributeDelFlags(attr, idx, (tAttributeFlags)(cAttributeFlags.flagNeedtocompute));
             me.AttributeInformObservers(attr, idx);
         }
@@ -114,8 +114,8 @@ namespace DeviceDriver.AttributeComputation
             // attr:   handling
             // LOCKED : CHAR:characteristic
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorCalcDensTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
-            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
             me.AttributeDelFlags(attr, idx, (tAttributeFlags)(cAttributeFlags.flagNeedtocompute));
             me.AttributeInformObservers(attr, idx);
         }
@@ -131,8 +131,8 @@ namespace DeviceDriver.AttributeComputation
             // attr:   handling
             // LOCKED : CHAR:characteristic
             if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
-            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
             me.AttributeDelFlags(attr, idx, (tAttributeFlags)(cAttributeFlags.flagNeedtocompute));
             me.AttributeInformObservers(attr, idx);
         }
@@ -147,8 +147,8 @@ namespace DeviceDriver.AttributeComputation
             // attr:   handling
             // LOCKED : CHAR:characteristic
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorCalcDensTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
-            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
             me.AttributeDelFlags(attr, idx, (tAttributeFlags)(cAttributeFlags.flagNeedtocompute));
             me.AttributeInformObservers(attr, idx);
         }
@@ -159,8 +159,8 @@ namespace DeviceDriver.AttributeComputation
             // attr:   handling
             // LOCKED : CHAR:characteristic
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorCalcDensTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
-            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
             me.AttributeDelFlags(attr, idx, (tAttributeFlags)(cAttributeFlags.flagNeedtocompute));
             me.AttributeInformObservers(attr, idx);
         }
@@ -175,8 +175,8 @@ namespace DeviceDriver.AttributeComputation
             // attr:   handling
             // LOCKED : CHAR:characteristic
             if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorCalcDensTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
-            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
             me.AttributeDelFlags(attr, idx, (tAttributeFlags)(cAttributeFlags.flagNeedtocompute));
             me.AttributeInformObservers(attr, idx);
         }
@@ -192,8 +192,8 @@ namespace DeviceDriver.AttributeComputation
             // attr:   handling
             // LOCKED : CHAR:characteristic
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorCalcDensTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
-            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
             me.AttributeDelFlags(attr, idx, (tAttributeFlags)(cAttributeFlags.flagNeedtocompute));
             me.AttributeInformObservers(attr, idx);
         }
@@ -204,8 +204,8 @@ namespace DeviceDriver.AttributeComputation
             // attr:   handling
             // LOCKED : CHAR:characteristic
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorCalcDensTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
-            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
             me.AttributeDelFlags(attr, idx, (tAttributeFlags)(cAttributeFlags.flagNeedtocompute));
             me.AttributeInformObservers(attr, idx);
         }
@@ -216,8 +216,8 @@ namespace DeviceDriver.AttributeComputation
             // attr:   handling
             // LOCKED : CHAR:characteristic
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorCalcDensTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
-            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
             me.AttributeDelFlags(attr, idx, (tAttributeFlags)(cAttributeFlags.flagNeedtocompute));
             me.AttributeInformObservers(attr, idx);
         }
@@ -234,9 +234,9 @@ namespace DeviceDriver.AttributeComputation
             // LOCKED : CHAR:characteristic
             if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorCalcDensTb_0_PARAM28_DENSITYPARADENSFUNCTIONASSIGN, idx)).value != 255)
                 if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorCalcDensTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
-                else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
-            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+                    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.operable;
+                else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
+            else    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.inoperable;
             // The flag is cleared here for the 255 branch as well, so that value is not recomputed
             // until the flag is set again.
             me.AttributeDelFlags(attr, idx, (tAttributeFlags)(cAttributeFlags.flagNeedtocompute));

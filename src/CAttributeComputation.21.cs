@@ -26,11 +26,11 @@ namespace DeviceDriver.AttributeComputation
 				((((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1) && (((Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)
 			)
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
 			}
 			else
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
 			}
 
 			// Clear the modelled flag before informing observers. This way an observer that reads
@@ -66,14 +66,14 @@ namespace DeviceDriver.AttributeComputation
 							(((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 				)
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
 			}
 			else
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
 			}
 			else
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
 
 
 			// Runs after both branches, including the 255 shortcut, so observers are always told
@@ -105,11 +105,11 @@ namespace DeviceDriver.AttributeComputation
 							(((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 				)
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
 			}
 			else
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
 			}
 
 
@@ -137,11 +137,11 @@ namespace DeviceDriver.AttributeComputation
 							(((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 				)
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
 			}
 			else
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
 			}
 
 			// Same flag-then-notify order as the other handling methods.
@@ -167,11 +167,11 @@ namespace DeviceDriver.AttributeComputation
 							(((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 				)
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
 			}
 			else
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
 			}
 
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.modelled);
@@ -195,11 +195,11 @@ namespace DeviceDriver.AttributeComputation
 							(((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 				)
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
 			}
 			else
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
 			}
 
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.modelled);
@@ -224,11 +224,11 @@ namespace DeviceDriver.AttributeComputation
 							(((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 				)
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
 			}
 			else
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
 			}
 
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.modelled);
@@ -253,11 +253,11 @@ namespace DeviceDriver.AttributeComputation
 							(((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 				)
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
 			}
 			else
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
 			}
 
 			
@@ -282,11 +282,11 @@ namespace DeviceDriver.AttributeComputation
 							(((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 				)
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
 			}
 			else
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
 			}
 
 			
@@ -311,11 +311,11 @@ namespace DeviceDriver.AttributeComputation
 							(((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 				)
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
 			}
 			else
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
 			}
 
 
@@ -340,11 +340,11 @@ namespace DeviceDriver.AttributeComputation
 							(((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 				)
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
 			}
 			else
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
 			}
 
 			
@@ -369,11 +369,11 @@ namespace DeviceDriver.AttributeComputation
 							(((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 				)
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
 			}
 			else
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
 			}
 
 			
@@ -400,11 +400,11 @@ namespace DeviceDriver.AttributeComputation
 							(((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 				)
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
 			}
 			else
 			{
-				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Enabled;
+				((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.Disabled;
 			}
 
 			

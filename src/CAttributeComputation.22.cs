@@ -29,9 +29,9 @@ namespace DeviceDriver.AttributeComputation
             || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
-            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
-            else
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
+            else
+            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
             // This runs after the new handling is stored and before observers run. An observer
             // that reads the attribute during notification therefore sees the new Grey/Edit value
             // with the update flag already gone.
@@ -58,9 +58,9 @@ namespace DeviceDriver.AttributeComputation
             || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
-            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
-            else
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
+            else
+            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS___UPDATE_HANDLING); 
             me.AttributeInformObservers(attr, idx);
         }
@@ -82,9 +82,9 @@ namespace DeviceDriver.AttributeComputation
             || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
-            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
-            else
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
+            else
+            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS___UPDATE_HANDLING); 
             me.AttributeInformObservers(attr, idx);
         }
@@ -102,9 +102,9 @@ namespace DeviceDriver.AttributeComputation
             || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
-            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
-            else
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
+            else
+            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS___UPDATE_HANDLING); 
             me.AttributeInformObservers(attr, idx);
         }
@@ -122,9 +122,9 @@ namespace DeviceDriver.AttributeComputation
             || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
-            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
-            else
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
+            else
+            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS___UPDATE_HANDLING); 
             me.AttributeInformObservers(attr, idx);
         }
@@ -142,9 +142,9 @@ namespace DeviceDriver.AttributeComputation
             || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
-            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
-            else
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
+            else
+            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS___UPDATE_HANDLING); 
             me.AttributeInformObservers(attr, idx);
         }
@@ -162,9 +162,9 @@ namespace DeviceDriver.AttributeComputation
             || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
-            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
-            else
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
+            else
+            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS___UPDATE_HANDLING); 
             me.AttributeInformObservers(attr, idx);
         }
@@ -182,9 +182,9 @@ namespace DeviceDriver.AttributeComputation
             || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
-            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
-            else
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
+            else
+            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS___UPDATE_HANDLING); 
             me.AttributeInformObservers(attr, idx);
         }
@@ -205,9 +205,9 @@ namespace DeviceDriver.AttributeComputation
             || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
-            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
-            else
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
+            else
+            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS___UPDATE_HANDLING); 
             me.AttributeInformObservers(attr, idx);
         }
@@ -225,9 +225,9 @@ namespace DeviceDriver.AttributeComputation
             || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
-            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
-            else
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
+            else
+            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS___UPDATE_HANDLING); 
             me.AttributeInformObservers(attr, idx);
         }
@@ -245,9 +245,9 @@ namespace DeviceDriver.AttributeComputation
             || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
-            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
-            else
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
+            else
+            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS___UPDATE_HANDLING); 
             me.AttributeInformObservers(attr, idx);
         }
@@ -266,9 +266,9 @@ namespace DeviceDriver.AttributeComputation
             // 1 or 2.
             if (
             ((CAttrValueEnum1)/*0*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) // WRITE_LOCK==LOCKED
-            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
-            else
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
+            else
+            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
             // The handling is stored first, then the flag is cleared, then observers are told, in
             // the same order as the other handlers.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS___UPDATE_HANDLING); 
@@ -288,9 +288,9 @@ namespace DeviceDriver.AttributeComputation
             || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
-            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
-            else
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
+            else
+            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS___UPDATE_HANDLING); 
             me.AttributeInformObservers(attr, idx);
         }
@@ -308,9 +308,9 @@ namespace DeviceDriver.AttributeComputation
             || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
-            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
-            else
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
+            else
+            {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Grey;}
             me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAGS___UPDATE_HANDLING); 
             me.AttributeInformObservers(attr, idx);
         }

@@ -28,9 +28,9 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) &&
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
-      else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Write;
+      else
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
       // The new handling value is written before CompleteFlag is cleared and observers are told.
       // Observers reading the attribute therefore see this result. Keep this order if steps are
       // added.
@@ -53,9 +53,9 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) &&
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
-      else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Write;
+      else
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.CompleteFlag);
       me.AttributeInformObservers(attr, idx);
     }
@@ -73,9 +73,9 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) &&
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
-      else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Write;
+      else
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.CompleteFlag);
       me.AttributeInformObservers(attr, idx);
     }
@@ -93,9 +93,9 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) &&
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
-      else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Write;
+      else
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.CompleteFlag);
       me.AttributeInformObservers(attr, idx);
     }
@@ -115,9 +115,9 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) &&
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
-      else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Write;
+      else
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.CompleteFlag);
       me.AttributeInformObservers(attr, idx);
     }
@@ -134,9 +134,9 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) &&
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
-      else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Write;
+      else
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.CompleteFlag);
       me.AttributeInformObservers(attr, idx);
     }
@@ -153,9 +153,9 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) &&
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
-      else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Write;
+      else
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.CompleteFlag);
       me.AttributeInformObservers(attr, idx);
     }
@@ -172,9 +172,9 @@ namespace DeviceDriver.AttributeComputation
       // WRITE_LOCK 1 gives Read_Only. Any other value, including 0, gives Read_Write, even while a
       // download is active.
       if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
-      else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Write;
+      else
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
       // Same publish order as the other handlers: the value is written, then the flag is cleared,
       // then observers are notified.
       me.AttributeDelFlags(attr, idx, tAttributeFlags.CompleteFlag);
@@ -196,9 +196,9 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) &&
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
-      else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Write;
+      else
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.CompleteFlag);
       me.AttributeInformObservers(attr, idx);
     }
@@ -215,9 +215,9 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) &&
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
-      else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Write;
+      else
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.CompleteFlag);
       me.AttributeInformObservers(attr, idx);
     }
@@ -235,9 +235,9 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) &&
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
-      else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Write;
+      else
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.CompleteFlag);
       me.AttributeInformObservers(attr, idx);
     }
@@ -254,9 +254,9 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) &&
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
-      else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Write;
+      else
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.CompleteFlag);
       me.AttributeInformObservers(attr, idx);
     }
@@ -273,9 +273,9 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) &&
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
-      else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Write;
+      else
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.CompleteFlag);
       me.AttributeInformObservers(attr, idx);
     }
@@ -293,9 +293,9 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) &&
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
-      else
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Write;
+      else
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Only;
       me.AttributeDelFlags(attr, idx, tAttributeFlags.CompleteFlag);
       me.AttributeInformObservers(attr, idx);
     }

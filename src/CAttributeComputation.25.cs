@@ -24,9 +24,9 @@ namespace DeviceDriver.AttributeComputation
             // or the write lock is 1 while bit 128 of the actual mode is set. Y: display locking
             // is 1 or 2. Brackets around the last || would change the result.
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
-            else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+            else
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             // This runs after the handling value is written and in both branches, so the cleared
             // F_VALID always applies to the value just set.
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
@@ -43,9 +43,9 @@ namespace DeviceDriver.AttributeComputation
             // Mode bit example: 0x88 & 128 = 128, so the bit counts as set. With 0x08 & 128 = 0
             // the write lock makes no difference.
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
-            else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+            else
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
             me.AttributeInformObservers(attr,idx);
         }
@@ -57,9 +57,9 @@ namespace DeviceDriver.AttributeComputation
             // Evaluation stops early. When the data-set state is 0, the write lock and mode are
             // not read. HMISTATELOCKING is read a second time only when the first read was not 1.
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
-            else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+            else
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
             me.AttributeInformObservers(attr,idx);
         }
@@ -71,9 +71,9 @@ namespace DeviceDriver.AttributeComputation
             // Both branches leave the setting read-only. They differ only in whether the lock is
             // also signalled, so nothing here ever makes these settings writable.
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
-            else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+            else
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
             me.AttributeInformObservers(attr,idx);
         }
@@ -83,9 +83,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM28_HI_LIM_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
-            else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+            else
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
             me.AttributeInformObservers(attr,idx);
         }
@@ -95,9 +95,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM29_LO_PRI_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
-            else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+            else
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
             me.AttributeInformObservers(attr,idx);
         }
@@ -107,9 +107,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM30_LO_LIM_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
-            else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+            else
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
             me.AttributeInformObservers(attr,idx);
         }
@@ -119,9 +119,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM31_LO_LO_PRI_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
-            else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+            else
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
             me.AttributeInformObservers(attr,idx);
         }
@@ -131,9 +131,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM32_LO_LO_LIM_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
-            else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+            else
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
             me.AttributeInformObservers(attr,idx);
         }
@@ -143,9 +143,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_CHAR0___ai_character1_BLOCK_TAG_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
-            else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+            else
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
             me.AttributeInformObservers(attr,idx);
         }
@@ -156,9 +156,9 @@ namespace DeviceDriver.AttributeComputation
             // locking and download flags are the same parameters for both blocks. Check the block
             // index when copying a method.
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
-            else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+            else
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
             me.AttributeInformObservers(attr,idx);
         }
@@ -168,9 +168,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_1_PARAM3_STRATEGY_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
-            else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+            else
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
             me.AttributeInformObservers(attr,idx);
         }
@@ -180,9 +180,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_1_PARAM4_ALERT_KEY_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
-            else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+            else
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
             me.AttributeInformObservers(attr,idx);
         }
@@ -195,9 +195,9 @@ namespace DeviceDriver.AttributeComputation
             // resource-block write lock of 1 flags it. Any other value, including 0, gives plain
             // SHOW_READ_ONLY.
             if ((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
-            else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+            else
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             // The flag is cleared whichever branch ran, as in the other methods.
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
             // Observers run after the value is set, as elsewhere.

@@ -26,9 +26,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_1_PARAM12_GRANT_DENY2_DENY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
                      if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (enum_EnableType.Disabled)) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (enum_WriteLockState.LOCKED)) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (UInt32)(enum_MODE.RemoteOverride)) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILocked)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILockedHide)))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (enum_DownLoadActive.DownloadActive)))
-                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
-            else
                 (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.enabled;
+            else
+                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
 
             // The value is written straight into the object that AttributeGetValue returns, with
             // no separate store call. So the new handling is already in place when the flag is
@@ -50,9 +50,9 @@ namespace DeviceDriver.AttributeComputation
                      // must be made in every method of this region, or the settings of one block
                      // would lock differently.
                      if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (enum_EnableType.Disabled)) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (enum_WriteLockState.LOCKED)) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (UInt32)(enum_MODE.RemoteOverride)) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILocked)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILockedHide)))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (enum_DownLoadActive.DownloadActive)))
-                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
-            else
                 (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.enabled;
+            else
+                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.upToDate);
             me.AttributeInformObservers(attr, idx);
@@ -66,9 +66,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_1_PARAM14_STATUS_OPTS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
                      if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (enum_EnableType.Disabled)) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (enum_WriteLockState.LOCKED)) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (UInt32)(enum_MODE.RemoteOverride)) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILocked)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILockedHide)))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (enum_DownLoadActive.DownloadActive)))
-                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
-            else
                 (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.enabled;
+            else
+                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.upToDate);
             me.AttributeInformObservers(attr, idx);
@@ -82,9 +82,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_1_PARAM15_CHANNEL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
                      if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (enum_EnableType.Disabled)) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (enum_WriteLockState.LOCKED)) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (UInt32)(enum_MODE.RemoteOverride)) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILocked)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILockedHide)))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (enum_DownLoadActive.DownloadActive)))
-                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
-            else
                 (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.enabled;
+            else
+                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.upToDate);
             me.AttributeInformObservers(attr, idx);
@@ -98,9 +98,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_1_PARAM16_L_TYPE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
                      if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (enum_EnableType.Disabled)) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (enum_WriteLockState.LOCKED)) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (UInt32)(enum_MODE.RemoteOverride)) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILocked)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILockedHide)))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (enum_DownLoadActive.DownloadActive)))
-                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
-            else
                 (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.enabled;
+            else
+                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.upToDate);
             me.AttributeInformObservers(attr, idx);
@@ -114,9 +114,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_1_PARAM17_LOW_CUT_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
                      if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (enum_EnableType.Disabled)) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (enum_WriteLockState.LOCKED)) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (UInt32)(enum_MODE.RemoteOverride)) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILocked)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILockedHide)))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (enum_DownLoadActive.DownloadActive)))
-                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
-            else
                 (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.enabled;
+            else
+                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.upToDate);
             me.AttributeInformObservers(attr, idx);
@@ -130,9 +130,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_1_PARAM18_PV_FTIME_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
                      if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (enum_EnableType.Disabled)) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (enum_WriteLockState.LOCKED)) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (UInt32)(enum_MODE.RemoteOverride)) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILocked)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILockedHide)))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (enum_DownLoadActive.DownloadActive)))
-                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
-            else
                 (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.enabled;
+            else
+                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.upToDate);
             me.AttributeInformObservers(attr, idx);
@@ -146,9 +146,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_1_PARAM25_HI_HI_PRI_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
                      if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (enum_EnableType.Disabled)) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (enum_WriteLockState.LOCKED)) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (UInt32)(enum_MODE.RemoteOverride)) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILocked)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILockedHide)))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (enum_DownLoadActive.DownloadActive)))
-                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
-            else
                 (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.enabled;
+            else
+                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.upToDate);
             me.AttributeInformObservers(attr, idx);
@@ -162,9 +162,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_1_PARAM26_HI_HI_LIM_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
                      if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (enum_EnableType.Disabled)) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (enum_WriteLockState.LOCKED)) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (UInt32)(enum_MODE.RemoteOverride)) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILocked)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILockedHide)))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (enum_DownLoadActive.DownloadActive)))
-                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
-            else
                 (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.enabled;
+            else
+                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.upToDate);
             me.AttributeInformObservers(attr, idx);
@@ -178,9 +178,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_1_PARAM27_HI_PRI_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
                      if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (enum_EnableType.Disabled)) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (enum_WriteLockState.LOCKED)) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (UInt32)(enum_MODE.RemoteOverride)) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILocked)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILockedHide)))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (enum_DownLoadActive.DownloadActive)))
-                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
-            else
                 (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.enabled;
+            else
+                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.upToDate);
             me.AttributeInformObservers(attr, idx);
@@ -194,9 +194,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_1_PARAM28_HI_LIM_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
                      if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (enum_EnableType.Disabled)) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (enum_WriteLockState.LOCKED)) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (UInt32)(enum_MODE.RemoteOverride)) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILocked)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILockedHide)))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (enum_DownLoadActive.DownloadActive)))
-                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
-            else
                 (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.enabled;
+            else
+                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.upToDate);
             me.AttributeInformObservers(attr, idx);
@@ -210,9 +210,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_1_PARAM29_LO_PRI_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
                      if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (enum_EnableType.Disabled)) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (enum_WriteLockState.LOCKED)) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (UInt32)(enum_MODE.RemoteOverride)) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILocked)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILockedHide)))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (enum_DownLoadActive.DownloadActive)))
-                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
-            else
                 (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.enabled;
+            else
+                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.upToDate);
             me.AttributeInformObservers(attr, idx);
@@ -226,9 +226,9 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_1_PARAM30_LO_LIM_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
                      if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (enum_EnableType.Disabled)) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (enum_WriteLockState.LOCKED)) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (UInt32)(enum_MODE.RemoteOverride)) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILocked)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (enum_HMIStateLocking.StateOf_HMILockedHide)))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (enum_DownLoadActive.DownloadActive)))
-                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
-            else
                 (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.enabled;
+            else
+                (((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value) = global::Types.eHandling.off;
 
             me.AttributeDelFlags(attr, idx, tAttributeFlags.upToDate);
             me.AttributeInformObservers(attr, idx);

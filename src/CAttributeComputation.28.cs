@@ -34,9 +34,9 @@ namespace DeviceDriver.AttributeComputation
 			     ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) ||
 				 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 )) ||
 			     (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )) 
-				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
-			else
 				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadWrite;
+			else
+				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
 
 			// Both branches write a handling value before this point, so the attribute always
 			// leaves computation holding ReadOnly or ReadWrite, never its previous value.
@@ -61,9 +61,9 @@ namespace DeviceDriver.AttributeComputation
 			     ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) ||
 				 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 )) ||
 			     (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )) 
-				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
-			else
 				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadWrite;
+			else
+				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
 
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.eAF_IN_COMPUTATION);
 			me.AttributeInformObservers (attr, idx);
@@ -82,9 +82,9 @@ namespace DeviceDriver.AttributeComputation
 			     ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) ||
 				 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 )) ||
 			     (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )) 
-				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
-			else
 				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadWrite;
+			else
+				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
 
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.eAF_IN_COMPUTATION);
 			me.AttributeInformObservers (attr, idx);
@@ -103,9 +103,9 @@ namespace DeviceDriver.AttributeComputation
 			     ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) ||
 				 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 )) ||
 			     (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )) 
-				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
-			else
 				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadWrite;
+			else
+				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
 
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.eAF_IN_COMPUTATION);
 			me.AttributeInformObservers (attr, idx);
@@ -124,9 +124,9 @@ namespace DeviceDriver.AttributeComputation
 			     ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) ||
 				 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 )) ||
 			     (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )) 
-				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
-			else
 				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadWrite;
+			else
+				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
 
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.eAF_IN_COMPUTATION);
 			me.AttributeInformObservers (attr, idx);
@@ -145,9 +145,9 @@ namespace DeviceDriver.AttributeComputation
 			     ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) ||
 				 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 )) ||
 			     (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )) 
-				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
-			else
 				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadWrite;
+			else
+				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
 
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.eAF_IN_COMPUTATION);
 			me.AttributeInformObservers (attr, idx);
@@ -166,9 +166,9 @@ namespace DeviceDriver.AttributeComputation
 			     ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) ||
 				 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 )) ||
 			     (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )) 
-				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
-			else
 				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadWrite;
+			else
+				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
 
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.eAF_IN_COMPUTATION);
 			me.AttributeInformObservers (attr, idx);
@@ -187,9 +187,9 @@ namespace DeviceDriver.AttributeComputation
 			     ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) ||
 				 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 )) ||
 			     (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )) 
-				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
-			else
 				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadWrite;
+			else
+				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
 
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.eAF_IN_COMPUTATION);
 			me.AttributeInformObservers (attr, idx);
@@ -208,9 +208,9 @@ namespace DeviceDriver.AttributeComputation
 			     ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) ||
 				 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 )) ||
 			     (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )) 
-				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
-			else
 				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadWrite;
+			else
+				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
 
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.eAF_IN_COMPUTATION);
 			me.AttributeInformObservers (attr, idx);
@@ -229,9 +229,9 @@ namespace DeviceDriver.AttributeComputation
 			     ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) ||
 				 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 )) ||
 			     (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )) 
-				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
-			else
 				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadWrite;
+			else
+				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
 
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.eAF_IN_COMPUTATION);
 			me.AttributeInformObservers (attr, idx);
@@ -250,9 +250,9 @@ namespace DeviceDriver.AttributeComputation
 			     ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) ||
 				 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 )) ||
 			     (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )) 
-				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
-			else
 				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadWrite;
+			else
+				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
 
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.eAF_IN_COMPUTATION);
 			me.AttributeInformObservers (attr, idx);
@@ -271,9 +271,9 @@ namespace DeviceDriver.AttributeComputation
 			     ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) ||
 				 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 )) ||
 			     (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )) 
-				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
-			else
 				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadWrite;
+			else
+				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
 
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.eAF_IN_COMPUTATION);
 			me.AttributeInformObservers (attr, idx);
@@ -292,9 +292,9 @@ namespace DeviceDriver.AttributeComputation
 			     ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) ||
 				 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 )) ||
 			     (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 )) 
-				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
-			else
 				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadWrite;
+			else
+				((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.eReadOnly;
 
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.eAF_IN_COMPUTATION);
 			me.AttributeInformObservers (attr, idx);

@@ -28,9 +28,9 @@ private static void StartCompute_attrIdx___analog_input_block_2_PARAM25_HI_HI_PR
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) )
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
       )
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled;
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default;
    else
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default; 
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled; 
 
    // Runs after either branch, so the userModified flag is cleared whether the result is disabled
    // or _default. It comes after the assignment and before observers are informed, so observers
@@ -58,9 +58,9 @@ private static void StartCompute_attrIdx___analog_input_block_2_PARAM26_HI_HI_LI
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) )
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
       )
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled;
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default;
    else
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default; 
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled; 
 
    // Cleared in both branches, as for PARAM25.
    me.AttributeDelFlags (attr, idx, tAttributeFlags.userModified);
@@ -83,9 +83,9 @@ private static void StartCompute_attrIdx___analog_input_block_2_PARAM27_HI_PRI_c
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) )
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
       )
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled;
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default;
    else
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default; 
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled; 
 
    me.AttributeDelFlags (attr, idx, tAttributeFlags.userModified);
    me.AttributeInformObservers (attr, idx);
@@ -106,9 +106,9 @@ private static void StartCompute_attrIdx___analog_input_block_2_PARAM28_HI_LIM_c
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) )
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
       )
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled;
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default;
    else
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default; 
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled; 
 
    me.AttributeDelFlags (attr, idx, tAttributeFlags.userModified);
    me.AttributeInformObservers (attr, idx);
@@ -130,9 +130,9 @@ private static void StartCompute_attrIdx___analog_input_block_2_PARAM29_LO_PRI_c
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) )
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
       )
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled;
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default;
    else
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default; 
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled; 
 
    me.AttributeDelFlags (attr, idx, tAttributeFlags.userModified);
    me.AttributeInformObservers (attr, idx);
@@ -154,9 +154,9 @@ private static void StartCompute_attrIdx___analog_input_block_2_PARAM30_LO_LIM_c
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) )
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
       )
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled;
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default;
    else
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default; 
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled; 
 
    me.AttributeDelFlags (attr, idx, tAttributeFlags.userModified);
    me.AttributeInformObservers (attr, idx);
@@ -177,9 +177,9 @@ private static void StartCompute_attrIdx___analog_input_block_2_PARAM31_LO_LO_PR
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) )
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
       )
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled;
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default;
    else
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default; 
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled; 
 
    me.AttributeDelFlags (attr, idx, tAttributeFlags.userModified);
    me.AttributeInformObservers (attr, idx);
@@ -200,9 +200,9 @@ private static void StartCompute_attrIdx___analog_input_block_2_PARAM32_LO_LO_LI
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) )
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
       )
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled;
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default;
    else
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default; 
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled; 
 
    me.AttributeDelFlags (attr, idx, tAttributeFlags.userModified);
    me.AttributeInformObservers (attr, idx);
@@ -224,9 +224,9 @@ private static void StartCompute_attrIdx___analog_input_block_2_CHAR0___ai_chara
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) )
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
       )
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled;
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default;
    else
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default; 
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled; 
 
    me.AttributeDelFlags (attr, idx, tAttributeFlags.userModified);
    me.AttributeInformObservers (attr, idx);
@@ -248,9 +248,9 @@ private static void StartCompute_attrIdx___analog_input_block_3_PARAM2_TAG_DESC_
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) )
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
       )
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled;
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default;
    else
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default; 
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled; 
 
    me.AttributeDelFlags (attr, idx, tAttributeFlags.userModified);
    me.AttributeInformObservers (attr, idx);
@@ -271,9 +271,9 @@ private static void StartCompute_attrIdx___analog_input_block_3_PARAM3_STRATEGY_
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) )
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
       )
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled;
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default;
    else
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default; 
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled; 
 
    me.AttributeDelFlags (attr, idx, tAttributeFlags.userModified);
    me.AttributeInformObservers (attr, idx);
@@ -294,9 +294,9 @@ private static void StartCompute_attrIdx___analog_input_block_3_PARAM4_ALERT_KEY
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) )
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
       )
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled;
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default;
    else
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default; 
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled; 
 
    me.AttributeDelFlags (attr, idx, tAttributeFlags.userModified);
    me.AttributeInformObservers (attr, idx);
@@ -312,9 +312,9 @@ private static void StartCompute_attrIdx___analog_input_block_3_PARAM5_MODE_BLK1
       // _default even while a download runs.
       if( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
       )
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled;
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default;
    else
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default; 
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled; 
 
    // As in the other methods, the flag is cleared in both branches before observers are informed.
    me.AttributeDelFlags (attr, idx, tAttributeFlags.userModified);
@@ -337,9 +337,9 @@ private static void StartCompute_attrIdx___analog_input_block_3_PARAM5_MODE_BLK3
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) )
       ||  (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
       )
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled;
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default;
    else
-      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default; 
+      ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling.disabled; 
 
    me.AttributeDelFlags (attr, idx, tAttributeFlags.userModified);
    me.AttributeInformObservers (attr, idx);

@@ -26,9 +26,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // The flag is cleared only after the new handling is stored. Anyone reacting to the
            // flag change then already sees the final read-only or enabled value.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
@@ -51,9 +51,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Runs on both branches, so the no-update flag is cleared whatever handling was chosen.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Notify after clearing the flag so observers do not see the attribute still marked as
@@ -73,9 +73,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Clear the no-update flag only after the handling value is written.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Observers are informed last so they read the settled handling.
@@ -94,9 +94,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Cleared on both branches, as in the other handling methods.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Notification comes after the value and flag so any dependent display reads a
@@ -116,9 +116,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Flag removal follows the write of the handling value.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Observers are informed last.
@@ -137,9 +137,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Cleared unconditionally after the handling is set.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Inform observers once the state is final.
@@ -157,9 +157,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Flag cleared after the handling write, on either branch.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Observers notified last.
@@ -178,9 +178,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Clear the no-update flag after storing the handling.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Notify observers after the flag change.
@@ -199,9 +199,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Cleared on both branches.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Observers informed after the value and flag are final.
@@ -220,9 +220,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Flag removal follows the handling write.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Notify last.
@@ -241,9 +241,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Cleared whatever handling was chosen.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Observers informed once the state is settled.
@@ -262,9 +262,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Clear the flag only after the handling is stored.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Notify observers last.
@@ -283,9 +283,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Cleared on both branches after the handling write.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Observers are informed after the value and flag are settled.

@@ -24,8 +24,8 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
              && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
-             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
             // Clears flag 4 only after the new handling is stored, so value and flag change
             // together before anyone is told.
             me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
@@ -45,8 +45,8 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
              && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
-             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
             // Same order as above: store the handling, clear flag 4, then notify.
             me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
             me.AttributeInformObservers(attr, idx);
@@ -64,8 +64,8 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
              && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
-             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
             // Flag 4 is cleared on both branches, whether the result is READONLY or WRITE.
             me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
             me.AttributeInformObservers(attr, idx);
@@ -82,8 +82,8 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
              && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
-             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
             me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
             me.AttributeInformObservers(attr, idx);
         }
@@ -99,8 +99,8 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
              && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
-             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
             me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
             me.AttributeInformObservers(attr, idx);
         }
@@ -114,8 +114,8 @@ namespace DeviceDriver.AttributeComputation
         static void StartCompute_attrIdx___analog_input_block_4_PARAM5_MODE_BLK1_TARGET_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
             // Only the exact value 1 locks. A write lock of 0, 2 or any other value gives WRITE.
-            if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+            if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
             // Flag 4 is cleared here too, before notification, matching the other handlers.
             me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
             // Observers are told even when the handling did not change, because no comparison with
@@ -134,8 +134,8 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
              && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
-             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
             me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
             me.AttributeInformObservers(attr, idx);
         }
@@ -150,8 +150,8 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
              && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
-             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
             me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
             me.AttributeInformObservers(attr, idx);
         }
@@ -167,8 +167,8 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
              && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
-             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
             me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
             me.AttributeInformObservers(attr, idx);
         }
@@ -184,8 +184,8 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
              && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
-             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
             me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
             me.AttributeInformObservers(attr, idx);
         }
@@ -202,8 +202,8 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
              && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
-             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
             me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
             me.AttributeInformObservers(attr, idx);
         }
@@ -217,8 +217,8 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
              && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
-             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
             me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
             me.AttributeInformObservers(attr, idx);
         }
@@ -232,8 +232,8 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
              && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
-             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
             me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);
             me.AttributeInformObservers(attr, idx);
         }
@@ -249,8 +249,8 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
              && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
-             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
             // As in every handler here: store the handling, clear flag 4, then notify, in that
             // order.
             me.AttributeDelFlags(attr, idx, (global::Types.tAttributeFlags)4);

@@ -26,9 +26,9 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
-         else
             ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enEnableMethod | eHandling.enDisableModification;
+         else
+            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
          // Clearing enHandling comes after the new value is written, so a reader that checks the
          // flag never sees it cleared while the old handling is still stored.
          me.AttributeDelFlags(attr, idx, tAttributeFlags.enHandling);
@@ -51,9 +51,9 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
-         else
             ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enEnableMethod | eHandling.enDisableModification;
+         else
+            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
          me.AttributeDelFlags(attr, idx, tAttributeFlags.enHandling);
          me.AttributeInformObservers(attr, idx);
       }
@@ -68,9 +68,9 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
-         else
             ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enEnableMethod | eHandling.enDisableModification;
+         else
+            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
          me.AttributeDelFlags(attr, idx, tAttributeFlags.enHandling);
          me.AttributeInformObservers(attr, idx);
       }
@@ -85,9 +85,9 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
-         else
             ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enEnableMethod | eHandling.enDisableModification;
+         else
+            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
          me.AttributeDelFlags(attr, idx, tAttributeFlags.enHandling);
          me.AttributeInformObservers(attr, idx);
       }
@@ -102,9 +102,9 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
-         else
             ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enEnableMethod | eHandling.enDisableModification;
+         else
+            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
          me.AttributeDelFlags(attr, idx, tAttributeFlags.enHandling);
          me.AttributeInformObservers(attr, idx);
       }
@@ -119,9 +119,9 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
-         else
             ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enEnableMethod | eHandling.enDisableModification;
+         else
+            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
          me.AttributeDelFlags(attr, idx, tAttributeFlags.enHandling);
          me.AttributeInformObservers(attr, idx);
       }
@@ -136,9 +136,9 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
-         else
             ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enEnableMethod | eHandling.enDisableModification;
+         else
+            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
          me.AttributeDelFlags(attr, idx, tAttributeFlags.enHandling);
          me.AttributeInformObservers(attr, idx);
       }
@@ -156,9 +156,9 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
-         else
             ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enEnableMethod | eHandling.enDisableModification;
+         else
+            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
          me.AttributeDelFlags(attr, idx, tAttributeFlags.enHandling);
          me.AttributeInformObservers(attr, idx);
       }
@@ -177,9 +177,9 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
-         else
             ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enEnableMethod | eHandling.enDisableModification;
+         else
+            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
          me.AttributeDelFlags(attr, idx, tAttributeFlags.enHandling);
          me.AttributeInformObservers(attr, idx);
       }
@@ -194,9 +194,9 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
-         else
             ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enEnableMethod | eHandling.enDisableModification;
+         else
+            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
          me.AttributeDelFlags(attr, idx, tAttributeFlags.enHandling);
          me.AttributeInformObservers(attr, idx);
       }
@@ -211,9 +211,9 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
-         else
             ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enEnableMethod | eHandling.enDisableModification;
+         else
+            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
          me.AttributeDelFlags(attr, idx, tAttributeFlags.enHandling);
          me.AttributeInformObservers(attr, idx);
       }
@@ -226,9 +226,9 @@ namespace DeviceDriver.AttributeComputation
          // actual mode, display locking and a running download never disable it, so write lock 0
          // keeps the method enabled even during a download.
          if (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
-            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
-         else
             ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enEnableMethod | eHandling.enDisableModification;
+         else
+            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
          // Cleared after the value is written, the same order as in the other handling rules.
          me.AttributeDelFlags(attr, idx, tAttributeFlags.enHandling);
          me.AttributeInformObservers(attr, idx);
@@ -245,9 +245,9 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
-         else
             ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enEnableMethod | eHandling.enDisableModification;
+         else
+            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
          me.AttributeDelFlags(attr, idx, tAttributeFlags.enHandling);
          me.AttributeInformObservers(attr, idx);
       }
@@ -263,9 +263,9 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
             || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
-         else
             ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enEnableMethod | eHandling.enDisableModification;
+         else
+            ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enDisableMethod | eHandling.enDisableModification;
          me.AttributeDelFlags(attr, idx, tAttributeFlags.enHandling);
          me.AttributeInformObservers(attr, idx);
       }

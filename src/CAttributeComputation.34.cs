@@ -24,8 +24,8 @@ namespace DeviceDriver.AttributeComputation
             // that single bit of the actual mode is tested. HMISTATELOCKING is fetched twice, once
             // per compared value.
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value) & (1 << 7)) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
             // The not-calculated flag is cleared only after the handling value has been written,
             // so no reader sees the flag cleared while the old value is still in place.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.flgHandling_not_calculated);
@@ -42,8 +42,8 @@ namespace DeviceDriver.AttributeComputation
             // If the grouping changes here, it must change in the same way in every sibling
             // method, or these attributes will disagree about editability.
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value) & (1 << 7)) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
             // Cleared after the value is set, for the same reason as in the sibling methods.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.flgHandling_not_calculated);
             // Notify only once the value and the flags are final.
@@ -57,8 +57,8 @@ namespace DeviceDriver.AttributeComputation
             // The condition is ((dataset empty or write-locked with mode bit 7 set) and display
             // locking 1 or 2) or a download is running.
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value) & (1 << 7)) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
             // Mark the handling as calculated before observers react.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.flgHandling_not_calculated);
             // Observers run after the state is complete.
@@ -72,8 +72,8 @@ namespace DeviceDriver.AttributeComputation
         {
             // The condition is identical to the EU_100 case.
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value) & (1 << 7)) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
             // Clear the flag after the assignment above.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.flgHandling_not_calculated);
             // Notify last.
@@ -86,8 +86,8 @@ namespace DeviceDriver.AttributeComputation
         {
             // The condition is identical to the other XD_SCALE members.
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value) & (1 << 7)) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
             // Clear the flag after the assignment above.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.flgHandling_not_calculated);
             // Notify last.
@@ -100,8 +100,8 @@ namespace DeviceDriver.AttributeComputation
         {
             // The condition is identical to the other XD_SCALE members.
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value) & (1 << 7)) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
             // Clear the flag after the assignment above.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.flgHandling_not_calculated);
             // Notify last.
@@ -115,8 +115,8 @@ namespace DeviceDriver.AttributeComputation
         {
             // DOWNLOAD_ACTIVE == 1 disables editing whatever the other parameters hold.
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value) & (1 << 7)) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
             // Clear the flag after the assignment above.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.flgHandling_not_calculated);
             // Notify last.
@@ -129,8 +129,8 @@ namespace DeviceDriver.AttributeComputation
         {
             // The condition is identical to OUT_SCALE EU_100.
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value) & (1 << 7)) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
             // Clear the flag after the assignment above.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.flgHandling_not_calculated);
             // Notify last.
@@ -143,8 +143,8 @@ namespace DeviceDriver.AttributeComputation
         {
             // The condition is identical to the other OUT_SCALE members.
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value) & (1 << 7)) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
             // Clear the flag after the assignment above.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.flgHandling_not_calculated);
             // Notify last.
@@ -157,8 +157,8 @@ namespace DeviceDriver.AttributeComputation
         {
             // The condition is identical to the other OUT_SCALE members.
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value) & (1 << 7)) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
             // Clear the flag after the assignment above.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.flgHandling_not_calculated);
             // Notify last.
@@ -172,8 +172,8 @@ namespace DeviceDriver.AttributeComputation
             // Write lock counts only when bit 7 of the actual mode is also set. A write lock
             // alone, with that bit clear, leaves the value writable unless a download is running.
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value) & (1 << 7)) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
             // Clear the flag after the assignment above.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.flgHandling_not_calculated);
             // Notify last.
@@ -187,8 +187,8 @@ namespace DeviceDriver.AttributeComputation
         {
             // The condition is identical to the GRANT case.
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value) & (1 << 7)) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
             // Clear the flag after the assignment above.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.flgHandling_not_calculated);
             // Notify last.
@@ -202,8 +202,8 @@ namespace DeviceDriver.AttributeComputation
             // Display locking values other than 1 or 2 never disable editing through the first
             // group. Only DOWNLOAD_ACTIVE can then do so.
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value) & (1 << 7)) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
-            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
+            else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
             // Clear the flag after the assignment above.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.flgHandling_not_calculated);
             // Notify last.

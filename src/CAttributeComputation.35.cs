@@ -22,9 +22,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		// The flag is cleared only after the new handling value is stored. A reader that sees the
 		// flag gone therefore also sees the updated value.
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
@@ -48,9 +48,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		// Cleared after the handling value is set, for the same ordering reason as above.
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		// Notify after both the value and the flag are final.
@@ -71,9 +71,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		// Cleared after the value is written, matching every other handling computation here.
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		// Observers run last so they see the finished state.
@@ -94,9 +94,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		// Keep this flag clear after the value write.
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		// Notify only once the value and flags are final.
@@ -116,9 +116,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		me.AttributeInformObservers(attr,idx);
 	}
@@ -135,9 +135,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		me.AttributeInformObservers(attr,idx);
 	}
@@ -154,9 +154,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		me.AttributeInformObservers(attr,idx);
 	}
@@ -173,9 +173,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		me.AttributeInformObservers(attr,idx);
 	}
@@ -192,9 +192,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		me.AttributeInformObservers(attr,idx);
 	}
@@ -211,9 +211,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		me.AttributeInformObservers(attr,idx);
 	}
@@ -230,9 +230,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		me.AttributeInformObservers(attr,idx);
 	}
@@ -249,9 +249,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		me.AttributeInformObservers(attr,idx);
 	}
@@ -270,9 +270,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		// Cleared after the value is written, as in every copy above.
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		// Observers are told last so that they see the final handling value.

@@ -17,9 +17,9 @@ namespace DeviceDriver.AttributeComputation
                 // download is enough by itself. Regrouping with parentheses changes which device
                 // states lock the parameter.
                 if ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && (((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
-            else
                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_WRITE);
+            else
+               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
             // INITREQUIRED is cleared on both branches, so after one run the attribute counts as
             // computed whatever the outcome. The flag is cleared before observers are told, so an
             // observer that looks at the attribute's flags during the callback already finds it
@@ -44,9 +44,9 @@ namespace DeviceDriver.AttributeComputation
                 // with HMI locking 0 give READ_WRITE. Download active 1 gives READ_ONLY whatever
                 // the other values are.
                 if ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && (((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
-            else
                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_WRITE);
+            else
+               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INITREQUIRED);
             me.AttributeInformObservers(attr, idx);
             }
@@ -58,9 +58,9 @@ namespace DeviceDriver.AttributeComputation
                 // Evaluation stops early. With data set state 0, the write lock and mode are never
                 // read. The download flag is read only when the locking group is false.
                 if ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && (((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
-            else
                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_WRITE);
+            else
+               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INITREQUIRED);
             me.AttributeInformObservers(attr, idx);
             }
@@ -73,9 +73,9 @@ namespace DeviceDriver.AttributeComputation
                 // type, the cast throws InvalidCastException, and the flag clearing and
                 // notification below are skipped for this attribute.
                 if ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && (((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
-            else
                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_WRITE);
+            else
+               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INITREQUIRED);
             me.AttributeInformObservers(attr, idx);
             }
@@ -93,9 +93,9 @@ namespace DeviceDriver.AttributeComputation
                 // set or a download running. The target mode therefore stays editable in states
                 // that lock its sibling parameters.
                 if (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1)
-               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
-            else
                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_WRITE);
+            else
+               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INITREQUIRED);
             me.AttributeInformObservers(attr, idx);
             }
@@ -108,9 +108,9 @@ namespace DeviceDriver.AttributeComputation
                 // 1 or 2, including 0, leaves this group false, so data set state and write lock
                 // then have no effect.
                 if ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && (((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
-            else
                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_WRITE);
+            else
+               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INITREQUIRED);
             me.AttributeInformObservers(attr, idx);
             }
@@ -122,9 +122,9 @@ namespace DeviceDriver.AttributeComputation
                 // Only bit 128 of the actual mode counts. Other bits set alongside it, as in 0x88,
                 // do not change the result, and 0x08 alone leaves the write lock without effect.
                 if ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && (((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
-            else
                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_WRITE);
+            else
+               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INITREQUIRED);
             me.AttributeInformObservers(attr, idx);
             }
@@ -138,9 +138,9 @@ namespace DeviceDriver.AttributeComputation
         {
             {
                 if ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && (((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
-            else
                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_WRITE);
+            else
+               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INITREQUIRED);
             me.AttributeInformObservers(attr, idx);
             }
@@ -150,9 +150,9 @@ namespace DeviceDriver.AttributeComputation
         {
             {
                 if ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && (((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
-            else
                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_WRITE);
+            else
+               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INITREQUIRED);
             me.AttributeInformObservers(attr, idx);
             }
@@ -167,9 +167,9 @@ namespace DeviceDriver.AttributeComputation
         {
             {
                 if ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && (((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
-            else
                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_WRITE);
+            else
+               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INITREQUIRED);
             me.AttributeInformObservers(attr, idx);
             }
@@ -179,9 +179,9 @@ namespace DeviceDriver.AttributeComputation
         {
             {
                 if ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && (((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
-            else
                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_WRITE);
+            else
+               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INITREQUIRED);
             me.AttributeInformObservers(attr, idx);
             }
@@ -191,9 +191,9 @@ namespace DeviceDriver.AttributeComputation
         {
             {
                 if ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && (((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
-            else
                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_WRITE);
+            else
+               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INITREQUIRED);
             me.AttributeInformObservers(attr, idx);
             }
@@ -203,9 +203,9 @@ namespace DeviceDriver.AttributeComputation
         {
             {
                 if ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && (((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
-            else
                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_WRITE);
+            else
+               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INITREQUIRED);
             me.AttributeInformObservers(attr, idx);
             }
@@ -219,9 +219,9 @@ namespace DeviceDriver.AttributeComputation
         {
             {
                 if ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && (((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
-               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
-            else
                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_WRITE);
+            else
+               ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_ONLY);
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INITREQUIRED);
             me.AttributeInformObservers(attr, idx);
             }

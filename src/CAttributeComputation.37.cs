@@ -26,9 +26,9 @@ namespace DeviceDriver.AttributeComputation
           && ((((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
           || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,    idx)).value == 1)
       )
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
       else
-      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
+      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
 
       // The flag is cleared before observers are told, so they read the new handling value with
       // the flag already removed. Both steps run on every call, even when the handling value did
@@ -55,9 +55,9 @@ namespace DeviceDriver.AttributeComputation
           && ((((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
           || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,    idx)).value == 1)
       )
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
       else
-      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
+      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
 
       // The flag is cleared before notification so observers see a consistent state.
       me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttributeNumeric_Except_Error_1);
@@ -78,9 +78,9 @@ namespace DeviceDriver.AttributeComputation
           && ((((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
           || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,    idx)).value == 1)
       )
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
       else
-      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
+      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
 
       // Clearing the flag comes before the notification below, for the same reason as in the other
       // handlers.
@@ -102,9 +102,9 @@ namespace DeviceDriver.AttributeComputation
           && ((((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
           || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,    idx)).value == 1)
       )
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
       else
-      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
+      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
 
       me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttributeNumeric_Except_Error_1);
       me.AttributeInformObservers(attr, idx);
@@ -123,9 +123,9 @@ namespace DeviceDriver.AttributeComputation
           && ((((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
           || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,    idx)).value == 1)
       )
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
       else
-      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
+      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
 
       me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttributeNumeric_Except_Error_1);
       me.AttributeInformObservers(attr, idx);
@@ -145,9 +145,9 @@ namespace DeviceDriver.AttributeComputation
           && ((((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
           || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,    idx)).value == 1)
       )
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
       else
-      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
+      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
 
       me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttributeNumeric_Except_Error_1);
       me.AttributeInformObservers(attr, idx);
@@ -167,9 +167,9 @@ namespace DeviceDriver.AttributeComputation
           && ((((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
           || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,    idx)).value == 1)
       )
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
       else
-      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
+      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
 
       me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttributeNumeric_Except_Error_1);
       me.AttributeInformObservers(attr, idx);
@@ -189,9 +189,9 @@ namespace DeviceDriver.AttributeComputation
           && ((((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
           || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,    idx)).value == 1)
       )
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
       else
-      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
+      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
 
       me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttributeNumeric_Except_Error_1);
       me.AttributeInformObservers(attr, idx);
@@ -211,9 +211,9 @@ namespace DeviceDriver.AttributeComputation
           && ((((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
           || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,    idx)).value == 1)
       )
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
       else
-      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
+      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
 
       me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttributeNumeric_Except_Error_1);
       me.AttributeInformObservers(attr, idx);
@@ -232,9 +232,9 @@ namespace DeviceDriver.AttributeComputation
           && ((((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
           || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,    idx)).value == 1)
       )
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
       else
-      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
+      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
 
       me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttributeNumeric_Except_Error_1);
       me.AttributeInformObservers(attr, idx);
@@ -253,9 +253,9 @@ namespace DeviceDriver.AttributeComputation
           && ((((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
           || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,    idx)).value == 1)
       )
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
       else
-      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
+      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
 
       me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttributeNumeric_Except_Error_1);
       me.AttributeInformObservers(attr, idx);
@@ -275,9 +275,9 @@ namespace DeviceDriver.AttributeComputation
           && ((((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
           || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,    idx)).value == 1)
       )
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
       else
-      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
+      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
 
       me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttributeNumeric_Except_Error_1);
       me.AttributeInformObservers(attr, idx);
@@ -296,9 +296,9 @@ namespace DeviceDriver.AttributeComputation
           && ((((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
           || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,    idx)).value == 1)
       )
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
       else
-      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.IsToDevice;
+      	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ofCIL;
 
       // The flag is cleared before observers are informed, as in every handler here.
       me.AttributeDelFlags(attr, idx, tAttributeFlags.flgAttributeNumeric_Except_Error_1);

@@ -37,9 +37,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			// eModified is cleared before observers are informed, so an observer that reads the
 			// flags during the notification already sees it cleared. Swapping these two calls
@@ -64,9 +64,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -86,9 +86,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -108,9 +108,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -130,9 +130,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -152,9 +152,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -174,9 +174,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -198,9 +198,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -220,9 +220,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -242,9 +242,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -260,9 +260,9 @@ namespace DeviceDriver.AttributeComputation {
 			// so any WRITE_LOCK value other than 1 gives read-write, even while DOWNLOAD_ACTIVE is
 			// 1.
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -283,9 +283,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -305,9 +305,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -327,9 +327,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);

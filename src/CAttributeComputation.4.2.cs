@@ -23,12 +23,12 @@ namespace DeviceDriver.AttributeComputation
                 )
                 {
                 // Handling == Local_readonly
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local_readonly;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local;
                 }
             else
                 {
                 // Handling == Local
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local_readonly;
                 }
             // FlagInit goes only after the value is written, so observers never see the flag
             // cleared without a value.

@@ -43,9 +43,9 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
             )
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
-            else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_WRITE_ENABLE;
+            else
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
             // The invalid flag is cleared only after the new handling value is stored, so the
             // attribute is never flagged valid while it still holds an old result.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrInvalid_DD);
@@ -68,9 +68,9 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
             )
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
-            else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_WRITE_ENABLE;
+            else
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
             // Flag is cleared after the value is written, for the same reason as in the channel
             // method.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrInvalid_DD);
@@ -91,9 +91,9 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
             )
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
-            else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_WRITE_ENABLE;
+            else
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrInvalid_DD);
             me.AttributeInformObservers(attr, idx);
         }
@@ -111,9 +111,9 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
             )
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
-            else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_WRITE_ENABLE;
+            else
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrInvalid_DD);
             me.AttributeInformObservers(attr, idx);
         }
@@ -134,9 +134,9 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
             )
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
-            else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_WRITE_ENABLE;
+            else
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrInvalid_DD);
             me.AttributeInformObservers(attr, idx);
         }
@@ -153,9 +153,9 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
             )
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
-            else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_WRITE_ENABLE;
+            else
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrInvalid_DD);
             me.AttributeInformObservers(attr, idx);
         }
@@ -172,9 +172,9 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
             )
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
-            else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_WRITE_ENABLE;
+            else
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrInvalid_DD);
             me.AttributeInformObservers(attr, idx);
         }
@@ -191,9 +191,9 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
             )
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
-            else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_WRITE_ENABLE;
+            else
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrInvalid_DD);
             me.AttributeInformObservers(attr, idx);
         }
@@ -210,9 +210,9 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
             )
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
-            else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_WRITE_ENABLE;
+            else
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrInvalid_DD);
             me.AttributeInformObservers(attr, idx);
         }
@@ -229,9 +229,9 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
             )
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
-            else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_WRITE_ENABLE;
+            else
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrInvalid_DD);
             me.AttributeInformObservers(attr, idx);
         }
@@ -248,9 +248,9 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
             )
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
-            else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_WRITE_ENABLE;
+            else
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrInvalid_DD);
             me.AttributeInformObservers(attr, idx);
         }
@@ -267,9 +267,9 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
             )
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
-            else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_WRITE_ENABLE;
+            else
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrInvalid_DD);
             me.AttributeInformObservers(attr, idx);
         }
@@ -290,9 +290,9 @@ namespace DeviceDriver.AttributeComputation
 			(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
             )
-            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
-            else
             ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_WRITE_ENABLE;
+            else
+            ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_LOCKED;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.attrInvalid_DD);
             // Notification follows the flag change, as in the other methods, so observers never
             // see this attribute still marked invalid.

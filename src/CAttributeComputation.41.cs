@@ -25,7 +25,7 @@ namespace DeviceDriver.AttributeComputation
       // around the last || term would change that.
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
    && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==1 ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==2 ) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value==1) 
-       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;     
+       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;     
    // Dirty is cleared only after the new handling value is written, so the attribute is never
    // marked clean while still holding the old value.
    me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); 
@@ -41,7 +41,7 @@ namespace DeviceDriver.AttributeComputation
       // same idx, so they see the same dataset.
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
    && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==1 ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==2 ) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value==1) 
-       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;     
+       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;     
    // Clears Dirty after the write and before observers are informed, in the same order as the
    // other methods.
    me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); 
@@ -54,7 +54,7 @@ namespace DeviceDriver.AttributeComputation
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM16_PV_FTIME_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
    && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==1 ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==2 ) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value==1) 
-       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;     
+       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;     
    me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); 
    me.AttributeInformObservers(attr, idx);
 }
@@ -64,7 +64,7 @@ namespace DeviceDriver.AttributeComputation
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
    && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==1 ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==2 ) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value==1) 
-       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;     
+       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;     
    me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); 
    me.AttributeInformObservers(attr, idx);
 }
@@ -74,7 +74,7 @@ namespace DeviceDriver.AttributeComputation
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
    && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==1 ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==2 ) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value==1) 
-       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;     
+       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;     
    me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); 
    me.AttributeInformObservers(attr, idx);
 }
@@ -84,7 +84,7 @@ namespace DeviceDriver.AttributeComputation
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
    && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==1 ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==2 ) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value==1) 
-       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;     
+       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;     
    me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); 
    me.AttributeInformObservers(attr, idx);
 }
@@ -94,7 +94,7 @@ namespace DeviceDriver.AttributeComputation
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE4_DECIMAL_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
    && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==1 ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==2 ) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value==1) 
-       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;     
+       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;     
    me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); 
    me.AttributeInformObservers(attr, idx);
 }
@@ -106,7 +106,7 @@ namespace DeviceDriver.AttributeComputation
       // display holds no lock.
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
    && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==1 ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==2 ) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value==1) 
-       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;     
+       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;     
    me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); 
    me.AttributeInformObservers(attr, idx);
 }
@@ -116,7 +116,7 @@ namespace DeviceDriver.AttributeComputation
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
    && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==1 ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==2 ) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value==1) 
-       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;     
+       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;     
    me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); 
    me.AttributeInformObservers(attr, idx);
 }
@@ -126,7 +126,7 @@ namespace DeviceDriver.AttributeComputation
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
    && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==1 ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==2 ) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value==1) 
-       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;     
+       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;     
    me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); 
    me.AttributeInformObservers(attr, idx);
 }
@@ -136,7 +136,7 @@ namespace DeviceDriver.AttributeComputation
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE4_DECIMAL_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
    && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==1 ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==2 ) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value==1) 
-       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;     
+       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;     
    me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); 
    me.AttributeInformObservers(attr, idx);
 }
@@ -148,7 +148,7 @@ namespace DeviceDriver.AttributeComputation
       // 2, unless a download is running.
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
    && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==1 ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==2 ) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value==1) 
-       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;     
+       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;     
    me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); 
    me.AttributeInformObservers(attr, idx);
 }
@@ -160,7 +160,7 @@ namespace DeviceDriver.AttributeComputation
       // state being 0.
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
    && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==1 ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==2 ) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value==1) 
-       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;     
+       ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;     
    me.AttributeDelFlags(attr, idx, tAttributeFlags.Dirty); 
    // Observers are informed whether or not the handling value actually changed.
    me.AttributeInformObservers(attr, idx);

@@ -42,9 +42,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // This runs on both branches. Each call leaves the attribute without the MODIFIED
             // flag, whatever its handling was before.
@@ -87,9 +87,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -129,9 +129,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -170,9 +170,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -211,9 +211,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -252,9 +252,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -293,9 +293,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -334,9 +334,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -374,9 +374,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -414,9 +414,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -443,9 +443,9 @@ namespace DeviceDriver.AttributeComputation
                 ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared on both branches, just as in the full-rule methods.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -484,9 +484,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -525,9 +525,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -560,9 +560,9 @@ namespace DeviceDriver.AttributeComputation
                     &    128)  // Read Only
                      !=    0
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared on both branches, just as in the full-rule methods.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);

@@ -24,12 +24,12 @@ namespace DeviceDriver.AttributeComputation
                 )
                 {
                 // Handling == Local_readonly
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local_readonly;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local;
                 }
             else
                 {
                 // Handling == Local
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local_readonly;
                 }
             // FlagInit is cleared only after a handling value has been written, and before
             // observers are told.

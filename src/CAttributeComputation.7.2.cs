@@ -22,12 +22,12 @@ namespace DeviceDriver.AttributeComputation
                 )
                 {
                 // Handling == Local_readonly
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local_readonly;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local;
                 }
             else
                 {
                 // Handling == Local
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local_readonly;
                 }
             // FlagInit is cleared after the handling is written, so observers informed next see it
             // cleared.

@@ -20,9 +20,9 @@ private static void StartCompute_attrIdx___proportional_integral_derivative_bloc
 // locking only when the first bracket holds, and the download flag only when everything to its
 // left fails. A cast throws InvalidCastException only for a value actually read.
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray; }
+{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice; }
 else
-{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice;}
+{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray;}
 	// The flag is cleared whichever branch ran, and before observers are told, so an observer that
 	// checks it sees the computation as finished.
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.tfComputationActive);
@@ -38,9 +38,9 @@ private static void StartCompute_attrIdx___proportional_integral_derivative_bloc
 // Identical to the tag description condition, so changing one copy alone makes these attributes
 // grey differently.
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray; }
+{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice; }
 else
-{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice;}
+{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray;}
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.tfComputationActive);
 	me.AttributeInformObservers(attr, idx);
 }
@@ -51,9 +51,9 @@ else
 private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM4_ALERT_KEY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 { 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray; }
+{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice; }
 else
-{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice;}
+{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray;}
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.tfComputationActive);
 	me.AttributeInformObservers(attr, idx);
 }
@@ -67,9 +67,9 @@ private static void StartCompute_attrIdx___proportional_integral_derivative_bloc
 { 
 // Write lock 1 gives hGray; 0 or any other value gives hReadFromDevice.
 if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
-{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray; }
+{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice; }
 else
-{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice;}
+{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray;}
 	// Cleared before observers are told, as in the other methods.
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.tfComputationActive);
 	me.AttributeInformObservers(attr, idx);
@@ -81,9 +81,9 @@ else
 private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM5_MODE_BLK3_PERMITTED_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 { 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray; }
+{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice; }
 else
-{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice;}
+{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray;}
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.tfComputationActive);
 	me.AttributeInformObservers(attr, idx);
 }
@@ -94,9 +94,9 @@ else
 private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM5_MODE_BLK4_NORMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 { 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray; }
+{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice; }
 else
-{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice;}
+{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray;}
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.tfComputationActive);
 	me.AttributeInformObservers(attr, idx);
 }
@@ -108,9 +108,9 @@ else
 private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM10_PV_SCALE1_EU_100_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 { 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray; }
+{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice; }
 else
-{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice;}
+{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray;}
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.tfComputationActive);
 	me.AttributeInformObservers(attr, idx);
 }
@@ -121,9 +121,9 @@ else
 private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM10_PV_SCALE2_EU_0_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 { 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray; }
+{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice; }
 else
-{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice;}
+{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray;}
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.tfComputationActive);
 	me.AttributeInformObservers(attr, idx);
 }
@@ -134,9 +134,9 @@ else
 private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM10_PV_SCALE3_UNITS_INDEX_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 { 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray; }
+{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice; }
 else
-{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice;}
+{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray;}
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.tfComputationActive);
 	me.AttributeInformObservers(attr, idx);
 }
@@ -147,9 +147,9 @@ else
 private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM10_PV_SCALE4_DECIMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 { 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray; }
+{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice; }
 else
-{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice;}
+{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray;}
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.tfComputationActive);
 	me.AttributeInformObservers(attr, idx);
 }
@@ -161,9 +161,9 @@ else
 private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE1_EU_100_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 { 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray; }
+{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice; }
 else
-{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice;}
+{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray;}
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.tfComputationActive);
 	me.AttributeInformObservers(attr, idx);
 }
@@ -174,9 +174,9 @@ else
 private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE2_EU_0_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 { 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray; }
+{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice; }
 else
-{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice;}
+{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray;}
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.tfComputationActive);
 	me.AttributeInformObservers(attr, idx);
 }
@@ -187,9 +187,9 @@ else
 private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 { 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray; }
+{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice; }
 else
-{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice;}
+{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray;}
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.tfComputationActive);
 	me.AttributeInformObservers(attr, idx);
 }
@@ -200,9 +200,9 @@ else
 private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE4_DECIMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 { 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray; }
+{ ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice; }
 else
-{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice;}
+{((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hGray;}
 	me.AttributeDelFlags(attr, idx, tAttributeFlags.tfComputationActive);
 	me.AttributeInformObservers(attr, idx);
 }

@@ -16,8 +16,8 @@ namespace DeviceDriver.AttributeComputation
 			if (
 				(
 				((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)|| ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)&& ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))&&((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1)|| (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)))||(((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-			{((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.offlineRO ;}
-			else {((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Default ;}
+			{((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Default ;}
+			else {((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.offlineRO ;}
 
 
 			// Cleared after the handling value is written, so the attribute is not marked
@@ -36,8 +36,8 @@ namespace DeviceDriver.AttributeComputation
 			if (
 				(
 				((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)|| ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)&& ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))&&((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1)|| (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)))||(((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-			{((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.offlineRO ;}
-			else {((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Default ;}
+			{((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Default ;}
+			else {((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.offlineRO ;}
 
 
 			// Same order as the grant setting: flag removal precedes notification.

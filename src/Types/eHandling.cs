@@ -25,7 +25,6 @@ namespace Types
 		Local_readonly = Read,
 		offlineRO = Read,
 		SIGNAL_ERROR__RO = Read,
-		SHOW_READ_ONLY = Read,
 		READ = Read,
 		read = Read,
 		eRead = Read,
@@ -75,6 +74,8 @@ namespace Types
 		Default = ReadWrite,
 		_default = ReadWrite,
 		eValid = ReadWrite,
+		// CAttributeComputation.25.cs stores it where its siblings store the editable value.
+		SHOW_READ_ONLY = ReadWrite,
 
 		// Parts combined with | in CAttributeComputation.33.cs: Method|Modification gives 1 or 3.
 		enDisableMethod = 0,
