@@ -118,7 +118,7 @@ namespace DeviceDriver.AttributeComputation
 		    if( ((CAttrValueBitEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM6_BLOCK_ERR, idx)).value == (long)0)
         		((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value=true;
         	else
-        		((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value=true;
+        		((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value=false;
             me.AttributeDelFlags(attr, idx, Global.tAttributeFlags.AT_EVALUATE_NEEDED);
             me.AttributeInformObservers(attr, idx);
         }

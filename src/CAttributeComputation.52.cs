@@ -28,10 +28,10 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            // The check runs only against the device copy and only when the driver is not already
+            // The check runs only against the offline copy and only when the driver is not already
             // re-reading everything. In any other case nothing is compared or dropped, but the
             // refresh flag is still cleared further down.
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.offline && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -116,7 +116,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.offline && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -189,7 +189,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.offline && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -273,7 +273,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.offline && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -344,7 +344,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.offline && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -400,7 +400,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.offline && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -475,7 +475,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.offline && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -546,7 +546,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.offline && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -606,7 +606,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.offline && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -681,7 +681,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.offline && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -734,7 +734,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.offline && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
@@ -793,7 +793,7 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-            if (idx == global::Types.eOnOfflineIdx.idxDevice && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.offline && me.m_DeviceInteraction.RefreshMode != 1)
 
             {
 
