@@ -47,18 +47,19 @@ namespace DeviceDriver.Tests
 	public class DriverTests
 	{
 		static readonly eAttributeIdx AccessCode = Driver.Value(eParamIdx.idxParam_DisplayTB_0_PARAM11_HMIACCESSCODE);
+		static readonly eAttributeIdx PrivateCode = Driver.Value(eParamIdx.idxParam_DisplayTB_0_PARAM14_HMIPRIVATECODE);
 		static readonly eAttributeIdx ManufacturerId = Driver.Value(eParamIdx.idxParam___resource_block_2_0_PARAM10_MANUFAC_ID);
 
 		[Fact]
 		public void DriverStartsAndStopsItsEngine()
 		{
 			Driver d = new Driver();
-			d.Dd.AttributeComputation.StartObserve(AccessCode, eOnOfflineIdx.offline, d.Observer);
+			d.Dd.AttributeComputation.StartObserve(PrivateCode, eOnOfflineIdx.offline, d.Observer);
 			Assert.True(Driver.Until(() => d.Last[0] != null));
 
 			d.Dispose();
 			d.Last[0] = null;
-			d.Dd.AttributeComputation.StartObserve(AccessCode, eOnOfflineIdx.offline, d.Observer);
+			d.Dd.AttributeComputation.StartObserve(PrivateCode, eOnOfflineIdx.offline, d.Observer);
 
 			Assert.False(Driver.Until(() => d.Last[0] != null, 300));
 		}
@@ -85,8 +86,8 @@ namespace DeviceDriver.Tests
 		{
 			using (Driver d = new Driver())
 			{
-				d.Dd.AttributeComputation.StartObserve(AccessCode, eOnOfflineIdx.offline, d.Observer);
-				d.Dd.AttributeComputation.SetValue(AccessCode, eOnOfflineIdx.offline, "12", null);
+				d.Dd.AttributeComputation.StartObserve(PrivateCode, eOnOfflineIdx.offline, d.Observer);
+				d.Dd.AttributeComputation.SetValue(PrivateCode, eOnOfflineIdx.offline, "12", null);
 				Assert.True(Driver.Until(() => Equals(d.Last[0], 12f)));
 
 				d.Dd.AttributeComputation.StartObserve(AccessCode, eOnOfflineIdx.online, d.Observer);
@@ -107,11 +108,11 @@ namespace DeviceDriver.Tests
 		{
 			using (Driver d = new Driver())
 			{
-				d.Dd.AttributeComputation.StartObserve(AccessCode, eOnOfflineIdx.offline, d.Observer);
+				d.Dd.AttributeComputation.StartObserve(PrivateCode, eOnOfflineIdx.offline, d.Observer);
 				Assert.True(Driver.Until(() => d.Last[0] != null));
 				d.Dd.SuspendComputation();
 
-				d.Dd.AttributeComputation.SetValue(AccessCode, eOnOfflineIdx.offline, 7, null);
+				d.Dd.AttributeComputation.SetValue(PrivateCode, eOnOfflineIdx.offline, 7, null);
 				Assert.False(Driver.Until(() => Equals(d.Last[0], 7f), 300));
 
 				d.Dd.ResumeComputation();

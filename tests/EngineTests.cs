@@ -9,7 +9,7 @@ namespace DeviceDriver.Tests
 {
 	public class EngineTests
 	{
-		static readonly eAttributeIdx AccessCode = CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam_DisplayTB_0_PARAM11_HMIACCESSCODE);
+		static readonly eAttributeIdx PrivateCode = CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam_DisplayTB_0_PARAM14_HMIPRIVATECODE);
 
 		static CAttributeComputation StartEngine()
 		{
@@ -24,7 +24,7 @@ namespace DeviceDriver.Tests
 			CAttributeComputation engine = StartEngine();
 			Thread computeThread = null;
 			ManualResetEvent informed = new ManualResetEvent(false);
-			((CProducerConsumer)engine).StartObserve(AccessCode, eOnOfflineIdx.offline, (v, af, pf, attr, d) => { computeThread = Thread.CurrentThread; informed.Set(); });
+			((CProducerConsumer)engine).StartObserve(PrivateCode, eOnOfflineIdx.offline, (v, af, pf, attr, d) => { computeThread = Thread.CurrentThread; informed.Set(); });
 			Assert.True(informed.WaitOne(5000));
 			Assert.True(computeThread.IsAlive);
 
@@ -40,10 +40,10 @@ namespace DeviceDriver.Tests
 			CProducerConsumer producer = engine;
 			AutoResetEvent informed = new AutoResetEvent(false);
 			object last = null;
-			producer.StartObserve(AccessCode, eOnOfflineIdx.offline, (v, af, pf, attr, d) => { last = ((IParamValue)v).GetValueAnyType(); informed.Set(); });
+			producer.StartObserve(PrivateCode, eOnOfflineIdx.offline, (v, af, pf, attr, d) => { last = ((IParamValue)v).GetValueAnyType(); informed.Set(); });
 			Assert.True(informed.WaitOne(5000));
 
-			producer.SetValue(AccessCode, eOnOfflineIdx.offline, 4685f, null);
+			producer.SetValue(PrivateCode, eOnOfflineIdx.offline, 4685f, null);
 
 			Assert.True(SpinWait.SpinUntil(() => Equals(last, 4685f), 5000));
 			engine.StopAttributeComputation();

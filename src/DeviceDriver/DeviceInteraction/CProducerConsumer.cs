@@ -244,13 +244,20 @@ namespace DeviceDriver.DeviceInteraction
 		}
 
 		/// <summary>
-		/// Drops the cached value; it is read again at once where it is required.
+		/// Drops the cached value. Online it is read again from the device where it is required;
+		/// offline, where nothing can be read, it goes back to its initial value.
 		/// </summary>
 		public void Destroy(eParamIdx param, eOnOfflineIdx OnOffl)
 		{
 			Post(() =>
 			{
 				ChangeFlags(param, OnOffl, OnOffl == eOnOfflineIdx.online ? tParamFlags.selectableOnline : tParamFlags.selectable, true);
+				if (OnOffl == eOnOfflineIdx.offline)
+				{
+					IParamValue value = m_Values[(int)param, (int)OnOffl];
+					int i = 0;
+					value.SetValueBytes(((IParamValue)Activator.CreateInstance(value.GetType())).GetValueBytes(), ref i);
+				}
 				if (OnOffl == eOnOfflineIdx.offline || m_Required[(int)param, (int)OnOffl] > 0)
 					MakeAvailable(param, OnOffl);
 			});

@@ -11,10 +11,21 @@ namespace DeviceDriver.Types
 	}
 
 	/// <summary>
-	/// Start of a range's block in CAttrValueRange.allRanges, as an offset. No range is named yet.
+	/// Start of a range's block in CAttrValueRange.allRanges, as an offset: the ranges whose limit
+	/// attribute belongs to a parameter, named after it.
 	/// </summary>
 	internal enum eRangeNames
 	{
+		DisplayTB_0_PARAM4_ALERT_KEY = 18,
+		DisplayTB_0_PARAM11_HMIACCESSCODE = 20,
+		DisplayTB_0_PARAM16_HMIDAMPING = 24,
+		DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL = 30,
+		DisplayTB_0_PARAM43_AMPLIFIER_DEVICE_TYPE = 38,
+		__resource_block_2_0_PARAM32_LIM_NOTIFY = 140,
+		__resource_block_2_0_PARAM39_WRITE_PRI = 142,
+		__analog_input_block_0_PARAM24_ALARM_HYS = 150,
+		CorTB_0_PARAM37_PROCPARAEPDRESPONSETIME = 376,
+		CorTB_0_PARAM92_SERVICECORIOLISOSCAMPLITUDE = 400,
 	}
 
 	// Values of device parameters that the handling rules compare with.
