@@ -56,7 +56,7 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// Recomputes block 2's transducer unit and then brings the four values that depend on it
         /// into line: the simulate transducer value, the simulate value and both XD_SCALE ends.
-        /// Offline they are converted and written back. Online they are discarded so they are read
+        /// Online they are converted and written back. Offline they are discarded so they are read
         /// again.
         /// </summary>
         private static void StartCompute_attrIdx___analog_input_block_2_UNIT1___unit_ai_xd_cil_unit_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -67,7 +67,7 @@ namespace DeviceDriver.AttributeComputation
             // The unbraced if covers only the offline/online branch, so the notification at the
             // end of the method runs whatever this test gives.
             if (newUnit != oldUnit && newUnit != 0)
-                if (idx == eOnOfflineIdx.OFFLINE)
+                if (idx == eOnOfflineIdx.online)
                 {
                     // While an upload or download is active, the stored values are left as they
                     // are.
@@ -147,7 +147,7 @@ namespace DeviceDriver.AttributeComputation
             ushort newUnit = (UInt16)0;
             StartCompute_attrIdx___analog_input_block_2_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
             if (newUnit != oldUnit && newUnit != 0)
-                if (idx == eOnOfflineIdx.OFFLINE)
+                if (idx == eOnOfflineIdx.online)
                 {
                     if (me.m_DeviceInteraction.UpDownloadActive == false)
                     {
@@ -254,7 +254,7 @@ namespace DeviceDriver.AttributeComputation
             ushort newUnit = (UInt16)0;
             StartCompute_attrIdx___analog_input_block_3_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
             if (newUnit != oldUnit && newUnit != 0)
-                if (idx == eOnOfflineIdx.OFFLINE)
+                if (idx == eOnOfflineIdx.online)
                 {
                     if (me.m_DeviceInteraction.UpDownloadActive == false)
                     {

@@ -11,8 +11,8 @@ namespace DeviceDriver.AttributeComputation {
         /// <summary>
         /// Runs when the OUT scale unit selection of analog input block 3 is recomputed. It first
         /// refreshes the stored unit through the _cond method. If the unit really changed, it
-        /// either converts the dependent parameters (offline) or drops them so they are read again
-        /// (online).
+        /// either converts the dependent parameters (online) or drops them so they are read again
+        /// (offline).
         /// </summary>
         static void StartCompute_attrIdx___analog_input_block_3_UNIT2___unit_ai_out_cil_unit_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
             ushort newUnit = 0;
@@ -25,8 +25,8 @@ namespace DeviceDriver.AttributeComputation {
             // kept as they are. If the lookup failed, newUnit is 0 and still differs from a
             // nonzero oldUnit, so the conversion branch runs with 0 as the target unit.
             if (oldUnit != newUnit && oldUnit != 0) {
-                if (idx == eOnOfflineIdx.OfflineIdx) {
-                    // While an upload or download is running, offline values are left untouched.
+                if (idx == eOnOfflineIdx.online) {
+                    // While an upload or download is running, online values are left untouched.
                     // Only the unit attribute itself has been updated by the _cond call.
                     if (!me.m_DeviceInteraction.UpDownloadActive) {
                         // Do unit conversion of PARAMETER idxParam___analog_input_block_3_PARAM8_OUT2_VALUE
@@ -36,7 +36,7 @@ namespace DeviceDriver.AttributeComputation {
                             // adding parameters. For example, with oldUnit A and newUnit B, a
                             // stored 100 in A is written back as its equivalent in B.
                             double pvNew = CUnitConversion.UnitConversion(newUnit, pv, oldUnit);
-                            // The converted value is written back for the same offline index it
+                            // The converted value is written back for the same online index it
                             // was read from. Every parameter measured in this unit must appear in
                             // this list, or it keeps a number in the old unit.
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM8_OUT2_VALUE, idx, pvNew);
@@ -118,11 +118,11 @@ namespace DeviceDriver.AttributeComputation {
                     }
                 }
                 else {
-                    // Online values are not converted; destroying them makes them get read again
-                    // in the new unit. In refresh mode 1 the online values are kept
+                    // Offline values are not converted; destroying them makes them get read again
+                    // in the new unit. In refresh mode 1 the offline values are kept
                     // instead.
                     if (me.m_DeviceInteraction.RefreshMode != 1) {
-                        // This list must match the offline conversion list above, so both views
+                        // This list must match the online conversion list above, so both views
                         // cover the same parameters.
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_3_PARAM8_OUT2_VALUE, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100, idx);
@@ -201,7 +201,7 @@ namespace DeviceDriver.AttributeComputation {
             StartCompute_attrIdx___analog_input_block_4_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
             // Same rule: no work when the unit is unchanged or when the stored unit was 0.
             if (oldUnit != newUnit && oldUnit != 0) {
-                if (idx == eOnOfflineIdx.OfflineIdx) {
+                if (idx == eOnOfflineIdx.online) {
                     if (!me.m_DeviceInteraction.UpDownloadActive) {
                         // Do unit conversion of PARAMETER idxParam___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE
                         {
@@ -234,7 +234,7 @@ namespace DeviceDriver.AttributeComputation {
                     }
                 }
                 else {
-                    // Online values are dropped so they are read again, except in refresh
+                    // Offline values are dropped so they are read again, except in refresh
                     // mode 1.
                     if (me.m_DeviceInteraction.RefreshMode != 1) {
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
@@ -291,8 +291,8 @@ namespace DeviceDriver.AttributeComputation {
             // Conversion and dropping of values happen only for a real change away from a nonzero
             // stored unit.
             if (oldUnit != newUnit && oldUnit != 0) {
-                if (idx == eOnOfflineIdx.OfflineIdx) {
-                    // During upload or download the offline values stay as they are.
+                if (idx == eOnOfflineIdx.online) {
+                    // During upload or download the online values stay as they are.
                     if (!me.m_DeviceInteraction.UpDownloadActive) {
                         // Do unit conversion of PARAMETER idxParam___analog_input_block_4_PARAM8_OUT2_VALUE
                         {
@@ -379,8 +379,8 @@ namespace DeviceDriver.AttributeComputation {
                     }
                 }
                 else {
-                    // Online values are dropped so they are read again, except in refresh
-                    // mode 1. This list must match the offline list above.
+                    // Offline values are dropped so they are read again, except in refresh
+                    // mode 1. This list must match the online list above.
                     if (me.m_DeviceInteraction.RefreshMode != 1) {
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM8_OUT2_VALUE, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100, idx);

@@ -40,6 +40,7 @@ namespace DeviceDriver.AttributeComputation
 				InitLists(table, typeof(CAttrValueMembers.eMembersFirstIdx), "", n => new CAttrValueMembers(n));
 				InitLists(table, typeof(eMenuItemListIdx), "", n => new CAttrValueMembers(n));
 				InitLists(table, typeof(CAttrValueEnumList.eEnumeratorsFirstIdx), "_enumlist", n => new CAttrValueEnumList(n));
+				InitUnitLists(table);
 
 				RegisterComputeMethods(table, Required);
 				return table;
@@ -64,6 +65,21 @@ namespace DeviceDriver.AttributeComputation
 						table[(int)attr].initvalue = create((ushort)(first[next] - start));
 				}
 			}
+		}
+
+		/// <summary>
+		/// The unit lists of the scales (SCALE3_UNITS_INDEX) hold the units that CUnitConversion
+		/// knows: each item's value is the unit's string id, and its label a constant attribute that
+		/// holds that id. These label attributes take free slots after the value attributes.
+		/// </summary>
+		private static void InitUnitLists(tAttribute_const[] table)
+		{
+			uint[] values = CUnitConversion.Factors.Keys.Select(id => (uint)id).ToArray();
+			int[] labels = values.Select(id => (int)eAttributeIdx.numParams + (int)eParamIdx.numDeviceParams + (int)id).ToArray();
+			for (int i = 0; i < values.Length; i++)
+				table[labels[i]].initvalue = new CAttrValueStringId { value = (ushort)values[i] };
+			foreach (string name in Enum.GetNames(typeof(eAttributeIdx)).Where(n => n.EndsWith("_SCALE3_UNITS_INDEX_enumerated")))
+				table[(int)Enum.Parse(typeof(eAttributeIdx), name)].initvalue = new CAttrValueEnumList(values, labels);
 		}
 
 		/// <summary>

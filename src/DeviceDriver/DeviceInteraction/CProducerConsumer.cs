@@ -130,9 +130,13 @@ namespace DeviceDriver.DeviceInteraction
 		public int RefreshMode { get { return 0; } }
 
 		/// <summary>
-		/// An upload or download to the device is running; unit relations then do not convert.
+		/// An upload or download to the device is running (DTMObjects DOWNLOAD_ACTIVE is 1); unit
+		/// relations then do not convert.
 		/// </summary>
-		public bool UpDownloadActive { get; set; }
+		public bool UpDownloadActive
+		{
+			get { return Convert.ToUInt32(DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, eOnOfflineIdx.offline).GetValueAnyType()) == 1; }
+		}
 
 		#region values and flags
 		public IParamValue DevParameterGetValue(eParamIdx param, eOnOfflineIdx OnOffl)
