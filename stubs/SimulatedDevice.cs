@@ -2,7 +2,8 @@
 // nor its communication server. It holds the online values of the parameters (initial values from
 // device_values.txt beside it, every other value 0), answers reads and writes asynchronously, and
 // behaves as the DD methods rely on: MODE_BLK ACTUAL follows TARGET, and writing HMIACCESSCODE
-// sets HMISTATELOCKING (equal to HMIPRIVATECODE gives 1, 4685 gives 2, anything else 0).
+// sets HMISTATELOCKING (equal to HMIPRIVATECODE gives 1, 4685 gives 2, anything else 0); its
+// identity (MANUFAC_ID, DEV_TYPE, DEV_REV) cannot be written.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -58,8 +59,16 @@ namespace Stubs
 			ThreadPool.QueueUserWorkItem(_ => completed(value, 0));
 		}
 
+		/// <summary>
+		/// The identity is read-only: a write of it is refused with response code 1.
+		/// </summary>
 		public void Write(eParamIdx param, object value, Action<uint> completed)
 		{
+			if (param >= eParamIdx.idxParam___resource_block_2_0_PARAM10_MANUFAC_ID && param <= eParamIdx.idxParam___resource_block_2_0_PARAM12_DEV_REV)
+			{
+				ThreadPool.QueueUserWorkItem(_ => completed(1));
+				return;
+			}
 			lock (m_Values)
 			{
 				this[param] = value;

@@ -39,10 +39,15 @@ namespace DeviceDriver.AttributeComputation
 		{
 			DeviceDriver.DeviceInteraction.CProducerConsumer di = m_AttributeComputation.DeviceInteraction;
 			foreach (eParamIdx p in Identity)
-				di.DevParameterUpdate(p, eOnOfflineIdx.online);
+			{
+				di.AddRequired(p, eOnOfflineIdx.online);
+				di.Destroy(p, eOnOfflineIdx.online);
+			}
 			DateTime end = DateTime.UtcNow + Timeout;
 			while (!di.IsThreadEmpty && DateTime.UtcNow < end)
 				Thread.Sleep(50);
+			foreach (eParamIdx p in Identity)
+				di.DelRequired(p, eOnOfflineIdx.online);
 			foreach (eParamIdx p in Identity)
 				if (!di.IsThreadEmpty || (di.DevParameterGetFlags(p) & (tParamFlags.F_ACCESS_ERROR | tParamFlags.selectableOnline)) != 0)
 				{

@@ -268,19 +268,29 @@ namespace DeviceDriver.DeviceInteraction
 		}
 
 		/// <summary>
-		/// Reads the value again (online) or revalidates it (offline).
+		/// Revalidates the cached value: the computation takes it up again; nothing is read.
 		/// </summary>
 		public void DevParameterUpdate(eParamIdx param, eOnOfflineIdx OnOffl)
 		{
-			Post(() => MakeAvailable(param, OnOffl));
+			Post(() =>
+			{
+				if (OnOffl == eOnOfflineIdx.offline)
+					MakeAvailable(param, OnOffl);
+				else
+					ReportValue(param, OnOffl);
+			});
 		}
 
 		/// <summary>
-		/// Announces a value that was changed in the cache directly.
+		/// Announces a value that was changed in the cache directly (a copy of a data set). Online
+		/// the cache stands for the device, so the value is written to it.
 		/// </summary>
 		public void DevParameterValueUpdate(eParamIdx param, eOnOfflineIdx OnOffl)
 		{
-			Post(() => ReportValue(param, OnOffl));
+			if (OnOffl == eOnOfflineIdx.online)
+				SetValue(param, OnOffl, m_Values[(int)param, (int)OnOffl].GetValueAnyType(), null);
+			else
+				Post(() => ReportValue(param, OnOffl));
 		}
 
 		public bool IsOverRefreshTimeAnyThread(eParamIdx param)
