@@ -28,14 +28,14 @@ namespace       DeviceDriver.AttributeComputation
 
 
 
-			// Editing is turned off when ((DATASETSTATE is 0 or (WRITE_LOCK is 1 and bit 128 of
+			// Editing is turned on when ((DATASETSTATE is 0 or (WRITE_LOCK is 1 and bit 128 of
 			// the VisionTB actual mode is set)) and HMISTATELOCKING is 1 or 2) or DOWNLOAD_ACTIVE
 			// is 1. The group closes right after the mode test, so neither the data-set check nor
-			// the write-lock check blocks anything unless the display locking value is 1 or 2.
+			// the write-lock check unlocks anything unless the display locking value is 1 or 2.
 			// Because && binds tighter than ||, WRITE_LOCK counts only together with the mode bit.
-			// Examples: DATASETSTATE 0 with HMISTATELOCKING 0 and DOWNLOAD_ACTIVE 0 gives active.
-			// WRITE_LOCK 1 with actual mode 0x88 and HMISTATELOCKING 2 gives inactive.
-			// DOWNLOAD_ACTIVE 1 gives inactive whatever the rest holds.
+			// Examples: DATASETSTATE 0 with HMISTATELOCKING 0 and DOWNLOAD_ACTIVE 0 gives inactive.
+			// WRITE_LOCK 1 with actual mode 0x88 and HMISTATELOCKING 2 gives active.
+			// DOWNLOAD_ACTIVE 1 gives active whatever the rest holds.
 			if(((  (                                       (DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,                idx)/* LOCAL4 - DDC__DATASETSTATE */).value /* value [_] = 0 */ == 0 //== F_PARAM==>> d5LOCAL4 - DDC__DATASETSTATE==undef & <<F_PARAM
 			||    (                                       (DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,                idx)/* PARAM34 - WRITE_LOCK */).value /* value [_] = 1 */ == 1 //== F_PARAM==>> d5PARAM34 - WRITE_LOCK==undef & <<F_PARAM
 				&& ((                                   (DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL,                                       idx)/* PARAM5 - MODE_BLK2 - ACTUAL */).value /* value [_] = 128 */ & 128/* PermittedOption [4] */ /*F_readVariableVar*/) != 0)
@@ -88,13 +88,13 @@ namespace       DeviceDriver.AttributeComputation
 			, eOnOfflineIdx         idx
 				)
 		{
-			// The access code follows a narrower rule than the other settings. It is inactive when
+			// The access code follows a narrower rule than the other settings. It is active when
 			// DATASETSTATE is 0, or when WRITE_LOCK is 1 and bit 128 of the VisionTB actual mode
-			// is set. HMISTATELOCKING and DOWNLOAD_ACTIVE are never read, so the access code stays
-			// editable while a download runs and whatever the display locking value is. Since &&
-			// binds tighter than ||, DATASETSTATE 0 blocks on its own, while WRITE_LOCK 1 blocks
+			// is set. HMISTATELOCKING and DOWNLOAD_ACTIVE are never read, so the access code is not made
+			// editable by a download or by the display locking value. Since &&
+			// binds tighter than ||, DATASETSTATE 0 unlocks on its own, while WRITE_LOCK 1 unlocks
 			// only with the mode bit. For example, WRITE_LOCK 1 with actual mode 0x08 gives
-			// active.
+			// inactive.
 			if(    (                                       (DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,                idx)/* LOCAL4 - DDC__DATASETSTATE */).value /* value [_] = 0 */ == 0 //== F_PARAM==>> d5LOCAL4 - DDC__DATASETSTATE==undef & <<F_PARAM
 			||    (                                       (DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,                idx)/* PARAM34 - WRITE_LOCK */).value /* value [_] = 1 */ == 1 //== F_PARAM==>> d5PARAM34 - WRITE_LOCK==undef & <<F_PARAM
 				&& ((                                   (DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL,                                       idx)/* PARAM5 - MODE_BLK2 - ACTUAL */).value /* value [_] = 128 */ & 128/* PermittedOption [4] */ /*F_readVariableVar*/) != 0
@@ -245,7 +245,7 @@ namespace       DeviceDriver.AttributeComputation
 
 			// Evaluation short-circuits, so later reads are skipped once the outcome is decided.
 			// The mode is read only when WRITE_LOCK is 1. HMISTATELOCKING is read only when the
-			// first group holds. DOWNLOAD_ACTIVE is read only when the locking part is false.
+			// first group holds. DOWNLOAD_ACTIVE is read only when the unlocking part is false.
 			if(((  (                                       (DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,                idx)/* LOCAL4 - DDC__DATASETSTATE */).value /* value [_] = 0 */ == 0 //== F_PARAM==>> d5LOCAL4 - DDC__DATASETSTATE==undef & <<F_PARAM
 			||    (                                       (DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,                idx)/* PARAM34 - WRITE_LOCK */).value /* value [_] = 1 */ == 1 //== F_PARAM==>> d5PARAM34 - WRITE_LOCK==undef & <<F_PARAM
 				&& ((                                   (DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL,                                       idx)/* PARAM5 - MODE_BLK2 - ACTUAL */).value /* value [_] = 128 */ & 128/* PermittedOption [4] */ /*F_readVariableVar*/) != 0)
@@ -297,7 +297,7 @@ namespace       DeviceDriver.AttributeComputation
 
 			// HMISTATELOCKING is fetched by two separate calls, one per accepted value. With a
 			// value such as 0 or 3, both comparisons fail, and only DOWNLOAD_ACTIVE can still make
-			// the setting inactive.
+			// the setting active.
 			if(((  (                                       (DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,                idx)/* LOCAL4 - DDC__DATASETSTATE */).value /* value [_] = 0 */ == 0 //== F_PARAM==>> d5LOCAL4 - DDC__DATASETSTATE==undef & <<F_PARAM
 			||    (                                       (DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,                idx)/* PARAM34 - WRITE_LOCK */).value /* value [_] = 1 */ == 1 //== F_PARAM==>> d5PARAM34 - WRITE_LOCK==undef & <<F_PARAM
 				&& ((                                   (DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL,                                       idx)/* PARAM5 - MODE_BLK2 - ACTUAL */).value /* value [_] = 128 */ & 128/* PermittedOption [4] */ /*F_readVariableVar*/) != 0)
@@ -399,7 +399,7 @@ namespace       DeviceDriver.AttributeComputation
 
 
 			// The block tag characters follow the full rule. A download in progress always makes
-			// the tag inactive, whatever DATASETSTATE, WRITE_LOCK or the display locking value
+			// the tag active, whatever DATASETSTATE, WRITE_LOCK or the display locking value
 			// hold.
 			if(((  (                                       (DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,                idx)/* LOCAL4 - DDC__DATASETSTATE */).value /* value [_] = 0 */ == 0 //== F_PARAM==>> d5LOCAL4 - DDC__DATASETSTATE==undef & <<F_PARAM
 			||    (                                       (DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,                idx)/* PARAM34 - WRITE_LOCK */).value /* value [_] = 1 */ == 1 //== F_PARAM==>> d5PARAM34 - WRITE_LOCK==undef & <<F_PARAM
@@ -507,7 +507,7 @@ namespace       DeviceDriver.AttributeComputation
 
 			// Same rule as the other Tot settings, with the mode bit taken from the TotTB actual
 			// mode. Example: WRITE_LOCK 1, TotTB actual mode 0x80, HMISTATELOCKING 1 and
-			// DOWNLOAD_ACTIVE 0 give inactive.
+			// DOWNLOAD_ACTIVE 0 give active.
 			if(((  (                                       (DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,                idx)/* LOCAL4 - DDC__DATASETSTATE */).value /* value [_] = 0 */ == 0 //== F_PARAM==>> d5LOCAL4 - DDC__DATASETSTATE==undef & <<F_PARAM
 			||    (                                       (DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,                idx)/* PARAM34 - WRITE_LOCK */).value /* value [_] = 1 */ == 1 //== F_PARAM==>> d5PARAM34 - WRITE_LOCK==undef & <<F_PARAM
 				&& ((                                   (DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL,                                      idx)/* PARAM5 - MODE_BLK2 - ACTUAL */).value /* value [_] = 128 */ & 128/* PermittedOption [4] */ /*F_readVariableVar*/) != 0)
@@ -557,7 +557,7 @@ namespace       DeviceDriver.AttributeComputation
 
 
 
-			// Same rule as the Tot strategy. DATASETSTATE 0 alone is not enough to block the alert
+			// Same rule as the Tot strategy. DATASETSTATE 0 alone is not enough to unlock the alert
 			// key; HMISTATELOCKING must also be 1 or 2, or DOWNLOAD_ACTIVE must be 1.
 			if(((  (                                       (DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,                idx)/* LOCAL4 - DDC__DATASETSTATE */).value /* value [_] = 0 */ == 0 //== F_PARAM==>> d5LOCAL4 - DDC__DATASETSTATE==undef & <<F_PARAM
 			||    (                                       (DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,                idx)/* PARAM34 - WRITE_LOCK */).value /* value [_] = 1 */ == 1 //== F_PARAM==>> d5PARAM34 - WRITE_LOCK==undef & <<F_PARAM
@@ -609,9 +609,9 @@ namespace       DeviceDriver.AttributeComputation
 
 
 
-			// Target mode depends on WRITE_LOCK alone: value 1 makes it inactive and any other
-			// value makes it active. Data-set state, the actual mode, display locking and
-			// DOWNLOAD_ACTIVE play no part. The target mode therefore stays editable during a
+			// Target mode depends on WRITE_LOCK alone: value 1 makes it active and any other
+			// value makes it inactive. Data-set state, the actual mode, display locking and
+			// DOWNLOAD_ACTIVE play no part. The target mode therefore stays read-only during a
 			// download, and even with DATASETSTATE 0, as long as WRITE_LOCK is not 1.
 			if(   ((                                       (DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,                idx)/* PARAM34 - WRITE_LOCK */).value /* value [_] = 1 */ == 1 )//== F_PARAM==>> d5PARAM34 - WRITE_LOCK==undef & <<F_PARAM
 			)
@@ -659,8 +659,8 @@ namespace       DeviceDriver.AttributeComputation
 
 
 			// The permitted modes follow the full rule, while the target mode next to them depends
-			// on WRITE_LOCK alone. With WRITE_LOCK 0 and DOWNLOAD_ACTIVE 1, permitted is inactive
-			// but target stays active.
+			// on WRITE_LOCK alone. With WRITE_LOCK 0 and DOWNLOAD_ACTIVE 1, permitted is active
+			// but target stays inactive.
 			if(((  (                                       (DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,                idx)/* LOCAL4 - DDC__DATASETSTATE */).value /* value [_] = 0 */ == 0 //== F_PARAM==>> d5LOCAL4 - DDC__DATASETSTATE==undef & <<F_PARAM
 			||    (                                       (DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,                idx)/* PARAM34 - WRITE_LOCK */).value /* value [_] = 1 */ == 1 //== F_PARAM==>> d5PARAM34 - WRITE_LOCK==undef & <<F_PARAM
 				&& ((                                   (DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL,                                      idx)/* PARAM5 - MODE_BLK2 - ACTUAL */).value /* value [_] = 128 */ & 128/* PermittedOption [4] */ /*F_readVariableVar*/) != 0)

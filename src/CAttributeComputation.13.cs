@@ -272,9 +272,9 @@ namespace DeviceDriver.AttributeComputation
             // Operator precedence matters here because && binds tighter than ||. The test reads as
             // ((DATASETSTATE == 0 || (WRITE_LOCK == 1 && MODE_BLK2_ACTUAL has bit 128)) &&
             // (HMISTATELOCKING is 1 or 2)) || DOWNLOAD_ACTIVE == 1. An active download therefore
-            // disables editing on its own. The lock and dataset terms disable it only when
+            // enables editing on its own. The lock and dataset terms enable it only when
             // combined with HMI state locking 1 or 2. Adding parentheses around the first two
-            // lines would change which states disable the tag description.
+            // lines would change which states enable the tag description.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 &&
                     (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) &&

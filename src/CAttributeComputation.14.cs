@@ -8,7 +8,7 @@ namespace DeviceDriver.AttributeComputation
     {
         /// <summary>
         /// Computes the handling attribute of DisplayTB PARAM3_STRATEGY for the copy selected by
-        /// idx. The result is assert when the locking condition holds and ignore otherwise. Every
+        /// idx. The result is ignore when the unlocking condition holds and assert otherwise. Every
         /// parameter read and the final write use the same idx, so each copy is computed only from
         /// its own parameter values. The result is written through the object AttributeGetValue
         /// returns, and no separate store call follows. Most display settings below repeat this
@@ -19,10 +19,10 @@ namespace DeviceDriver.AttributeComputation
         {
             // The rule is ((DATASETSTATE == 0 || (WRITE_LOCK == 1 && (MODE_BLK2_ACTUAL & 128) !=
             // 0)) && HMISTATELOCKING is 1 or 2) || DOWNLOAD_ACTIVE == 1. An active download forces
-            // assert whatever the other values are. Otherwise HMISTATELOCKING gates both the
+            // ignore whatever the other values are. Otherwise HMISTATELOCKING gates both the
             // data-set branch and the write-lock branch. Example: DATASETSTATE 3, WRITE_LOCK 1,
             // MODE_BLK2_ACTUAL 0x88 (0x88 & 0x80 = 0x80), HMISTATELOCKING 2 and DOWNLOAD_ACTIVE 0
-            // give assert. The same values with HMISTATELOCKING 0 give ignore. Only bit 0x80 of
+            // give ignore. The same values with HMISTATELOCKING 0 give assert. Only bit 0x80 of
             // the actual mode is tested, so other bits set alongside it do not change the result.
             // Because && and || short-circuit, the reads depend on earlier values. WRITE_LOCK and
             // the mode are read only when DATASETSTATE is not 0. HMISTATELOCKING is read a second
@@ -58,7 +58,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_DisplayTB_0_PARAM4_ALERT_KEY_cil_handling_attr(global::DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
             // A parameter value that does not convert to the cast type, or a null one, ends in an
-            // exception here rather than in ignore. In that case the Dirty flag stays set and
+            // exception here rather than in assert. In that case the Dirty flag stays set and
             // observers are not informed, since the lines after the branch are skipped.
             if (((((((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))))).value == 0) 
                         || ((((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))))).value == 1) 
@@ -80,11 +80,11 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// The PARAM5_MODE_BLK1_TARGET handling depends on WRITE_LOCK alone. Data-set state, actual
         /// mode, display locking state and download activity play no part. The target mode
-        /// therefore stays open during a download as long as WRITE_LOCK is not 1.
+        /// therefore stays closed during a download as long as WRITE_LOCK is not 1.
         /// </summary>
         private static void StartCompute_attrIdx_DisplayTB_0_PARAM5_MODE_BLK1_TARGET_cil_handling_attr(global::DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            // Only the exact value 1 gives assert; 0 or any other value, such as 2, gives ignore.
+            // Only the exact value 1 gives ignore; 0 or any other value, such as 2, gives assert.
             if (((((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))))).value == 1)))
             {
                 ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = (global::Types.eHandling.ignore);
@@ -148,13 +148,13 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// Applies a narrower rule for PARAM11_HMIACCESSCODE: DATASETSTATE == 0, or WRITE_LOCK == 1
         /// with bit 0x80 of MODE_BLK2_ACTUAL set. HMISTATELOCKING and DOWNLOAD_ACTIVE are never
-        /// read here. This setting can therefore be assert while the locking state is 0, and it
-        /// stays ignore during a download if the other terms are false.
+        /// read here. This setting can therefore be ignore while the locking state is 0, and it
+        /// stays assert during a download if the other terms are false.
         /// </summary>
         private static void StartCompute_attrIdx_DisplayTB_0_PARAM11_HMIACCESSCODE_cil_handling_attr(global::DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            // Example: DATASETSTATE 0 gives assert at once without reading WRITE_LOCK.
-            // DATASETSTATE 1, WRITE_LOCK 1 and MODE_BLK2_ACTUAL 0x08 give ignore, because 0x08 &
+            // Example: DATASETSTATE 0 gives ignore at once without reading WRITE_LOCK.
+            // DATASETSTATE 1, WRITE_LOCK 1 and MODE_BLK2_ACTUAL 0x08 give assert, because 0x08 &
             // 0x80 is 0.
             if (((((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))))).value == 0) 
                         || ((((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))))).value == 1) 
@@ -176,9 +176,9 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_DisplayTB_0_PARAM14_HMIPRIVATECODE_cil_handling_attr(global::DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            // With HMISTATELOCKING 2, this setting gets ignore while the settings using the common
-            // rule get assert for the same values. DOWNLOAD_ACTIVE is never read here, so a
-            // running download does not lock it.
+            // With HMISTATELOCKING 2, this setting gets assert while the settings using the common
+            // rule get ignore for the same values. DOWNLOAD_ACTIVE is never read here, so a
+            // running download does not unlock it.
             if ((((((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))))).value == 0) 
                         || ((((DeviceDriver.Types.CAttrValueEnum1)(((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))))).value == 1) 
                         && ((((DeviceDriver.Types.CAttrValueBitEnum1)(((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx))))).value & 128) != 0))) 

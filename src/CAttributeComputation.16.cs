@@ -17,11 +17,11 @@ namespace DeviceDriver.AttributeComputation
 StartCompute_attrIdx_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
         
-            // The setting is Pending when a download is active. It is also Pending when HMI state
+            // The setting is OK when a download is active. It is also OK when HMI state
             // locking is 1 or 2 and either the dataset state is 0, or the write lock is 1 and bit
             // 0x80 of the display block's actual mode is set. Example: locking 2, dataset state 3,
-            // write lock 1 and mode 0x88 give 0x88 & 0x80 = 0x80, so the result is Pending. With
-            // mode 0x08 the masked value is 0, so the result is OK unless a download is active.
+            // write lock 1 and mode 0x88 give 0x88 & 0x80 = 0x80, so the result is OK. With
+            // mode 0x08 the masked value is 0, so the result is Pending unless a download is active.
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0x00000000
             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 0x00000001
             && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x00000080) != 0x00000000))
@@ -48,7 +48,7 @@ StartCompute_attrIdx_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO_cil_handling_a
         {
         
             // When HMI state locking is neither 1 nor 2, the write lock and mode never matter, and
-            // only an active download can make this setting Pending.
+            // only an active download can make this setting OK.
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0x00000000
             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 0x00000001
             && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x00000080) != 0x00000000))
@@ -231,7 +231,7 @@ StartCompute_attrIdx_VisionTB_0_PARAM2_TAG_DESC_cil_handling_attr(CAttributeComp
         {
         
             // This rule masks the vision block's actual mode, but HMI state locking still comes
-            // from the display block. A vision setting is therefore Pending only under the display
+            // from the display block. A vision setting is therefore OK only under the display
             // block's locking value of 1 or 2, or during a download.
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0x00000000
             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 0x00000001
@@ -255,7 +255,7 @@ StartCompute_attrIdx_VisionTB_0_PARAM2_TAG_DESC_cil_handling_attr(CAttributeComp
 StartCompute_attrIdx_VisionTB_0_PARAM3_STRATEGY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
         
-            // Example: locking 1, dataset state 0 gives Pending no matter what the write lock and
+            // Example: locking 1, dataset state 0 gives OK no matter what the write lock and
             // vision mode are, because the write lock and mode are not even read.
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0x00000000
             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 0x00000001
@@ -279,7 +279,7 @@ StartCompute_attrIdx_VisionTB_0_PARAM3_STRATEGY_cil_handling_attr(CAttributeComp
 StartCompute_attrIdx_VisionTB_0_PARAM4_ALERT_KEY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
         
-            // Example: locking 3 and download flag 0 give OK, even with a write lock of 1 and bit
+            // Example: locking 3 and download flag 0 give Pending, even with a write lock of 1 and bit
             // 0x80 set in the vision mode.
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0x00000000
             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 0x00000001
@@ -304,8 +304,8 @@ StartCompute_attrIdx_VisionTB_0_PARAM5_MODE_BLK1_TARGET_cil_handling_attr(CAttri
         {
         
             // Only the write lock decides this attribute. Dataset state, HMI locking, block mode
-            // and download activity play no part. A write lock of 1 gives Pending. A write lock of
-            // 0 gives OK even while a download is active.
+            // and download activity play no part. A write lock of 1 gives OK. A write lock of
+            // 0 gives Pending even while a download is active.
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 0x00000001)
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ConfigHandlingOK;
             else

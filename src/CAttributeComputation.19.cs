@@ -16,7 +16,7 @@ namespace DeviceDriver.AttributeComputation
     /// This is the common lock rule. Because &amp;&amp; binds tighter than ||, it reads as:
     /// download active, or (display lock state 1 or 2 and (data set state 0 or (write lock 1 and
     /// bit 0x80 of the CorViscTb actual mode set))). Example: data set 1, write lock 1, mode 0x08,
-    /// display 1 and download 0 give operable; the same values with mode 0x88 give inoperable.
+    /// display 1 and download 0 give inoperable; the same values with mode 0x88 give operable.
     /// Every parameter is read with the same idx as the attribute being written, so online and
     /// offline handling are each computed from their own data.
     /// </summary>
@@ -39,9 +39,9 @@ namespace DeviceDriver.AttributeComputation
         }
     /// <summary>
     /// This rule differs from its neighbours. It never checks for a running download, and display
-    /// lock state 1 does not lock the setting. Only state 2 locks it, and only when the data set
+    /// lock state 1 does not unlock the setting. Only state 2 unlocks it, and only when the data set
     /// state is 0, or write lock is 1 and bit 0x80 of the CorViscTb actual mode is set. Both else
-    /// branches give operable.
+    /// branches give inoperable.
     /// </summary>
     private static void StartCompute_attrIdx_CorViscTb_0_PARAM23_VISCPARAAPP_Y1_cil_handling_attr
         (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -79,8 +79,8 @@ namespace DeviceDriver.AttributeComputation
         }
     /// <summary>
     /// From here on, the common rule tests the actual mode of CorCalcDensTb, not CorViscTb, so each
-    /// setting is locked by its own block's mode. With display lock state 0 and no download, the
-    /// setting stays operable even when the data set state is 0 or write lock is 1 with the mode
+    /// setting is unlocked by its own block's mode. With display lock state 0 and no download, the
+    /// setting stays inoperable even when the data set state is 0 or write lock is 1 with the mode
     /// bit set.
     /// </summary>
     private static void StartCompute_attrIdx_CorCalcDensTb_0_PARAM2_TAG_DESC_cil_handling_attr
@@ -120,8 +120,8 @@ namespace DeviceDriver.AttributeComputation
             me.AttributeInformObservers(attr, idx);
         }
     /// <summary>
-    /// Only write lock value 1 locks the mode target. Data set state, the mode bit, display lock
-    /// and download state are not read, so during a download the target stays editable unless write
+    /// Only write lock value 1 unlocks the mode target. Data set state, the mode bit, display lock
+    /// and download state are not read, so during a download the target stays read-only unless write
     /// lock is 1.
     /// </summary>
     private static void StartCompute_attrIdx_CorCalcDensTb_0_PARAM5_MODE_BLK1_TARGET_cil_handling_attr
@@ -165,7 +165,7 @@ namespace DeviceDriver.AttributeComputation
             me.AttributeInformObservers(attr, idx);
         }
     /// <summary>
-    /// The access code ignores display lock and download state. It is locked only when the data set
+    /// The access code ignores display lock and download state. It is unlocked only when the data set
     /// state is 0, or write lock is 1 and bit 0x80 of the CorCalcDensTb actual mode is set.
     /// </summary>
     private static void StartCompute_attrIdx_CorCalcDensTb_0_PARAM11_HMIACCESSCODE_cil_handling_attr
@@ -222,9 +222,9 @@ namespace DeviceDriver.AttributeComputation
             me.AttributeInformObservers(attr, idx);
         }
     /// <summary>
-    /// When this parameter's own value is 255, the setting stays operable whatever the data set,
+    /// When this parameter's own value is 255, the setting stays inoperable whatever the data set,
     /// write lock, display lock or download state. Only other values go through the common lock
-    /// rule. For example, a value of 255 with a download active still gives operable.
+    /// rule. For example, a value of 255 with a download active still gives inoperable.
     /// </summary>
     private static void StartCompute_attrIdx_CorCalcDensTb_0_PARAM28_DENSITYPARADENSFUNCTIONASSIGN_cil_handling_attr
         (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)

@@ -10,9 +10,9 @@ namespace DeviceDriver.AttributeComputation
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
 		/// <summary>
-		/// Sets the edit handling of the HMI access code for one data set (idx). It is Disabled
+		/// Sets the edit handling of the HMI access code for one data set (idx). It is Enabled
 		/// when the data set state is 0, or when the write lock is 1 and the actual block mode has
-		/// bit value 128 set. Otherwise it is Enabled. Unlike the maintenance settings below, this
+		/// bit value 128 set. Otherwise it is Disabled. Unlike the maintenance settings below, this
 		/// one never consults the display locking or the download flag.
 		/// </summary>
 		private static void StartCompute_attrIdx_CorAdvDiagTb_0_PARAM11_HMIACCESSCODE_cil_handling_attr	(CAttributeComputation me, Types.eAttributeIdx attr, eOnOfflineIdx idx)
@@ -20,7 +20,7 @@ namespace DeviceDriver.AttributeComputation
 			// Short-circuit order matters for which values are read. With data set state 0, the
 			// write lock and the mode are not read at all. With a write lock other than 1, the
 			// mode is not read. Example: state 1, write lock 1, mode 136 gives 136 & 128 = 128, so
-			// Disabled; mode 8 gives 8 & 128 = 0, so Enabled.
+			// Enabled; mode 8 gives 8 & 128 = 0, so Disabled.
 			if (
 				(((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0)   || 
 				((((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1) && (((Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)
@@ -42,17 +42,17 @@ namespace DeviceDriver.AttributeComputation
 		
 		/// <summary>
 		/// Edit handling for the user maintenance reference condition. When this parameter itself
-		/// reads 255, the setting is Enabled whatever the data set state, locks or download flag.
+		/// reads 255, the setting is Disabled whatever the data set state, locks or download flag.
 		/// </summary>
 		private static void StartCompute_attrIdx_CorAdvDiagTb_0_PARAM13_MAINTENANCEREFCONDUSER_cil_handling_attr	(CAttributeComputation me, Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			// The inner if below has its own else, so the trailing else pairs with this 255 test
 			// and runs only for 255. In the inner condition, && binds tighter than ||. It
 			// therefore reads: ((state 0 or write lock 1 with mode bit 128) and display locking 1
-			// or 2) or download active. A running download disables on its own. State 0 or the
-			// write lock disables only together with display locking 1 or 2. Example: state 0,
-			// locking 0, download 0 gives Enabled; state 1, write lock 0, locking 2, download 1
-			// gives Disabled.
+			// or 2) or download active. A running download enables on its own. State 0 or the
+			// write lock enables only together with display locking 1 or 2. Example: state 0,
+			// locking 0, download 0 gives Disabled; state 1, write lock 0, locking 2, download 1
+			// gives Enabled.
 			if (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_CorAdvDiagTb_0_PARAM13_MAINTENANCEREFCONDUSER,idx)).value != 255)
 			if (
 				(			(((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0)   || 
@@ -92,7 +92,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			// The display locking is read a second time only when the first read is not 1. The
 			// download flag is read only when the left conjunction is false. Example: state 1,
-			// write lock 1, mode 128, locking 1 gives Disabled even with download 0.
+			// write lock 1, mode 128, locking 1 gives Enabled even with download 0.
 			if (
 				(			(((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0)   || 
 							((((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1) && (((Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) 
@@ -120,7 +120,7 @@ namespace DeviceDriver.AttributeComputation
 		
 		/// <summary>
 		/// Maintenance warning mode uses the same combined rule as the PARAM14 method: download
-		/// active, or a data set or write-lock block together with display locking 1 or 2, disables
+		/// active, or a data set or write-lock release together with display locking 1 or 2, enables
 		/// it.
 		/// </summary>
 		private static void StartCompute_attrIdx_CorAdvDiagTb_0_PARAM15_MAINTENANCEWARNINGMODE_cil_handling_attr	(CAttributeComputation me, Types.eAttributeIdx attr, eOnOfflineIdx idx)
@@ -208,7 +208,7 @@ namespace DeviceDriver.AttributeComputation
 		
 		/// <summary>
 		/// Do-acquisition uses the same combined rule as PARAM14. A running download alone is
-		/// enough to disable it.
+		/// enough to enable it.
 		/// </summary>
 		private static void StartCompute_attrIdx_CorAdvDiagTb_0_PARAM18_MAINTENANCEDOACQUISITION_cil_handling_attr	(CAttributeComputation me, Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
@@ -237,7 +237,7 @@ namespace DeviceDriver.AttributeComputation
 		
 		/// <summary>
 		/// Reset history uses the same combined rule as PARAM14. With state 0 but display locking 0
-		/// and no download, it stays Enabled.
+		/// and no download, it stays Disabled.
 		/// </summary>
 		private static void StartCompute_attrIdx_CorAdvDiagTb_0_PARAM19_MAINTENANCERESETHISTORY_cil_handling_attr	(CAttributeComputation me, Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{

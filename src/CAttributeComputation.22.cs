@@ -13,17 +13,17 @@ namespace DeviceDriver.AttributeComputation
         /// Sets the handling attribute of attr in the given idx slot to Grey or Edit, from the
         /// dataset state, the write lock, the CorAdvDiagTb mode value, the display locking and the
         /// download flag. It then clears the pending-update flag and notifies observers. Worked
-        /// cases, with download flag 0. Dataset state 0 and locking 1 give Grey. Dataset state 2,
-        /// write lock 1, mode 0x88 and locking 2 give Grey. The same case with locking 0 gives
-        /// Edit. The same case with mode 0x08 gives Edit, because bit 7 is clear.
+        /// cases, with download flag 0. Dataset state 0 and locking 1 give Edit. Dataset state 2,
+        /// write lock 1, mode 0x88 and locking 2 give Edit. The same case with locking 0 gives
+        /// Grey. The same case with mode 0x08 gives Grey, because bit 7 is clear.
         /// </summary>
         private static void StartCompute_attrIdx_CorAdvDiagTb_0_PARAM73_MAINTENANCEWARNLEVELSTDDENS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             // C# binds && tighter than ||, so this test reads ((dataset state == 0 || (write lock
             // == 1 && mode bit 7 set)) && display locking is 1 or 2) || download flag == 1. A
-            // download flag of 1 gives Grey whatever the other four values are. Without it, both
+            // download flag of 1 gives Edit whatever the other four values are. Without it, both
             // halves of the first group must hold. So a display locking value other than 1 or 2 (0
-            // or 3, say) gives Edit even with a dataset state of 0.
+            // or 3, say) gives Grey even with a dataset state of 0.
             if (
             (((CAttrValueEnum1)/*0*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 // __DDC_addons_0_LOCAL4___DDC__DATASETSTATE!==2
             || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
@@ -73,7 +73,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_CorAdvDiagTb_0_PARAM91_MAINTENANCEWARNLEVELTEMP_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            // Short-circuit evaluation means the download flag is read only when the locking group
+            // Short-circuit evaluation means the download flag is read only when the unlocking group
             // is false. The locking parameter is read a second time only when its first read is
             // not 1, and the mode value is read only when the dataset state is not 0 and the write
             // lock is 1.
@@ -261,8 +261,8 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             // This rule differs from every other handler here: only the write lock is read. A
-            // value of 1 gives Grey even if no download runs and the dataset state is not 0. Any
-            // other value gives Edit, even while the download flag is 1 or the display locking is
+            // value of 1 gives Edit even if no download runs and the dataset state is not 0. Any
+            // other value gives Grey, even while the download flag is 1 or the display locking is
             // 1 or 2.
             if (
             ((CAttrValueEnum1)/*0*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) // WRITE_LOCK==LOCKED

@@ -21,8 +21,8 @@ namespace DeviceDriver.AttributeComputation
       // Because && binds tighter than ||, this reads as ((DATASETSTATE == 0 || (WRITE_LOCK == 1 &&
       // bit 128 of MODE_BLK2_ACTUAL set)) && HMISTATELOCKING is 1 or 2) || DOWNLOAD_ACTIVE == 1.
       // The dataset state and write lock only count while HMISTATELOCKING is 1 or 2. For example,
-      // WRITE_LOCK 1, mode 0x88, HMISTATELOCKING 0 and no download gives Read_Write. The same
-      // values with HMISTATELOCKING 2 give Read_Only. Evaluation stops early, so some parameters
+      // WRITE_LOCK 1, mode 0x88, HMISTATELOCKING 0 and no download gives Read_Only. The same
+      // values with HMISTATELOCKING 2 give Read_Write. Evaluation stops early, so some parameters
       // are not read on every call.
       if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) &&
@@ -48,7 +48,7 @@ namespace DeviceDriver.AttributeComputation
       eOnOfflineIdx idx)
     {
       // Any HMISTATELOCKING value other than 1 or 2 leaves only DOWNLOAD_ACTIVE able to force
-      // Read_Only.
+      // Read_Write.
       if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) &&
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
@@ -110,7 +110,7 @@ namespace DeviceDriver.AttributeComputation
       eOnOfflineIdx idx)
     {
       // Each cast throws InvalidCastException if the returned value is not of that type. Any enum
-      // value not listed here counts as false, not as locked.
+      // value not listed here counts as false, not as unlocked.
       if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) &&
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
@@ -169,7 +169,7 @@ namespace DeviceDriver.AttributeComputation
       eAttributeIdx attr,
       eOnOfflineIdx idx)
     {
-      // WRITE_LOCK 1 gives Read_Only. Any other value, including 0, gives Read_Write, even while a
+      // WRITE_LOCK 1 gives Read_Write. Any other value, including 0, gives Read_Only, even while a
       // download is active.
       if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
         ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Read_Write;
@@ -182,7 +182,7 @@ namespace DeviceDriver.AttributeComputation
     }
 
     /// <summary>
-    /// Same rule as the TAG_DESC handler. PERMITTED is locked by the full condition, while TARGET
+    /// Same rule as the TAG_DESC handler. PERMITTED is unlocked by the full condition, while TARGET
     /// uses only the write lock.
     /// </summary>
     private static void StartCompute_attrIdx___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED_cil_handling_attr(
@@ -190,7 +190,7 @@ namespace DeviceDriver.AttributeComputation
       eAttributeIdx attr,
       eOnOfflineIdx idx)
     {
-      // Example: DATASETSTATE 0, HMISTATELOCKING 1 and no download gives Read_Only whatever the
+      // Example: DATASETSTATE 0, HMISTATELOCKING 1 and no download gives Read_Write whatever the
       // write lock holds.
       if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) &&
@@ -230,7 +230,7 @@ namespace DeviceDriver.AttributeComputation
       eAttributeIdx attr,
       eOnOfflineIdx idx)
     {
-      // An active download forces Read_Only regardless of every other input read here.
+      // An active download forces Read_Write regardless of every other input read here.
       if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||
         ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) &&
         (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||

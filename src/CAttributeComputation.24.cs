@@ -20,10 +20,10 @@ namespace DeviceDriver.AttributeComputation
         {
             // Precedence matters here because && binds tighter than ||. The test reads as
             // ((DATASETSTATE == 0 || (WRITE_LOCK == 1 && actual-mode bit 128 set)) &&
-            // HMISTATELOCKING is 1 or 2) || DOWNLOAD_ACTIVE == 1. So DOWNLOAD_ACTIVE == 1 hides
-            // the attribute on its own. DATASETSTATE == 0 or the write lock hides it only while
+            // HMISTATELOCKING is 1 or 2) || DOWNLOAD_ACTIVE == 1. So DOWNLOAD_ACTIVE == 1 shows
+            // the attribute on its own. DATASETSTATE == 0 or the write lock shows it only while
             // the display lock value is 1 or 2. Example: DATASETSTATE 0, HMISTATELOCKING 0,
-            // DOWNLOAD_ACTIVE 0 gives VISIBLE. The same with HMISTATELOCKING 2 gives HIDDEN.
+            // DOWNLOAD_ACTIVE 0 gives HIDDEN. The same with HMISTATELOCKING 2 gives VISIBLE.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.hndl__VISIBLE;
             else
@@ -39,7 +39,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM10_XD_SCALE4_DECIMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
             // This uses the same predicate and step order as the UNITS_INDEX handling above. Any
-            // change to the hiding rule has to be made in every handling method of this group, or
+            // change to the showing rule has to be made in every handling method of this group, or
             // the settings will disagree on what is shown.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.hndl__VISIBLE;
@@ -51,9 +51,9 @@ namespace DeviceDriver.AttributeComputation
 
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            // The output-scale settings follow the same rule as the transducer scale. Hidden
-            // during an active download, and otherwise hidden only when the dataset state or write
-            // lock condition holds while the display is locked with value 1 or 2.
+            // The output-scale settings follow the same rule as the transducer scale. Shown
+            // during an active download, and otherwise shown only when the dataset state or write
+            // lock condition holds while the display is unlocked with value 1 or 2.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.hndl__VISIBLE;
             else
@@ -156,7 +156,7 @@ namespace DeviceDriver.AttributeComputation
 
         /// <summary>
         /// The linearization type follows the shared rule. A value other than 1 in DOWNLOAD_ACTIVE
-        /// never hides it on its own.
+        /// never shows it on its own.
         /// </summary>
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM16_L_TYPE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {

@@ -19,7 +19,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM18_PV_FTIME_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             // Read this as (X && Y) || Z, because && binds tighter than ||. DOWNLOAD_ACTIVE == 1
-            // alone gives SIGNAL_ERROR__RO, whatever the data-set state, write lock, mode or
+            // alone gives SHOW_READ_ONLY, whatever the data-set state, write lock, mode or
             // display locking are. Otherwise both halves are needed. X: the data-set state is 0,
             // or the write lock is 1 while bit 128 of the actual mode is set. Y: display locking
             // is 1 or 2. Brackets around the last || would change the result.
@@ -68,8 +68,8 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM27_HI_PRI_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
-            // Both branches leave the setting read-only. They differ only in whether the lock is
-            // also signalled, so nothing here ever makes these settings writable.
+            // Despite its name, SHOW_READ_ONLY is the editable value; only SIGNAL_ERROR__RO leaves
+            // the setting read-only, so the condition is what makes these settings writable.
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
             else
@@ -192,8 +192,8 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_1_PARAM5_MODE_BLK1_TARGET_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             // This attribute ignores data-set state, mode, display locking and download. Only a
-            // resource-block write lock of 1 flags it. Any other value, including 0, gives plain
-            // SHOW_READ_ONLY.
+            // resource-block write lock of 1 unlocks it. Any other value, including 0, gives
+            // SIGNAL_ERROR__RO.
             if ((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1))
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
             else

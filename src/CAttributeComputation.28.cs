@@ -18,10 +18,10 @@ namespace DeviceDriver.AttributeComputation
 		{
 			// C# binds && tighter than ||, so this reads as ((DATASETSTATE == 0 || (WRITE_LOCK ==
 			// 1 && MODE_BLK2_ACTUAL has bit 0x80)) && HMISTATELOCKING is 1 or 2) ||
-			// DOWNLOAD_ACTIVE == 1. A running download makes the setting read-only by itself.
-			// Every other read-only path also needs HMISTATELOCKING at 1 or 2. For example,
-			// DATASETSTATE 0 with HMISTATELOCKING 2 and DOWNLOAD_ACTIVE 0 gives read-only.
-			// HMISTATELOCKING 0 with DOWNLOAD_ACTIVE 0 gives read-write whatever the other three
+			// DOWNLOAD_ACTIVE == 1. A running download makes the setting read-write by itself.
+			// Every other read-write path also needs HMISTATELOCKING at 1 or 2. For example,
+			// DATASETSTATE 0 with HMISTATELOCKING 2 and DOWNLOAD_ACTIVE 0 gives read-write.
+			// HMISTATELOCKING 0 with DOWNLOAD_ACTIVE 0 gives read-only whatever the other three
 			// hold. Only bit 0x80 of the mode value is tested; its other bits have no effect.
 			// Because of short-circuiting, MODE_BLK2_ACTUAL is read only when DATASETSTATE is
 			// non-zero and WRITE_LOCK is 1. DOWNLOAD_ACTIVE is read only when the left side is
@@ -70,8 +70,8 @@ namespace DeviceDriver.AttributeComputation
 		}
 
 		/// <summary>
-		/// OUT_SCALE2_EU_0 uses the same read-only rule. A running download alone, or a lock state
-		/// together with HMISTATELOCKING 1 or 2, makes it read-only.
+		/// OUT_SCALE2_EU_0 uses the same read-write rule. A running download alone, or an unlock state
+		/// together with HMISTATELOCKING 1 or 2, makes it read-write.
 		/// </summary>
 		static void StartCompute_attrIdx___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
@@ -175,7 +175,7 @@ namespace DeviceDriver.AttributeComputation
 		}
 
 		/// <summary>
-		/// IO_OPTS uses the same rule. HMISTATELOCKING 0 with no download leaves it read-write even
+		/// IO_OPTS uses the same rule. HMISTATELOCKING 0 with no download leaves it read-only even
 		/// when WRITE_LOCK is 1.
 		/// </summary>
 		static void StartCompute_attrIdx___analog_input_block_2_PARAM13_IO_OPTS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -217,7 +217,7 @@ namespace DeviceDriver.AttributeComputation
 		}
 
 		/// <summary>
-		/// CHANNEL uses the same rule. DOWNLOAD_ACTIVE 1 makes it read-only whatever the lock
+		/// CHANNEL uses the same rule. DOWNLOAD_ACTIVE 1 makes it read-write whatever the lock
 		/// parameters hold.
 		/// </summary>
 		static void StartCompute_attrIdx___analog_input_block_2_PARAM15_CHANNEL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -259,7 +259,7 @@ namespace DeviceDriver.AttributeComputation
 		}
 
 		/// <summary>
-		/// LOW_CUT uses the same rule. DATASETSTATE 0 makes it read-only only while HMISTATELOCKING
+		/// LOW_CUT uses the same rule. DATASETSTATE 0 makes it read-write only while HMISTATELOCKING
 		/// is 1 or 2.
 		/// </summary>
 		static void StartCompute_attrIdx___analog_input_block_2_PARAM17_LOW_CUT_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)

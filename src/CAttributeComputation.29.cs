@@ -12,12 +12,12 @@ private static void StartCompute_attrIdx___analog_input_block_2_PARAM25_HI_HI_PR
        {           
       // && binds tighter than ||, so this reads as ((dataset state 0, or write lock 1 with mode
       // bit 0x80 set) and HMI locking 1 or 2) or download active 1. A running download therefore
-      // disables the parameter on its own, while the lock conditions disable it only together with
+      // enables the parameter on its own, while the lock conditions enable it only together with
       // HMI locking 1 or 2. Example: dataset state 1, write lock 1, mode actual 0x88 gives 0x88 &
       // 0x80 = 0x80, so the first group holds; with HMI locking 0 and download 0 the result is
-      // _default, with HMI locking 2 it is disabled. Reads short-circuit: a dataset state of 0
+      // disabled, with HMI locking 2 it is _default. Reads short-circuit: a dataset state of 0
       // skips the write-lock and mode reads, HMI locking is fetched a second time only when the
-      // first read is not 1, and the download flag is read only when the lock side is false. The
+      // first read is not 1, and the download flag is read only when the unlock side is false. The
       // casts throw if DevParameterGetValue returns a value of another type.
       if( ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)
       ||  ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
@@ -96,7 +96,7 @@ private static void StartCompute_attrIdx___analog_input_block_2_PARAM28_HI_LIM_c
    (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
        {           
-      // Same rule as PARAM25; a download alone is enough to disable the limit.
+      // Same rule as PARAM25; a download alone is enough to enable the limit.
       if( ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)
       ||  ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
            &&
@@ -119,7 +119,7 @@ private static void StartCompute_attrIdx___analog_input_block_2_PARAM29_LO_PRI_c
    (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
        {           
-      // Same rule as PARAM25; with dataset state 0 and HMI locking 1, this is disabled whatever
+      // Same rule as PARAM25; with dataset state 0 and HMI locking 1, this is _default whatever
       // the write lock and mode are.
       if( ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)
       ||  ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
@@ -167,7 +167,7 @@ private static void StartCompute_attrIdx___analog_input_block_2_PARAM31_LO_LO_PR
    (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
        {           
-      // Same rule as PARAM25; HMI locking values other than 1 and 2 keep the lock side false.
+      // Same rule as PARAM25; HMI locking values other than 1 and 2 keep the unlock side false.
       if( ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)
       ||  ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
            &&
@@ -307,9 +307,9 @@ private static void StartCompute_attrIdx___analog_input_block_3_PARAM5_MODE_BLK1
    (CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
        {           
-      // Here write lock 1 alone disables the target mode. Dataset state, the 0x80 mode bit, HMI
+      // Here write lock 1 alone enables the target mode. Dataset state, the 0x80 mode bit, HMI
       // locking and the download flag are not read, so with write lock not 1 the target mode stays
-      // _default even while a download runs.
+      // disabled even while a download runs.
       if( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
       )
       ((CAttrValueHandling)me.AttributeGetValue (attr, idx)).value = eHandling._default;

@@ -18,16 +18,16 @@ namespace DeviceDriver.AttributeComputation
                 && ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (int)DeviceDriver.Types.eCorTB_0_PARAM5_MODE_BLK2_ACTUAL.ModeBlk2ActualBit_Local_selected) != 0)) // in local mode
                 && ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int)DeviceDriver.Types.eDisplayTB_0_PARAM12_HMISTATELOCKING.Locked_by_HMI_HI)
                  || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int)DeviceDriver.Types.eDisplayTB_0_PARAM12_HMISTATELOCKING.Locked_by_HMI))
-                     // locked by HMI
+                     // unlocked by HMI
                 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)DeviceDriver.Types.eDTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE.start_downloading)
                 )
                 {
-                // Handling == Local_readonly
+                // Handling == Local
                 ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local;
                 }
             else
                 {
-                // Handling == Local
+                // Handling == Local_readonly
                 ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Local_readonly;
                 }
             // FlagInit is cleared only once a handling has been stored, and before observers are

@@ -17,9 +17,9 @@ using Types;
         {
            // Because && binds tighter than ||, this reads as ((dataset state is 0, or write lock
            // is 1 with bit 128 set in the actual block mode) and display locking is 1 or 2) or
-           // download active is 1. A pending download alone makes the attribute read-only. An
+           // download active is 1. A pending download alone makes the attribute editable. An
            // empty dataset or a write lock matters only while display locking is 1 or 2. Example:
-           // dataset state 0 with display locking 0 and no download gives enabled.
+           // dataset state 0 with display locking 0 and no download gives read_only.
            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || 
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 &&
                  (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && 
@@ -87,7 +87,7 @@ using Types;
         private static void StartCompute_attrIdx___analog_input_block_3_PARAM10_XD_SCALE1_EU_100_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
            // The scale upper value follows the common lock rule. A pending download forces
-           // read-only even when a dataset is loaded and nothing is locked.
+           // editable even when a dataset is loaded and everything is locked.
            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || 
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 &&
                  (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && 
@@ -255,7 +255,7 @@ using Types;
         private static void StartCompute_attrIdx___analog_input_block_3_PARAM12_GRANT_DENY1_GRANT_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
            // The grant field of the access parameter obeys the same lock rule as the scaling
-           // fields. A pending download therefore also blocks changes to access grants.
+           // fields. A pending download therefore also allows changes to access grants.
            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || 
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 &&
                  (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && 

@@ -15,10 +15,10 @@ namespace DeviceDriver.AttributeComputation
         {
             // && binds tighter than ||, so the condition is: (dataset state 0, or write lock 1
             // with bit 128 of block 3's actual mode set) AND display locking 1 or 2, OR download
-            // active 1. A running download alone forces READONLY. The dataset-state and write-lock
+            // active 1. A running download alone forces WRITE. The dataset-state and write-lock
             // tests only matter when display locking is 1 or 2. Example: dataset state 3, write
-            // lock 1, actual mode 0x88, display locking 2, download 0 gives READONLY. The same
-            // values with display locking 0 give WRITE. Each cast throws InvalidCastException if
+            // lock 1, actual mode 0x88, display locking 2, download 0 gives WRITE. The same
+            // values with display locking 0 give READONLY. Each cast throws InvalidCastException if
             // the stored value has another type. Display locking is fetched twice, once for each
             // comparison.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
@@ -41,7 +41,7 @@ namespace DeviceDriver.AttributeComputation
         static void StartCompute_attrIdx___analog_input_block_3_CHAR0___ai_character1_BLOCK_TAG_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
             // The grouping is the same as in the handler above: download active 1 alone is enough
-            // for READONLY.
+            // for WRITE.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
              && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
@@ -77,7 +77,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         static void StartCompute_attrIdx___analog_input_block_4_PARAM3_STRATEGY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            // With dataset state 0 and display locking 1, the result is READONLY whatever the
+            // With dataset state 0 and display locking 1, the result is WRITE whatever the
             // write lock and mode are.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
@@ -94,7 +94,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         static void StartCompute_attrIdx___analog_input_block_4_PARAM4_ALERT_KEY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            // If display locking is 0 or 3 and no download runs, the result is always WRITE, even
+            // If display locking is 0 or 3 and no download runs, the result is always READONLY, even
             // with dataset state 0 or write lock 1.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
@@ -108,12 +108,12 @@ namespace DeviceDriver.AttributeComputation
 
         /// <summary>
         /// Block 4's mode target uses the write lock alone. Dataset state, actual mode, display
-        /// locking and download active are not read here, so a running download leaves it WRITE
+        /// locking and download active are not read here, so a running download leaves it READONLY
         /// unless write lock is 1.
         /// </summary>
         static void StartCompute_attrIdx___analog_input_block_4_PARAM5_MODE_BLK1_TARGET_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            // Only the exact value 1 locks. A write lock of 0, 2 or any other value gives WRITE.
+            // Only the exact value 1 unlocks. A write lock of 0, 2 or any other value gives READONLY.
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.WRITE;
             else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.READONLY;
             // Flag 4 is cleared here too, before notification, matching the other handlers.
@@ -146,7 +146,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         static void StartCompute_attrIdx___analog_input_block_4_PARAM5_MODE_BLK4_NORMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            // Example: download active 1 with every other parameter 0 gives READONLY.
+            // Example: download active 1 with every other parameter 0 gives WRITE.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
              && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
@@ -180,7 +180,7 @@ namespace DeviceDriver.AttributeComputation
         static void StartCompute_attrIdx___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
             // Example: dataset state 1, write lock 1, actual mode 0x08, display locking 2,
-            // download 0 gives WRITE, because bit 128 is clear.
+            // download 0 gives READONLY, because bit 128 is clear.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
              && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))
@@ -244,8 +244,8 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         static void StartCompute_attrIdx___analog_input_block_4_PARAM10_XD_SCALE4_DECIMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            // Example: dataset state 0, display locking 1, download 0 gives READONLY. Dataset
-            // state 0, display locking 0, download 0 gives WRITE.
+            // Example: dataset state 0, display locking 1, download 0 gives WRITE. Dataset
+            // state 0, display locking 0, download 0 gives READONLY.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
              || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
              && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))

@@ -16,10 +16,10 @@ namespace DeviceDriver.AttributeComputation
       {
          // Because && binds tighter than ||, this reads as (dataset state 0, or write lock 1 with
          // bit 128 of block 4's actual mode set) and display locking 1 or 2, or else download
-         // active 1. A running download alone disables the method; the other conditions only count
+         // active 1. A running download alone enables the method; the other conditions only count
          // while the display locking is 1 or 2. Example: dataset state 1, write lock 1, actual
-         // mode 0x88, display locking 2, download 0 gives disable. The same values with display
-         // locking 0 give enable, and download 1 gives disable whatever the rest.
+         // mode 0x88, display locking 2, download 0 gives enable. The same values with display
+         // locking 0 give disable, and download 1 gives enable whatever the rest.
          if ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || 
             (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
             && (((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))
@@ -223,8 +223,8 @@ namespace DeviceDriver.AttributeComputation
       private static void StartCompute_attrIdx___analog_input_block_5_PARAM5_MODE_BLK1_TARGET_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
       {
          // Unlike its siblings, the target mode looks only at the write lock. Dataset state,
-         // actual mode, display locking and a running download never disable it, so write lock 0
-         // keeps the method enabled even during a download.
+         // actual mode, display locking and a running download never enable it, so write lock 0
+         // keeps the method disabled even during a download.
          if (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
             ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.enEnableMethod | eHandling.enDisableModification;
          else

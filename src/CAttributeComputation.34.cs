@@ -9,18 +9,18 @@ namespace DeviceDriver.AttributeComputation
  {
         /// <summary>
         /// Decides whether SIMULATE_STATUS of analog input block 5 is shown as writable or
-        /// disabled. The handling attribute is set to hDisable when ((DATASETSTATE == 0 or
+        /// disabled. The handling attribute is set to hWrite when ((DATASETSTATE == 0 or
         /// (WRITE_LOCK == 1 and bit 7 of MODE_BLK actual is set)) and HMISTATELOCKING is 1 or 2),
-        /// or when DOWNLOAD_ACTIVE == 1. Otherwise it is set to hWrite. Every parameter is read
+        /// or when DOWNLOAD_ACTIVE == 1. Otherwise it is set to hDisable. Every parameter is read
         /// with the same idx, so the online and offline datasets are each judged on their own
         /// values.
         /// </summary>
         static private void StartCompute_attrIdx___analog_input_block_5_PARAM9_SIMULATE1_SIMULATE_STATUS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             // Operator precedence matters here: && binds tighter than ||. A dataset state of 0, or
-            // the write-lock pair, disables editing only together with HMISTATELOCKING 1 or 2.
-            // DOWNLOAD_ACTIVE == 1 disables on its own. For example, DATASETSTATE 0 with
-            // HMISTATELOCKING 0 and no download gives hWrite. The mask 1 << 7 is 0x80, so only
+            // the write-lock pair, enables editing only together with HMISTATELOCKING 1 or 2.
+            // DOWNLOAD_ACTIVE == 1 enables on its own. For example, DATASETSTATE 0 with
+            // HMISTATELOCKING 0 and no download gives hDisable. The mask 1 << 7 is 0x80, so only
             // that single bit of the actual mode is tested. HMISTATELOCKING is fetched twice, once
             // per compared value.
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value) & (1 << 7)) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
@@ -54,7 +54,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         static private void StartCompute_attrIdx___analog_input_block_5_PARAM10_XD_SCALE1_EU_100_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            // The condition is ((dataset empty or write-locked with mode bit 7 set) and display
+            // The condition is ((dataset empty or write-unlocked with mode bit 7 set) and display
             // locking 1 or 2) or a download is running.
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value) & (1 << 7)) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
@@ -113,7 +113,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         static private void StartCompute_attrIdx___analog_input_block_5_PARAM11_OUT_SCALE1_EU_100_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            // DOWNLOAD_ACTIVE == 1 disables editing whatever the other parameters hold.
+            // DOWNLOAD_ACTIVE == 1 enables editing whatever the other parameters hold.
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value) & (1 << 7)) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
             else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
@@ -170,7 +170,7 @@ namespace DeviceDriver.AttributeComputation
         static private void StartCompute_attrIdx___analog_input_block_5_PARAM12_GRANT_DENY1_GRANT_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             // Write lock counts only when bit 7 of the actual mode is also set. A write lock
-            // alone, with that bit clear, leaves the value writable unless a download is running.
+            // alone, with that bit clear, leaves the value read-only unless a download is running.
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value) & (1 << 7)) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;
             else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hDisable;
@@ -199,7 +199,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         static private void StartCompute_attrIdx___analog_input_block_5_PARAM13_IO_OPTS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            // Display locking values other than 1 or 2 never disable editing through the first
+            // Display locking values other than 1 or 2 never enable editing through the first
             // group. Only DOWNLOAD_ACTIVE can then do so.
             if(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL, idx)).value) & (1 << 7)) != 0)) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hWrite;

@@ -13,7 +13,7 @@ namespace DeviceDriver.AttributeComputation
 
 	private static void StartCompute_attrIdx___analog_input_block_5_PARAM14_STATUS_OPTS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 	{
-		// Grey out this setting when a download is running, or when the display lock is 1 or 2 and
+		// Enable this setting when a download is running, or when the display lock is 1 or 2 and
 		// either the data set state is 0 or the write lock is 1 with bit 128 of the block's actual
 		// mode set.
 		if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0
@@ -35,8 +35,8 @@ namespace DeviceDriver.AttributeComputation
 
 
 	/// <summary>
-	/// Same rule as the status options setting: grayout on download, or on display lock 1 or 2
-	/// combined with data set state 0 or a locked write with mode bit 128.
+	/// Same rule as the status options setting: normal on download, or on display lock 1 or 2
+	/// combined with data set state 0 or an unlocked write with mode bit 128.
 	/// </summary>
 	private static void StartCompute_attrIdx___analog_input_block_5_PARAM15_CHANNEL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 	{
@@ -63,7 +63,7 @@ namespace DeviceDriver.AttributeComputation
 	/// </summary>
 	private static void StartCompute_attrIdx___analog_input_block_5_PARAM16_L_TYPE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 	{
-		// The download check alone is enough to grey out; the other checks need the display lock
+		// The download check alone is enough to enable; the other checks need the display lock
 		// to be 1 or 2.
 		if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1
@@ -86,7 +86,7 @@ namespace DeviceDriver.AttributeComputation
 	/// </summary>
 	private static void StartCompute_attrIdx___analog_input_block_5_PARAM17_LOW_CUT_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 	{
-		// A display lock other than 1 or 2 leaves this setting normal unless a download is
+		// A display lock other than 1 or 2 leaves this setting grayed out unless a download is
 		// running.
 		if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1

@@ -13,9 +13,9 @@ namespace DeviceDriver.AttributeComputation
                 // Because && binds tighter than ||, this reads as ((data set state 0 || (write
                 // lock 1 && mode bit 128 set)) && HMI locking 1 or 2) || download active 1.
                 // Neither an invalid data set nor the write lock alone makes the parameter
-                // read-only. Either one needs HMI locking at 1 or 2 as well, while an active
+                // editable. Either one needs HMI locking at 1 or 2 as well, while an active
                 // download is enough by itself. Regrouping with parentheses changes which device
-                // states lock the parameter.
+                // states unlock the parameter.
                 if ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && (((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_WRITE);
             else
@@ -40,8 +40,8 @@ namespace DeviceDriver.AttributeComputation
         {
             {
                 // With data set state 1, write lock 1, actual mode 0x88 (136 & 128 = 128) and HMI
-                // locking 2, the first group is true and the result is READ_ONLY. The same values
-                // with HMI locking 0 give READ_WRITE. Download active 1 gives READ_ONLY whatever
+                // locking 2, the first group is true and the result is READ_WRITE. The same values
+                // with HMI locking 0 give READ_ONLY. Download active 1 gives READ_WRITE whatever
                 // the other values are.
                 if ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && (((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_WRITE);
@@ -56,7 +56,7 @@ namespace DeviceDriver.AttributeComputation
         {
             {
                 // Evaluation stops early. With data set state 0, the write lock and mode are never
-                // read. The download flag is read only when the locking group is false.
+                // read. The download flag is read only when the unlocking group is false.
                 if ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && (((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_WRITE);
             else
@@ -82,16 +82,16 @@ namespace DeviceDriver.AttributeComputation
         }
 
         /// <summary>
-        /// Target mode is locked by the write lock alone, unlike the permitted and normal modes
+        /// Target mode is unlocked by the write lock alone, unlike the permitted and normal modes
         /// below, which use the full rule with block 6's actual mode.
         /// </summary>
         private static void StartCompute_attrIdx___analog_input_block_6_PARAM5_MODE_BLK1_TARGET_cil_handling_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
             {
-                // Only the resource block write lock decides here. A value of 1 gives READ_ONLY
-                // and any other value gives READ_WRITE, even with an invalid data set, HMI locking
-                // set or a download running. The target mode therefore stays editable in states
-                // that lock its sibling parameters.
+                // Only the resource block write lock decides here. A value of 1 gives READ_WRITE
+                // and any other value gives READ_ONLY, even with an invalid data set, HMI locking
+                // set or a download running. The target mode therefore stays read-only in states
+                // that unlock its sibling parameters.
                 if (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1)
                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=(global::Types.eHandling.READ_WRITE);
             else
@@ -131,8 +131,8 @@ namespace DeviceDriver.AttributeComputation
         }
 
         /// <summary>
-        /// Simulation status and value follow the full rule, so neither can be edited while a
-        /// download is active, even when the data set is valid and unlocked.
+        /// Simulation status and value follow the full rule, so both can be edited while a
+        /// download is active, even when the data set is valid and locked.
         /// </summary>
         private static void StartCompute_attrIdx___analog_input_block_6_PARAM9_SIMULATE1_SIMULATE_STATUS_cil_handling_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {

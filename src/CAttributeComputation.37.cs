@@ -11,10 +11,10 @@ namespace DeviceDriver.AttributeComputation
     {
       // Operator precedence decides this test: && binds tighter than ||, so it reads as
       // ((DATASETSTATE == 0 || (WRITE_LOCK == 1 && MODE_BLK2_ACTUAL & 128)) && HMISTATELOCKING is
-      // 1 or 2) || DOWNLOAD_ACTIVE == 1. So an active download alone selects ofCIL, whatever the
-      // other four values are. Without it, ofCIL needs both a lock value of 1 or 2 and one of the
-      // first two conditions. Example: DATASETSTATE 0 with HMISTATELOCKING 0 gives IsToDevice, but
-      // the same DATASETSTATE with HMISTATELOCKING 2 gives ofCIL. The write lock counts only
+      // 1 or 2) || DOWNLOAD_ACTIVE == 1. So an active download alone selects IsToDevice, whatever the
+      // other four values are. Without it, IsToDevice needs both a lock value of 1 or 2 and one of the
+      // first two conditions. Example: DATASETSTATE 0 with HMISTATELOCKING 0 gives ofCIL, but
+      // the same DATASETSTATE with HMISTATELOCKING 2 gives IsToDevice. The write lock counts only
       // together with bit 128 of the actual mode. A mode value of 136 (128 + 8) passes the mask,
       // and 8 does not. Each explicit cast throws if the stored value has another type. Every
       // handler in this region repeats this exact test, so a change here has to be made in all of
@@ -41,7 +41,7 @@ namespace DeviceDriver.AttributeComputation
 
     /// <summary>
     /// Same decision as the first handler, applied to OUT_SCALE3 UNITS_INDEX. Download active
-    /// forces ofCIL. Otherwise the lock state of 1 or 2 must hold together with the dataset or
+    /// forces IsToDevice. Otherwise the lock state of 1 or 2 must hold together with the dataset or
     /// write-lock condition.
     /// </summary>
     private static void StartCompute_attrIdx___analog_input_block_6_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -93,7 +93,7 @@ namespace DeviceDriver.AttributeComputation
     /// </summary>
     private static void StartCompute_attrIdx___analog_input_block_6_PARAM12_GRANT_DENY1_GRANT_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
     {
-      // An active download alone makes the attribute ofCIL. The other terms need HMISTATELOCKING
+      // An active download alone makes the attribute IsToDevice. The other terms need HMISTATELOCKING
       // equal to 1 or 2.
       if (   (   ((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE      , idx)).value == 0 
           || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK        , idx)).value == 1 
@@ -158,7 +158,7 @@ namespace DeviceDriver.AttributeComputation
     /// </summary>
     private static void StartCompute_attrIdx___analog_input_block_6_PARAM14_STATUS_OPTS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
     {
-      // DATASETSTATE 0 does not select ofCIL by itself; HMISTATELOCKING must also be 1 or 2,
+      // DATASETSTATE 0 does not select IsToDevice by itself; HMISTATELOCKING must also be 1 or 2,
       // unless a download is active.
       if (   (   ((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE      , idx)).value == 0 
           || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK        , idx)).value == 1 
@@ -203,7 +203,7 @@ namespace DeviceDriver.AttributeComputation
     private static void StartCompute_attrIdx___analog_input_block_6_PARAM16_L_TYPE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
     {
       // Any HMISTATELOCKING value other than 1 or 2 leaves only the DOWNLOAD_ACTIVE term able to
-      // select ofCIL.
+      // select IsToDevice.
       if (   (   ((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE      , idx)).value == 0 
           || (((CAttrValueEnum1    )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK        , idx)).value == 1 
           && (((CAttrValueBitEnum1 )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL  , idx)).value & 128) != 0)

@@ -25,10 +25,10 @@ namespace DeviceDriver.AttributeComputation {
 			// && binds tighter than ||, so this reads as ((DATASETSTATE == 0 || (WRITE_LOCK == 1
 			// && bit 0x80 of MODE_BLK2_ACTUAL set)) && HMISTATELOCKING is 1 or 2) ||
 			// DOWNLOAD_ACTIVE == 1. A write lock or a zero dataset state alone does not make the
-			// attribute read-only; HMISTATELOCKING must also be 1 or 2, and any other value, 0
-			// included, unlocks that branch. Example: DATASETSTATE 1, WRITE_LOCK 1, actual mode
-			// 0x88, HMISTATELOCKING 0, DOWNLOAD_ACTIVE 0 gives read-write; the same values with
-			// HMISTATELOCKING 2 give read-only, since 0x88 & 0x80 = 0x80. Short-circuiting means
+			// attribute read-write; HMISTATELOCKING must also be 1 or 2, and any other value, 0
+			// included, locks that branch. Example: DATASETSTATE 1, WRITE_LOCK 1, actual mode
+			// 0x88, HMISTATELOCKING 0, DOWNLOAD_ACTIVE 0 gives read-only; the same values with
+			// HMISTATELOCKING 2 give read-write, since 0x88 & 0x80 = 0x80. Short-circuiting means
 			// not every parameter is read: with DATASETSTATE 0, WRITE_LOCK and the mode are
 			// skipped, and DOWNLOAD_ACTIVE is read only when the left part is false.
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
@@ -257,7 +257,7 @@ namespace DeviceDriver.AttributeComputation {
 				) {
 			// Unlike every other attribute here, the target mode depends on WRITE_LOCK alone.
 			// DATASETSTATE, the block mode, HMISTATELOCKING and DOWNLOAD_ACTIVE are not consulted,
-			// so any WRITE_LOCK value other than 1 gives read-write, even while DOWNLOAD_ACTIVE is
+			// so any WRITE_LOCK value other than 1 gives read-only, even while DOWNLOAD_ACTIVE is
 			// 1.
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
 			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
@@ -270,7 +270,7 @@ namespace DeviceDriver.AttributeComputation {
 
 		/// <summary>
 		/// PERMITTED uses the full rule, unlike TARGET above, so a download or display locking can
-		/// make it read-only while TARGET stays read-write.
+		/// make it read-write while TARGET stays read-only.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM5_MODE_BLK3_PERMITTED_cil_handling_attr(
 					CAttributeComputation me,

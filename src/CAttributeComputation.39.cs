@@ -18,13 +18,13 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM9_SIMULATE2_SIMULATE_VALUE_cil_handling_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx )
 				{
-					// The parameter is editable when any one of three branches holds. The first is
-					// dataset state equal to 0. The second needs write lock equal to 1, the
-					// access_permitted bit set in the actual mode, and HMI state locking equal to
-					// 1 or 2. The third is download active equal to 1. In every other case it is
-					// read_only. Evaluation short-circuits: with dataset state 0 no other
-					// parameter is read, and mode and locking are read only when the write lock
-					// equals 1. Example: dataset state other than 0, write lock 1,
+					// The parameter is editable when either of two branches holds. The first needs
+					// dataset state equal to 0, or write lock equal to 1 with the access_permitted
+					// bit set in the actual mode, and in both cases HMI state locking equal to
+					// 1 or 2. The second is download active equal to 1. In every other case it is
+					// read_only. Evaluation short-circuits: with dataset state 0 write lock and mode
+					// are not read, mode is read only when write lock equals 1, and download active
+					// only when the first branch fails. Example: dataset state other than 0, write lock 1,
 					// access_permitted set, locking 2 and no download give editable. The same
 					// inputs with locking 0 give read_only. Every parameter is read with the same
 					// idx the result is stored under.
@@ -71,7 +71,7 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeInformObservers(attr, idx);
 				}
 		/// <summary>
-		/// Handling for XD_SCALE3_UNITS_INDEX, with the same three-branch rule.
+		/// Handling for XD_SCALE3_UNITS_INDEX, with the same two-branch rule.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx )
 				{
@@ -85,7 +85,7 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeInformObservers(attr, idx);
 				}
 		/// <summary>
-		/// Handling for XD_SCALE4_DECIMAL, with the same three-branch rule.
+		/// Handling for XD_SCALE4_DECIMAL, with the same two-branch rule.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM10_XD_SCALE4_DECIMAL_cil_handling_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx )
 				{
@@ -99,12 +99,12 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeInformObservers(attr, idx);
 				}
 		/// <summary>
-		/// Handling for OUT_SCALE1_EU_100, with the same three-branch rule.
+		/// Handling for OUT_SCALE1_EU_100, with the same two-branch rule.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM11_OUT_SCALE1_EU_100_cil_handling_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx )
 				{
-					// With a write lock other than 1 the middle branch is false. Only a dataset
-					// state of 0 or an active download can then make the parameter editable.
+					// With a write lock other than 1 the write-lock term is false. Only a dataset
+					// state of 0 with locking 1 or 2, or an active download, can then make the parameter editable.
 					if  ((((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (int)(global::Types.eDDCDatasetState)(0)) || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (int)(global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (int)(global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))) && ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(1)) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(2)))) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (int)(global::Types.eStreamActive)(1)))
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.editable;
 					else
@@ -113,11 +113,11 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeInformObservers(attr, idx);
 				}
 		/// <summary>
-		/// Handling for OUT_SCALE2_EU_0, with the same three-branch rule.
+		/// Handling for OUT_SCALE2_EU_0, with the same two-branch rule.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM11_OUT_SCALE2_EU_0_cil_handling_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx )
 				{
-					// Locking values other than 1 and 2 make the middle branch false even when
+					// Locking values other than 1 and 2 make the first branch false even when
 					// write lock and mode both pass.
 					if  ((((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == (int)(global::Types.eDDCDatasetState)(0)) || ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == (int)(global::Types.eLocalLock)(1)) && ((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL, idx))).value & (int)(global::Types.eMode_AccessControl)eMode_AccessControl.access_permitted ) != 0))) && ((((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(1)) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == (int)(global::Types.eHMI_StateLocking)(2)))) || (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == (int)(global::Types.eStreamActive)(1)))
 						((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.editable;
@@ -127,7 +127,7 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeInformObservers(attr, idx);
 				}
 		/// <summary>
-		/// Handling for OUT_SCALE3_UNITS_INDEX, with the same three-branch rule.
+		/// Handling for OUT_SCALE3_UNITS_INDEX, with the same two-branch rule.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx )
 				{
@@ -139,7 +139,7 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeInformObservers(attr, idx);
 				}
 		/// <summary>
-		/// Handling for OUT_SCALE4_DECIMAL, with the same three-branch rule.
+		/// Handling for OUT_SCALE4_DECIMAL, with the same two-branch rule.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM11_OUT_SCALE4_DECIMAL_cil_handling_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx )
 				{
@@ -151,7 +151,7 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeInformObservers(attr, idx);
 				}
 		/// <summary>
-		/// Handling for GRANT_DENY1_GRANT, with the same three-branch rule.
+		/// Handling for GRANT_DENY1_GRANT, with the same two-branch rule.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM12_GRANT_DENY1_GRANT_cil_handling_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx )
 				{
@@ -176,7 +176,7 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeInformObservers(attr, idx);
 				}
 		/// <summary>
-		/// Handling for IO_OPTS, with the same three-branch rule.
+		/// Handling for IO_OPTS, with the same two-branch rule.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM13_IO_OPTS_cil_handling_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx )
 				{
@@ -188,7 +188,7 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeInformObservers(attr, idx);
 				}
 		/// <summary>
-		/// Handling for STATUS_OPTS, with the same three-branch rule.
+		/// Handling for STATUS_OPTS, with the same two-branch rule.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM14_STATUS_OPTS_cil_handling_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx )
 				{

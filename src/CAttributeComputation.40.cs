@@ -31,11 +31,11 @@ namespace DeviceDriver.AttributeComputation
         {
             // Because && binds tighter than ||, the test reads as (A && B) || C. A is dataset
             // state 0, or write lock 1 together with bit 128 of the actual mode. B is display
-            // locking 1 or 2. C is download active 1. An active download always locks. Without
-            // display locking 1 or 2, neither dataset state nor write lock locks the setting. For
-            // example, dataset state 0, display locking 0 and download 0 gives write-enabled.
+            // locking 1 or 2. C is download active 1. An active download always unlocks. Without
+            // display locking 1 or 2, neither dataset state nor write lock unlocks the setting. For
+            // example, dataset state 0, display locking 0 and download 0 gives locked.
             // Write lock 1 with mode 0x7F fails A because bit 128 is clear, so the setting stays
-            // write-enabled even with display locking 1.
+            // locked even with display locking 1.
             if (
             ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) 
             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) &&
@@ -82,7 +82,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___analog_input_block_7_PARAM17_LOW_CUT_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            // Locks when dataset state 0, or write lock 1 with mode bit 128, coincides with
+            // Unlocks when dataset state 0, or write lock 1 with mode bit 128, coincides with
             // display locking 1 or 2, or whenever a download is active.
             if (
             ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) 
@@ -125,8 +125,8 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___analog_input_block_7_PARAM25_HI_HI_PRI_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            // Locked if (dataset state 0, or write lock 1 with mode bit 128) and display locking
-            // is 1 or 2, or if a download is active. Otherwise write-enabled.
+            // Write-enabled if (dataset state 0, or write lock 1 with mode bit 128) and display locking
+            // is 1 or 2, or if a download is active. Otherwise locked.
             if (
             ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) 
             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) &&
@@ -281,8 +281,8 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___analog_input_block_7_CHAR0___ai_character1_BLOCK_TAG_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            // With download active 1 the result is locked whatever the other four parameters hold.
-            // With download 0 and display locking 0, 3 or higher, it is always write-enabled.
+            // With download active 1 the result is write-enabled whatever the other four parameters hold.
+            // With download 0 and display locking 0, 3 or higher, it is always locked.
             if (
             ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) 
             || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) &&

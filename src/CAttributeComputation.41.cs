@@ -21,7 +21,7 @@ namespace DeviceDriver.AttributeComputation
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM12_GRANT_DENY1_GRANT_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
       // Because && binds tighter than ||, this reads as ((state is 0 || (write lock is 1 && mode
       // bit 128 set)) && locking is 1 or 2) || download is 1. A running download therefore
-      // disables the setting on its own, whatever the other parameters hold. Adding parentheses
+      // enables the setting on its own, whatever the other parameters hold. Adding parentheses
       // around the last || term would change that.
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
    && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==1 ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==2 ) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value==1) 
@@ -59,7 +59,7 @@ namespace DeviceDriver.AttributeComputation
    me.AttributeInformObservers(attr, idx);
 }
     /// <summary>
-    /// Applies the same disable rule to the upper engineering value of the track scale.
+    /// Applies the same enable rule to the upper engineering value of the track scale.
     /// </summary>
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
@@ -69,7 +69,7 @@ namespace DeviceDriver.AttributeComputation
    me.AttributeInformObservers(attr, idx);
 }
     /// <summary>
-    /// Applies the same disable rule to the lower engineering value of the track scale.
+    /// Applies the same enable rule to the lower engineering value of the track scale.
     /// </summary>
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
@@ -79,7 +79,7 @@ namespace DeviceDriver.AttributeComputation
    me.AttributeInformObservers(attr, idx);
 }
     /// <summary>
-    /// Applies the same disable rule to the units index of the track scale.
+    /// Applies the same enable rule to the units index of the track scale.
     /// </summary>
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
@@ -89,7 +89,7 @@ namespace DeviceDriver.AttributeComputation
    me.AttributeInformObservers(attr, idx);
 }
     /// <summary>
-    /// Applies the same disable rule to the decimal places of the track scale.
+    /// Applies the same enable rule to the decimal places of the track scale.
     /// </summary>
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE4_DECIMAL_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
@@ -99,11 +99,11 @@ namespace DeviceDriver.AttributeComputation
    me.AttributeInformObservers(attr, idx);
 }
     /// <summary>
-    /// Applies the same disable rule to the upper engineering value of the feed forward scale.
+    /// Applies the same enable rule to the upper engineering value of the feed forward scale.
     /// </summary>
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
-      // A running download disables this setting even when the dataset state is valid and the
-      // display holds no lock.
+      // A running download enables this setting even when the dataset state is valid and the
+      // display holds a lock.
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
    && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==1 ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==2 ) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value==1) 
        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisEnabled;       else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value=eHandling.VisDisabled;     
@@ -111,7 +111,7 @@ namespace DeviceDriver.AttributeComputation
    me.AttributeInformObservers(attr, idx);
 }
     /// <summary>
-    /// Applies the same disable rule to the lower engineering value of the feed forward scale.
+    /// Applies the same enable rule to the lower engineering value of the feed forward scale.
     /// </summary>
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
@@ -121,7 +121,7 @@ namespace DeviceDriver.AttributeComputation
    me.AttributeInformObservers(attr, idx);
 }
     /// <summary>
-    /// Applies the same disable rule to the units index of the feed forward scale.
+    /// Applies the same enable rule to the units index of the feed forward scale.
     /// </summary>
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
@@ -131,7 +131,7 @@ namespace DeviceDriver.AttributeComputation
    me.AttributeInformObservers(attr, idx);
 }
     /// <summary>
-    /// Applies the same disable rule to the decimal places of the feed forward scale.
+    /// Applies the same enable rule to the decimal places of the feed forward scale.
     /// </summary>
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE4_DECIMAL_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
@@ -141,10 +141,10 @@ namespace DeviceDriver.AttributeComputation
    me.AttributeInformObservers(attr, idx);
 }
     /// <summary>
-    /// Applies the same disable rule to the HI_HI_PRI setting.
+    /// Applies the same enable rule to the HI_HI_PRI setting.
     /// </summary>
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM48_HI_HI_PRI_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
-      // A dataset state of 0 does not disable the setting alone; display locking must also be 1 or
+      // A dataset state of 0 does not enable the setting alone; display locking must also be 1 or
       // 2, unless a download is running.
       if ( (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value==0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value==1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
    && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==1 ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value==2 ) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value==1) 
@@ -153,7 +153,7 @@ namespace DeviceDriver.AttributeComputation
    me.AttributeInformObservers(attr, idx);
 }
     /// <summary>
-    /// Applies the same disable rule to the HI_HI_LIM setting.
+    /// Applies the same enable rule to the HI_HI_LIM setting.
     /// </summary>
     private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM49_HI_HI_LIM_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx) {
       // With write lock 1 and mode bit 128 clear, the first group depends only on the dataset

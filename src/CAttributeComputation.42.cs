@@ -15,7 +15,7 @@ namespace DeviceDriver.AttributeComputation
         /// The handling for this PID attribute is set here. Because &amp;&amp; binds tighter than
         /// ||, the test reads: download active, or (display locking is 1 or 2 and (dataset state is
         /// 0, or write lock is 1 with mode bit 128 set)). With display locking at any other value,
-        /// dataset state and write lock never make the attribute read-only on their own. Only a
+        /// dataset state and write lock never make the attribute read/write on their own. Only a
         /// running download does.
         /// </summary>
         private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM50_HI_PRI_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -60,7 +60,7 @@ namespace DeviceDriver.AttributeComputation
 
         /// <summary>
         /// The mode bit is taken from the PID block's own actual mode. An actual mode of 136 (0x88)
-        /// masked with 128 gives 128, which is nonzero, so the mode counts as read-only. A value of
+        /// masked with 128 gives 128, which is nonzero, so the mode counts as writable. A value of
         /// 8 (0x08) gives 0 and does not.
         /// </summary>
         private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM51_HI_LIM_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -144,7 +144,7 @@ namespace DeviceDriver.AttributeComputation
 
         /// <summary>
         /// Each parameter value is cast directly to its expected value class. A parameter held as
-        /// any other type throws here; it is not treated as read/write.
+        /// any other type throws here; it is not treated as read-only.
         /// </summary>
         private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM53_LO_LIM_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
@@ -429,7 +429,7 @@ namespace DeviceDriver.AttributeComputation
 
         /// <summary>
         /// Target mode depends only on the write lock. Dataset state, display locking, the mode bit
-        /// and a running download are not read. So target mode stays writable during a download as
+        /// and a running download are not read. So target mode stays read-only during a download as
         /// long as the write lock is not 1.
         /// </summary>
         private static void StartCompute_attrIdx_CorTB_0_PARAM5_MODE_BLK1_TARGET_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -539,7 +539,7 @@ namespace DeviceDriver.AttributeComputation
         }
 
         /// <summary>
-        /// The access code ignores display locking and the download flag. It is read-only only when
+        /// The access code ignores display locking and the download flag. It is read/write only when
         /// dataset state is 0, or when write lock is 1 and CorTB's actual mode has bit 128 set. The
         /// outer parentheses around the other methods' first group are absent here, and the plain
         /// || / &amp;&amp; precedence gives this grouping.

@@ -14,8 +14,8 @@ namespace DeviceDriver.AttributeComputation
 			// C# binds && tighter than ||, so this reads as ((data set state is 0, or write lock
 			// is 1 with bit 128 of the actual mode set) and display lock state is 1 or 2) or
 			// download active is 1. So a data set state of 0 or a write lock alone does not make
-			// the setting read-only; one of them must come with display lock state 1 or 2.
-			// Download active equal to 1 forces read-only whatever the other values are.
+			// the setting read-write; one of them must come with display lock state 1 or 2.
+			// Download active equal to 1 forces read-write whatever the other values are.
 			if ((((CAttrValueEnum1)((CAttrValue)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx))).value == 0 || (((CAttrValueEnum1)((CAttrValue)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx))).value == 1 && (((CAttrValueBitEnum1)((CAttrValue)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL, idx))).value & 128) != 0)) && (((CAttrValueEnum1)((CAttrValue)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1 || ((CAttrValueEnum1)((CAttrValue)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2) || ((CAttrValueEnum1)((CAttrValue)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
 			{
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
@@ -55,7 +55,7 @@ namespace DeviceDriver.AttributeComputation
 
 		/// <summary>
 		/// Simulate status shares the block-wide lock rule. An active download alone is enough to
-		/// lock it.
+		/// unlock it.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_1_PARAM9_SIMULATE1_SIMULATE_STATUS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{

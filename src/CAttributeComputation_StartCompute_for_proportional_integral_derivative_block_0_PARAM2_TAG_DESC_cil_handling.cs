@@ -13,9 +13,9 @@ private static void StartCompute_attrIdx___proportional_integral_derivative_bloc
 { 
 // Because && binds tighter than ||, this reads as ((data set state 0 or (write lock 1 and bit 128
 // of the actual mode set)) and display locking 1 or 2) or download active 1. A data set state of 0
-// on its own therefore greys nothing unless display locking is 1 or 2. Example: data set state 1,
-// write lock 1, actual mode 0x88, display locking 2 and download 0 give hGray. The same values
-// with display locking 0 give hReadFromDevice. Download 1 gives hGray whatever the rest holds.
+// on its own therefore enables nothing unless display locking is 1 or 2. Example: data set state 1,
+// write lock 1, actual mode 0x88, display locking 2 and download 0 give hReadFromDevice. The same values
+// with display locking 0 give hGray. Download 1 gives hReadFromDevice whatever the rest holds.
 // Reads short-circuit: write lock and mode are read only when the data set state is not 0, display
 // locking only when the first bracket holds, and the download flag only when everything to its
 // left fails. A cast throws InvalidCastException only for a value actually read.
@@ -59,13 +59,13 @@ else
 }
 
 /// <summary>
-/// Mode target is greyed by the write lock alone. Data set state, display locking, actual mode and
+/// Mode target is ungreyed by the write lock alone. Data set state, display locking, actual mode and
 /// the download flag are never read here, so during a download or with no data set loaded it can
-/// still be read from the device.
+/// still be greyed out.
 /// </summary>
 private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM5_MODE_BLK1_TARGET_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 { 
-// Write lock 1 gives hGray; 0 or any other value gives hReadFromDevice.
+// Write lock 1 gives hReadFromDevice; 0 or any other value gives hGray.
 if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
 { ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.hReadFromDevice; }
 else

@@ -7,10 +7,10 @@ namespace DeviceDriver.AttributeComputation
 	{
 		private static void StartCompute_attrIdx___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			// Read-only when (dataset state is 0, or write lock is 1 and bit 128 of the actual
+			// Editable when (dataset state is 0, or write lock is 1 and bit 128 of the actual
 			// block mode is set) and the display locking state is 1 or 2; a running download
-			// (value 1) makes it read-only on its own. Example: dataset state 0 with locking state
-			// 0 gives Default, but adding download active 1 gives offlineRO.
+			// (value 1) makes it editable on its own. Example: dataset state 0 with locking state
+			// 0 gives offlineRO, but adding download active 1 gives Default.
 			if (
 				(
 				((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)|| ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)&& ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))&&((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1)|| (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)))||(((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
@@ -27,7 +27,7 @@ namespace DeviceDriver.AttributeComputation
 		}
 
 		/// <summary>
-		/// Same read-only rule as the upper range value; the two ends of the output scale lock and
+		/// Same read-write rule as the upper range value; the two ends of the output scale lock and
 		/// unlock together.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -53,8 +53,8 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			// Because of operator precedence the download check sits outside the locking
-			// conjunction; a running download forces read-only whatever the dataset, write lock or
+			// Because of operator precedence the download check sits outside the unlocking
+			// conjunction; a running download forces editable whatever the dataset, write lock or
 			// display state.
 			if (
 				(

@@ -6,12 +6,12 @@ namespace DeviceDriver.AttributeComputation
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
 		/// <summary>
-		/// Grant setting uses the analog-input locking rule: read-only under the lock conditions or
-		/// while a download runs, otherwise Default.
+		/// Grant setting uses the analog-input locking rule: editable under the unlock conditions or
+		/// while a download runs, otherwise offlineRO.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_4_PARAM12_GRANT_DENY1_GRANT_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			// Write lock 1 makes the setting read-only only together with bit 128 of the actual
+			// Write lock 1 makes the setting editable only together with bit 128 of the actual
 			// mode; either one alone does not.
 			if (
 				(

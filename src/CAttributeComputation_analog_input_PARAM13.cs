@@ -11,7 +11,7 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_4_PARAM13_IO_OPTS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			// Any locking state other than 1 or 2 leaves the setting editable unless a download is
+			// Any locking state other than 1 or 2 leaves the setting read-only unless a download is
 			// running.
 			if (
 				(
