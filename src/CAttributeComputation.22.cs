@@ -26,7 +26,7 @@ namespace DeviceDriver.AttributeComputation
             // or 3, say) gives Grey even with a dataset state of 0.
             if (
             (((CAttrValueEnum1)/*0*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 // __DDC_addons_0_LOCAL4___DDC__DATASETSTATE!==2
-            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
+            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7))))
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
@@ -55,7 +55,7 @@ namespace DeviceDriver.AttributeComputation
             // at .value instead.
             if (
             (((CAttrValueEnum1)/*0*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 // __DDC_addons_0_LOCAL4___DDC__DATASETSTATE!==2
-            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
+            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7))))
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
@@ -79,7 +79,7 @@ namespace DeviceDriver.AttributeComputation
             // lock is 1.
             if (
             (((CAttrValueEnum1)/*0*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 // __DDC_addons_0_LOCAL4___DDC__DATASETSTATE!==2
-            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
+            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7))))
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
@@ -99,7 +99,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (
             (((CAttrValueEnum1)/*0*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 // __DDC_addons_0_LOCAL4___DDC__DATASETSTATE!==2
-            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
+            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7))))
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
@@ -119,7 +119,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (
             (((CAttrValueEnum1)/*0*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 // __DDC_addons_0_LOCAL4___DDC__DATASETSTATE!==2
-            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
+            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7))))
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
@@ -139,7 +139,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (
             (((CAttrValueEnum1)/*0*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 // __DDC_addons_0_LOCAL4___DDC__DATASETSTATE!==2
-            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
+            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7))))
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
@@ -159,7 +159,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (
             (((CAttrValueEnum1)/*0*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 // __DDC_addons_0_LOCAL4___DDC__DATASETSTATE!==2
-            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
+            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7))))
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
@@ -179,7 +179,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (
             (((CAttrValueEnum1)/*0*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 // __DDC_addons_0_LOCAL4___DDC__DATASETSTATE!==2
-            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
+            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_CorAdvDiagTb_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7))))
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
@@ -202,7 +202,7 @@ namespace DeviceDriver.AttributeComputation
             // these mode parameters therefore only affects the handlers that read it.
             if (
             (((CAttrValueEnum1)/*0*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 // __DDC_addons_0_LOCAL4___DDC__DATASETSTATE!==2
-            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
+            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7))))
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
@@ -222,7 +222,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (
             (((CAttrValueEnum1)/*0*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 // __DDC_addons_0_LOCAL4___DDC__DATASETSTATE!==2
-            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
+            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7))))
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
@@ -242,7 +242,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (
             (((CAttrValueEnum1)/*0*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 // __DDC_addons_0_LOCAL4___DDC__DATASETSTATE!==2
-            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
+            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7))))
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
@@ -285,7 +285,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (
             (((CAttrValueEnum1)/*0*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 // __DDC_addons_0_LOCAL4___DDC__DATASETSTATE!==2
-            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
+            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7))))
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}
@@ -305,7 +305,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (
             (((CAttrValueEnum1)/*0*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 // __DDC_addons_0_LOCAL4___DDC__DATASETSTATE!==2
-            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7)))) // WRITE_LOCK==LOCKED && block all!==PERMITTED_YES
+            || ((CAttrValueEnum1)/*1*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (0 != (((CAttrValueBitEnum1)/*2*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (1<<7))))
             && (((CAttrValueEnum1)/*3*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1/*LOCKING_SECURITY_ONLY*/ || ((CAttrValueEnum1)/*4*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2/*LOCKING_SECURITY_ALARM*/) // HMI_State_LOCKING!=DISABLED_ALL && HMI_State_LOCKING!=DISABLED_HMI_STATE_ONLY;// && HMI_State_LOCKING!=DISPLAY_VALUES_ONLY;
             || ((CAttrValueEnum1)/*5*/me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1/*YES*/) // DownloadActive==NO
             {((CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = eHandling.Edit;}

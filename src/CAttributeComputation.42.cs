@@ -31,7 +31,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -76,7 +76,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -118,7 +118,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -159,7 +159,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -200,7 +200,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -241,7 +241,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -282,7 +282,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -323,7 +323,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -363,7 +363,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -403,7 +403,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -473,7 +473,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -514,7 +514,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -557,7 +557,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;

@@ -15,7 +15,7 @@ namespace DeviceDriver.AttributeComputation
             // 1 in local mode). With DS state 0, the display locked and no download, the result
             // is Local_readonly.
             if (((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)                                                   // param DS state == 0
-            || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 )                                                     // RB write locked
+            || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 )
                 && ((((DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (int)DeviceDriver.Types.eCorTB_0_PARAM5_MODE_BLK2_ACTUAL.ModeBlk2ActualBit_Local_selected) != 0)) // in local mode
                 && ((((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int)DeviceDriver.Types.eDisplayTB_0_PARAM12_HMISTATELOCKING.Locked_by_HMI_HI)
                  || (((DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int)DeviceDriver.Types.eDisplayTB_0_PARAM12_HMISTATELOCKING.Locked_by_HMI))
