@@ -17,18 +17,18 @@ using Types;
         {
            // Because && binds tighter than ||, this reads as ((dataset state is 0, or write lock
            // is 1 with bit 128 set in the actual block mode) and display locking is 1 or 2) or
-           // download active is 1. A pending download alone makes the attribute read-only. An
+           // download active is 1. A pending download alone makes the attribute editable. An
            // empty dataset or a write lock matters only while display locking is 1 or 2. Example:
-           // dataset state 0 with display locking 0 and no download gives enabled.
+           // dataset state 0 with display locking 0 and no download gives read_only.
            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || 
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 &&
                  (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && 
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // The flag is cleared only after the new handling is stored. Anyone reacting to the
            // flag change then already sees the final read-only or enabled value.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
@@ -51,9 +51,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Runs on both branches, so the no-update flag is cleared whatever handling was chosen.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Notify after clearing the flag so observers do not see the attribute still marked as
@@ -73,9 +73,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Clear the no-update flag only after the handling value is written.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Observers are informed last so they read the settled handling.
@@ -87,16 +87,16 @@ using Types;
         private static void StartCompute_attrIdx___analog_input_block_3_PARAM10_XD_SCALE1_EU_100_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
            // The scale upper value follows the common lock rule. A pending download forces
-           // read-only even when a dataset is loaded and nothing is locked.
+           // editable even when a dataset is loaded and everything is locked.
            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || 
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 &&
                  (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && 
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Cleared on both branches, as in the other handling methods.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Notification comes after the value and flag so any dependent display reads a
@@ -116,9 +116,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Flag removal follows the write of the handling value.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Observers are informed last.
@@ -137,9 +137,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Cleared unconditionally after the handling is set.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Inform observers once the state is final.
@@ -157,9 +157,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Flag cleared after the handling write, on either branch.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Observers notified last.
@@ -178,9 +178,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Clear the no-update flag after storing the handling.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Notify observers after the flag change.
@@ -199,9 +199,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Cleared on both branches.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Observers informed after the value and flag are final.
@@ -220,9 +220,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Flag removal follows the handling write.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Notify last.
@@ -241,9 +241,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Cleared whatever handling was chosen.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Observers informed once the state is settled.
@@ -255,16 +255,16 @@ using Types;
         private static void StartCompute_attrIdx___analog_input_block_3_PARAM12_GRANT_DENY1_GRANT_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
            // The grant field of the access parameter obeys the same lock rule as the scaling
-           // fields. A pending download therefore also blocks changes to access grants.
+           // fields. A pending download therefore also allows changes to access grants.
            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 || 
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 &&
                  (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)) && 
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Clear the flag only after the handling is stored.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Notify observers last.
@@ -283,9 +283,9 @@ using Types;
                 (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1 ||
                  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2 ) ||
                 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1) 
-           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
-           else
            ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.enabled; 
+           else
+           ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.read_only; 
            // Cleared on both branches after the handling write.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_NO_UPDATE); 
            // Observers are informed after the value and flag are settled.

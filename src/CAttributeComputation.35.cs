@@ -13,7 +13,7 @@ namespace DeviceDriver.AttributeComputation
 
 	private static void StartCompute_attrIdx___analog_input_block_5_PARAM14_STATUS_OPTS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 	{
-		// Grey out this setting when a download is running, or when the display lock is 1 or 2 and
+		// Enable this setting when a download is running, or when the display lock is 1 or 2 and
 		// either the data set state is 0 or the write lock is 1 with bit 128 of the block's actual
 		// mode set.
 		if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0
@@ -22,9 +22,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		// The flag is cleared only after the new handling value is stored. A reader that sees the
 		// flag gone therefore also sees the updated value.
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
@@ -35,8 +35,8 @@ namespace DeviceDriver.AttributeComputation
 
 
 	/// <summary>
-	/// Same rule as the status options setting: grayout on download, or on display lock 1 or 2
-	/// combined with data set state 0 or a locked write with mode bit 128.
+	/// Same rule as the status options setting: normal on download, or on display lock 1 or 2
+	/// combined with data set state 0 or an unlocked write with mode bit 128.
 	/// </summary>
 	private static void StartCompute_attrIdx___analog_input_block_5_PARAM15_CHANNEL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 	{
@@ -48,9 +48,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		// Cleared after the handling value is set, for the same ordering reason as above.
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		// Notify after both the value and the flag are final.
@@ -63,7 +63,7 @@ namespace DeviceDriver.AttributeComputation
 	/// </summary>
 	private static void StartCompute_attrIdx___analog_input_block_5_PARAM16_L_TYPE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 	{
-		// The download check alone is enough to grey out; the other checks need the display lock
+		// The download check alone is enough to enable; the other checks need the display lock
 		// to be 1 or 2.
 		if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1
@@ -71,9 +71,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		// Cleared after the value is written, matching every other handling computation here.
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		// Observers run last so they see the finished state.
@@ -86,7 +86,7 @@ namespace DeviceDriver.AttributeComputation
 	/// </summary>
 	private static void StartCompute_attrIdx___analog_input_block_5_PARAM17_LOW_CUT_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 	{
-		// A display lock other than 1 or 2 leaves this setting normal unless a download is
+		// A display lock other than 1 or 2 leaves this setting grayed out unless a download is
 		// running.
 		if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1
@@ -94,9 +94,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		// Keep this flag clear after the value write.
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		// Notify only once the value and flags are final.
@@ -116,9 +116,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		me.AttributeInformObservers(attr,idx);
 	}
@@ -135,9 +135,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		me.AttributeInformObservers(attr,idx);
 	}
@@ -154,9 +154,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		me.AttributeInformObservers(attr,idx);
 	}
@@ -173,9 +173,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		me.AttributeInformObservers(attr,idx);
 	}
@@ -192,9 +192,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		me.AttributeInformObservers(attr,idx);
 	}
@@ -211,9 +211,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		me.AttributeInformObservers(attr,idx);
 	}
@@ -230,9 +230,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		me.AttributeInformObservers(attr,idx);
 	}
@@ -249,9 +249,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		me.AttributeInformObservers(attr,idx);
 	}
@@ -270,9 +270,9 @@ namespace DeviceDriver.AttributeComputation
 		&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))
 		||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
-		else
 			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.normal;
+		else
+			((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.grayout;
 		// Cleared after the value is written, as in every copy above.
 		me.AttributeDelFlags(attr,idx,tAttributeFlags.HANDLING_AFTER_DDC_UNLOCK);
 		// Observers are told last so that they see the final handling value.

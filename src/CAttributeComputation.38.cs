@@ -25,10 +25,10 @@ namespace DeviceDriver.AttributeComputation {
 			// && binds tighter than ||, so this reads as ((DATASETSTATE == 0 || (WRITE_LOCK == 1
 			// && bit 0x80 of MODE_BLK2_ACTUAL set)) && HMISTATELOCKING is 1 or 2) ||
 			// DOWNLOAD_ACTIVE == 1. A write lock or a zero dataset state alone does not make the
-			// attribute read-only; HMISTATELOCKING must also be 1 or 2, and any other value, 0
-			// included, unlocks that branch. Example: DATASETSTATE 1, WRITE_LOCK 1, actual mode
-			// 0x88, HMISTATELOCKING 0, DOWNLOAD_ACTIVE 0 gives read-write; the same values with
-			// HMISTATELOCKING 2 give read-only, since 0x88 & 0x80 = 0x80. Short-circuiting means
+			// attribute read-write; HMISTATELOCKING must also be 1 or 2, and any other value, 0
+			// included, locks that branch. Example: DATASETSTATE 1, WRITE_LOCK 1, actual mode
+			// 0x88, HMISTATELOCKING 0, DOWNLOAD_ACTIVE 0 gives read-only; the same values with
+			// HMISTATELOCKING 2 give read-write, since 0x88 & 0x80 = 0x80. Short-circuiting means
 			// not every parameter is read: with DATASETSTATE 0, WRITE_LOCK and the mode are
 			// skipped, and DOWNLOAD_ACTIVE is read only when the left part is false.
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
@@ -37,9 +37,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			// eModified is cleared before observers are informed, so an observer that reads the
 			// flags during the notification already sees it cleared. Swapping these two calls
@@ -64,9 +64,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -86,9 +86,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -108,9 +108,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -130,9 +130,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -152,9 +152,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -174,9 +174,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -198,9 +198,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -220,9 +220,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -242,9 +242,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -257,12 +257,12 @@ namespace DeviceDriver.AttributeComputation {
 				) {
 			// Unlike every other attribute here, the target mode depends on WRITE_LOCK alone.
 			// DATASETSTATE, the block mode, HMISTATELOCKING and DOWNLOAD_ACTIVE are not consulted,
-			// so any WRITE_LOCK value other than 1 gives read-write, even while DOWNLOAD_ACTIVE is
+			// so any WRITE_LOCK value other than 1 gives read-only, even while DOWNLOAD_ACTIVE is
 			// 1.
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -270,7 +270,7 @@ namespace DeviceDriver.AttributeComputation {
 
 		/// <summary>
 		/// PERMITTED uses the full rule, unlike TARGET above, so a download or display locking can
-		/// make it read-only while TARGET stays read-write.
+		/// make it read-write while TARGET stays read-only.
 		/// </summary>
 		private static void StartCompute_attrIdx___analog_input_block_7_PARAM5_MODE_BLK3_PERMITTED_cil_handling_attr(
 					CAttributeComputation me,
@@ -283,9 +283,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -305,9 +305,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);
@@ -327,9 +327,9 @@ namespace DeviceDriver.AttributeComputation {
 				&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
+			    ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandlingReadOnly;
 			
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.eModified);
 			me.AttributeInformObservers(attr, idx);

@@ -15,7 +15,7 @@ namespace DeviceDriver.AttributeComputation
         /// The handling for this PID attribute is set here. Because &amp;&amp; binds tighter than
         /// ||, the test reads: download active, or (display locking is 1 or 2 and (dataset state is
         /// 0, or write lock is 1 with mode bit 128 set)). With display locking at any other value,
-        /// dataset state and write lock never make the attribute read-only on their own. Only a
+        /// dataset state and write lock never make the attribute read/write on their own. Only a
         /// running download does.
         /// </summary>
         private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM50_HI_PRI_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -31,7 +31,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -42,9 +42,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // This runs on both branches. Each call leaves the attribute without the MODIFIED
             // flag, whatever its handling was before.
@@ -60,7 +60,7 @@ namespace DeviceDriver.AttributeComputation
 
         /// <summary>
         /// The mode bit is taken from the PID block's own actual mode. An actual mode of 136 (0x88)
-        /// masked with 128 gives 128, which is nonzero, so the mode counts as read-only. A value of
+        /// masked with 128 gives 128, which is nonzero, so the mode counts as writable. A value of
         /// 8 (0x08) gives 0 and does not.
         /// </summary>
         private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM51_HI_LIM_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -76,7 +76,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -87,9 +87,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -118,7 +118,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -129,9 +129,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -144,7 +144,7 @@ namespace DeviceDriver.AttributeComputation
 
         /// <summary>
         /// Each parameter value is cast directly to its expected value class. A parameter held as
-        /// any other type throws here; it is not treated as read/write.
+        /// any other type throws here; it is not treated as read-only.
         /// </summary>
         private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM53_LO_LIM_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
@@ -159,7 +159,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -170,9 +170,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -200,7 +200,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -211,9 +211,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -241,7 +241,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -252,9 +252,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -282,7 +282,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -293,9 +293,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -323,7 +323,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -334,9 +334,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -363,7 +363,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -374,9 +374,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -403,7 +403,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -414,9 +414,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -429,7 +429,7 @@ namespace DeviceDriver.AttributeComputation
 
         /// <summary>
         /// Target mode depends only on the write lock. Dataset state, display locking, the mode bit
-        /// and a running download are not read. So target mode stays writable during a download as
+        /// and a running download are not read. So target mode stays read-only during a download as
         /// long as the write lock is not 1.
         /// </summary>
         private static void StartCompute_attrIdx_CorTB_0_PARAM5_MODE_BLK1_TARGET_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -443,9 +443,9 @@ namespace DeviceDriver.AttributeComputation
                 ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared on both branches, just as in the full-rule methods.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -473,7 +473,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -484,9 +484,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -514,7 +514,7 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
                    &&    (   ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value
@@ -525,9 +525,9 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value
                 ==    1       // Aktiv
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared whichever handling was chosen above.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);
@@ -539,7 +539,7 @@ namespace DeviceDriver.AttributeComputation
         }
 
         /// <summary>
-        /// The access code ignores display locking and the download flag. It is read-only only when
+        /// The access code ignores display locking and the download flag. It is read/write only when
         /// dataset state is 0, or when write lock is 1 and CorTB's actual mode has bit 128 set. The
         /// outer parentheses around the other methods' first group are absent here, and the plain
         /// || / &amp;&amp; precedence gives this grouping.
@@ -557,12 +557,12 @@ namespace DeviceDriver.AttributeComputation
                    ||    ((Types.CAttrValueEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value
                 ==     1       // Aktiv
                     &&    (((Types.CAttrValueBitEnum1)   me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_CorTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    &    128)  // Read Only
+                    &    128)
                      !=    0
                 )
-                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
-            else
                 ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE;
+            else
+                ((Types.CAttrValueHandling)   me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY;
 
             // The flag is cleared on both branches, just as in the full-rule methods.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTRIBUTE_PROP_FLAG___MODIFIED);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation
@@ -22,6 +23,7 @@ namespace DeviceDriver.AttributeComputation
 
 		private static class CAttributeConst
 		{
+			internal static readonly List<eParamIdx> Required = new List<eParamIdx>();
 			internal static readonly tAttribute_const[] Attribute_const = Build();
 
 			private static tAttribute_const[] Build()
@@ -34,52 +36,92 @@ namespace DeviceDriver.AttributeComputation
 				for (eParamIdx p = 0; p < eParamIdx.numDeviceParams; p++)
 					table[(int)CAttributeIdx.ParamIdx2ValueAttrIdx(p)].StartCompute = StartComputeGeneric4ConstValue;
 
-				// records and parameter lists are constant; their item counts come from the members table
-				int[] first = (int[])Enum.GetValues(typeof(CAttrValueMembers.eMembersFirstIdx));
-				Array.Sort(first);
-				foreach (string name in Enum.GetNames(typeof(CAttrValueMembers.eMembersFirstIdx)))
-				{
-					eAttributeIdx attr;
-					if (!Enum.TryParse(name, out attr))
-						continue;
-					int start = (int)Enum.Parse(typeof(CAttrValueMembers.eMembersFirstIdx), name);
-					int next = first[Array.IndexOf(first, start) + 1];
-					table[(int)attr].initvalue = new CAttrValueMembers((ushort)(next - start));
-				}
+				// lists take their item counts from the tables of the device description
+				InitLists(table, typeof(CAttrValueMembers.eMembersFirstIdx), "", n => new CAttrValueMembers(n));
+				InitLists(table, typeof(eMenuItemListIdx), "", n => new CAttrValueMembers(n));
+				InitLists(table, typeof(CAttrValueEnumList.eEnumeratorsFirstIdx), "_enumlist", n => new CAttrValueEnumList(n));
+				InitUnitLists(table);
+
+				RegisterComputeMethods(table, Required);
 
 				// the DD methods: each method definition attribute runs the method of the same name
 				for (eAttributeIdx a = eAttributeIdx.attrIdx___resource_block_2_0_METHOD1_get_Simulation_from_BlockError_cil_method_definition_attr; CAttributeIdx.IsMethodAttrIdx(a); a++)
 					table[(int)a].StartCompute = (tStartCompute)Delegate.CreateDelegate(typeof(tStartCompute), typeof(DDMethods.CDDMethod), "DDMethod_" + a);
 
-				// the enumeration lists that the DD methods show as text (get_status_string); each item's
-				// label is a string id attribute after the value attributes. The label texts are not in
-				// the sources, so a label's string id is the value of its item.
-				int label = (int)eAttributeIdx.numParams + (int)eParamIdx.numDeviceParams;
-				EnumList(table, eAttributeIdx.attrIdx_VisionTB_0_LOCAL3_SOFTWAREOPTION_ONLINE_enumerated, ref label, 0, 1, 2, 3, 255);
-				EnumList(table, eAttributeIdx.attrIdx_VisionTB_0_LOCAL4_SOFTWAREOPTION_OFFLINE_enumerated, ref label, 0, 1, 2, 3, 255);
-				EnumList(table, eAttributeIdx.attrIdx___DDC_addons_0_LOCAL37___DDC__IdentCheckResult_enumerated, ref label, 0, 1, 2, 3, 4, 5, 6, 7);
+				// the enumeration lists that the DD methods show as text (get_status_string)
+				EnumList(table, eAttributeIdx.attrIdx_VisionTB_0_LOCAL3_SOFTWAREOPTION_ONLINE_enumerated, 0, 1, 2, 3, 255);
+				EnumList(table, eAttributeIdx.attrIdx_VisionTB_0_LOCAL4_SOFTWAREOPTION_OFFLINE_enumerated, 0, 1, 2, 3, 255);
+				EnumList(table, eAttributeIdx.attrIdx___DDC_addons_0_LOCAL37___DDC__IdentCheckResult_enumerated, 0, 1, 2, 3, 4, 5, 6, 7);
 				return table;
 			}
 
 			/// <summary>
-			/// A constant enumeration list with the item values; its labels take the attributes from label on.
+			/// Each member of offsets starts the slice of one list attribute in a table; the slice
+			/// ends where the next one starts.
 			/// </summary>
-			private static void EnumList(tAttribute_const[] table, eAttributeIdx list, ref int label, params uint[] values)
+			private static void InitLists(tAttribute_const[] table, Type offsets, string suffix, Func<ushort, CAttributeValueBase> create)
 			{
-				int[] labels = new int[values.Length];
-				for (int i = 0; i < values.Length; i++, label++)
+				int[] first = Enum.GetValues(offsets).Cast<object>().Select(Convert.ToInt32).Distinct().OrderBy(i => i).ToArray();
+				foreach (string name in Enum.GetNames(offsets))
 				{
-					labels[i] = label;
-					table[label].initvalue = new CAttrValueStringId { value = (ushort)values[i] };
+					eAttributeIdx attr;
+					string attrName = suffix == "" ? name : "attrIdx_" + name.Substring(0, name.Length - suffix.Length) + "_enumerated";
+					if (!name.EndsWith(suffix) || !Enum.TryParse(attrName, out attr))
+						continue;
+					int start = Convert.ToInt32(Enum.Parse(offsets, name));
+					int next = Array.IndexOf(first, start) + 1;
+					if (next < first.Length)
+						table[(int)attr].initvalue = create((ushort)(first[next] - start));
 				}
-				table[(int)list].initvalue = new CAttrValueEnumList(values, labels);
-				table[(int)list].StartCompute = StartComputeGeneric4ConstValue;
 			}
+		}
+
+		/// <summary>
+		/// An enumeration list with the item values. The label texts are not in the sources, so an
+		/// item's label is the string id attribute that holds its value, in the free slots after the
+		/// value attributes as with the unit lists; a list without a compute method of its own only
+		/// tells its observers.
+		/// </summary>
+		private static void EnumList(tAttribute_const[] table, eAttributeIdx list, params uint[] values)
+		{
+			int[] labels = values.Select(v => (int)eAttributeIdx.numParams + (int)eParamIdx.numDeviceParams + (int)v).ToArray();
+			for (int i = 0; i < values.Length; i++)
+				table[labels[i]].initvalue = new CAttrValueStringId { value = (ushort)values[i] };
+			table[(int)list].initvalue = new CAttrValueEnumList(values, labels);
+			table[(int)list].StartCompute = table[(int)list].StartCompute ?? StartComputeGeneric4ConstValue;
+		}
+
+		/// <summary>
+		/// The unit lists of the scales (SCALE3_UNITS_INDEX) hold the units that CUnitConversion
+		/// knows: each item's value is the unit's string id, and its label a constant attribute that
+		/// holds that id. These label attributes take free slots after the value attributes.
+		/// </summary>
+		private static void InitUnitLists(tAttribute_const[] table)
+		{
+			uint[] values = CUnitConversion.Factors.Keys.Select(id => (uint)id).ToArray();
+			int[] labels = values.Select(id => (int)eAttributeIdx.numParams + (int)eParamIdx.numDeviceParams + (int)id).ToArray();
+			for (int i = 0; i < values.Length; i++)
+				table[labels[i]].initvalue = new CAttrValueStringId { value = (ushort)values[i] };
+			foreach (string name in Enum.GetNames(typeof(eAttributeIdx)).Where(n => n.EndsWith("_SCALE3_UNITS_INDEX_enumerated")))
+				table[(int)Enum.Parse(typeof(eAttributeIdx), name)].initvalue = new CAttrValueEnumList(values, labels);
+		}
+
+		/// <summary>
+		/// Registers a compute method at its attribute with the value it starts with (list
+		/// attributes keep theirs) and the parameters it reads.
+		/// </summary>
+		private static void R(tAttribute_const[] table, List<eParamIdx> required, eAttributeIdx attr, tStartCompute compute, CAttributeValueBase initvalue, params eParamIdx[] reads)
+		{
+			table[(int)attr].StartCompute = compute;
+			table[(int)attr].initvalue = initvalue ?? table[(int)attr].initvalue;
+			if (reads.Length > 0)
+				table[(int)attr].RequiredForCompute = new tDependendAttributes { Low = (ushort)required.Count, High = (ushort)(required.Count + reads.Length - 1) };
+			required.AddRange(reads);
 		}
 
 		private static class CParamRequiredForCompute
 		{
-			internal static readonly eParamIdx[] RequiredForCompute = new eParamIdx[0];
+			internal static readonly eParamIdx[] RequiredForCompute = CAttributeConst.Required.ToArray();
 		}
 
 		/// <summary>

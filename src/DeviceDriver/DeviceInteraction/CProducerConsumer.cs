@@ -130,9 +130,13 @@ namespace DeviceDriver.DeviceInteraction
 		public int RefreshMode { get { return 0; } }
 
 		/// <summary>
-		/// An upload or download to the device is running; unit relations then do not convert.
+		/// An upload or download to the device is running (DTMObjects DOWNLOAD_ACTIVE is 1); unit
+		/// relations then do not convert.
 		/// </summary>
-		public bool UpDownloadActive { get; set; }
+		public bool UpDownloadActive
+		{
+			get { return Convert.ToUInt32(DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, eOnOfflineIdx.offline).GetValueAnyType()) == 1; }
+		}
 
 		#region values and flags
 		public IParamValue DevParameterGetValue(eParamIdx param, eOnOfflineIdx OnOffl)
@@ -280,32 +284,49 @@ namespace DeviceDriver.DeviceInteraction
 		}
 
 		/// <summary>
-		/// Drops the cached value; it is read again at once where it is required.
+		/// Drops the cached value. Online it is read again from the device where it is required;
+		/// offline, where nothing can be read, it goes back to its initial value.
 		/// </summary>
 		public void Destroy(eParamIdx param, eOnOfflineIdx OnOffl)
 		{
 			Post(() =>
 			{
 				ChangeFlags(param, OnOffl, OnOffl == eOnOfflineIdx.online ? tParamFlags.selectableOnline : tParamFlags.selectable, true);
+				if (OnOffl == eOnOfflineIdx.offline)
+				{
+					IParamValue value = m_Values[(int)param, (int)OnOffl];
+					int i = 0;
+					value.SetValueBytes(((IParamValue)Activator.CreateInstance(value.GetType())).GetValueBytes(), ref i);
+				}
 				if (OnOffl == eOnOfflineIdx.offline || m_Required[(int)param, (int)OnOffl] > 0)
 					MakeAvailable(param, OnOffl);
 			});
 		}
 
 		/// <summary>
-		/// Reads the value again (online) or revalidates it (offline).
+		/// Revalidates the cached value: the computation takes it up again; nothing is read.
 		/// </summary>
 		public void DevParameterUpdate(eParamIdx param, eOnOfflineIdx OnOffl)
 		{
-			Post(() => MakeAvailable(param, OnOffl));
+			Post(() =>
+			{
+				if (OnOffl == eOnOfflineIdx.offline)
+					MakeAvailable(param, OnOffl);
+				else
+					ReportValue(param, OnOffl);
+			});
 		}
 
 		/// <summary>
-		/// Announces a value that was changed in the cache directly.
+		/// Announces a value that was changed in the cache directly (a copy of a data set). Online
+		/// the cache stands for the device, so the value is written to it.
 		/// </summary>
 		public void DevParameterValueUpdate(eParamIdx param, eOnOfflineIdx OnOffl)
 		{
-			Post(() => ReportValue(param, OnOffl));
+			if (OnOffl == eOnOfflineIdx.online)
+				SetValue(param, OnOffl, m_Values[(int)param, (int)OnOffl].GetValueAnyType(), null);
+			else
+				Post(() => ReportValue(param, OnOffl));
 		}
 
 		public bool IsOverRefreshTimeAnyThread(eParamIdx param)
