@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.Threading;
 using DeviceDriver.Types;
 using global::Types;
@@ -32,8 +31,6 @@ namespace DeviceDriver.AttributeComputation
 		private readonly AutoResetEvent m_CopyDatasetEvent = new AutoResetEvent(false);
 		private readonly AutoResetEvent m_RefreshDatasetEvent = new AutoResetEvent(false);
 		private volatile int m_CurrentlyProcessedQueue;
-		/// <summary>the DD methods' observers of value attributes and what the engine calls instead</summary>
-		private readonly Dictionary<tObserverCallBack, tObserverCallBack> m_MethodObservers = new Dictionary<tObserverCallBack, tObserverCallBack>();
 
 		internal WaitHandle TriggerGetODEvent { get { return m_TriggerGetODEvent; } }
 		internal WaitHandle StartStopObserveEvent { get { return m_StartStopObserveEvent; } }
@@ -92,8 +89,7 @@ namespace DeviceDriver.AttributeComputation
 		{ Produce(m_TriggerGetODQueue, m_TriggerGetODEvent, () => DoTriggerGetOD(callback)); }
 
 		/// <summary>
-		/// On a DD method's thread it returns once the observer is registered, and the observer of a
-		/// value attribute gets only the callbacks of TransactionChanges.
+		/// On a DD method's thread it returns once the observer is registered.
 		/// </summary>
 		public void StartObserve(eAttributeIdx attr, eOnOfflineIdx OnOffl, tObserverCallBack observer)
 		{
@@ -102,9 +98,6 @@ namespace DeviceDriver.AttributeComputation
 				Produce(m_StartStopObserveQueue, m_StartStopObserveEvent, () => DoStartObserve(attr, OnOffl, observer));
 				return;
 			}
-			if (CAttributeIdx.IsValueAttrIdx(attr))
-				lock (m_MethodObservers)
-					observer = m_MethodObservers[observer] = TransactionChanges(observer);
 			using (ManualResetEvent registered = new ManualResetEvent(false))
 			{
 				Produce(m_StartStopObserveQueue, m_StartStopObserveEvent, () => { DoStartObserve(attr, OnOffl, observer); registered.Set(); });
@@ -113,30 +106,7 @@ namespace DeviceDriver.AttributeComputation
 		}
 
 		public void StopObserve(eAttributeIdx attr, eOnOfflineIdx OnOffl, tObserverCallBack observer)
-		{
-			tObserverCallBack changes;
-			lock (m_MethodObservers)
-				if (m_MethodObservers.TryGetValue(observer, out changes) && m_MethodObservers.Remove(observer))
-					observer = changes;
-			Produce(m_StartStopObserveQueue, m_StartStopObserveEvent, () => DoStopObserve(attr, OnOffl, observer));
-		}
-
-		/// <summary>
-		/// Passes on only the callbacks that change the transaction state (F_TXN_PENDING), the first
-		/// one pending. A DD method's read takes one callback per wake-up and ends when a pending
-		/// transaction ends, so its callbacks must neither come in bursts nor repeat a state.
-		/// </summary>
-		private static tObserverCallBack TransactionChanges(tObserverCallBack observer)
-		{
-			bool pending = false;
-			return (value, attrflags, paramflags, attr, OnOffl) =>
-			{
-				if (((paramflags & tParamFlags.F_TXN_PENDING) != 0) == pending)
-					return;
-				pending = !pending;
-				observer(value, attrflags, paramflags, attr, OnOffl);
-			};
-		}
+		{ Produce(m_StartStopObserveQueue, m_StartStopObserveEvent, () => DoStopObserve(attr, OnOffl, observer)); }
 
 		public void SetValue(eAttributeIdx paramvalue_attr, eOnOfflineIdx OnOffl, object value, tSetValueCallBack callback)
 		{ Produce(m_SetValueQueue, m_SetValueEvent, () => DoSetValue(paramvalue_attr, OnOffl, value, callback)); }

@@ -319,12 +319,12 @@ namespace DeviceDriver.DDMethods
             public readonly global::Types.tObserverCallBack ObserverCallback;
 
             private readonly System.Collections.Queue _receivedCallbacks;
-            private readonly System.Threading.AutoResetEvent _ReceivedEvent;
+            private readonly System.Threading.Semaphore _ReceivedEvent;
 
             public ObserverCallbackReceiver()
             {
                 this.ObserverCallback = new global::Types.tObserverCallBack(this.myCallBackMethod);
-                this._ReceivedEvent = new System.Threading.AutoResetEvent(false);
+                this._ReceivedEvent = new System.Threading.Semaphore(0, int.MaxValue);
                 this._receivedCallbacks = new System.Collections.Queue();
             }
             /// <summary>
@@ -381,7 +381,7 @@ namespace DeviceDriver.DDMethods
                     this._receivedCallbacks.Enqueue(Attr);
                     this._receivedCallbacks.Enqueue(Status);
                 }
-                this._ReceivedEvent.Set();
+                this._ReceivedEvent.Release();
             }
         }
 

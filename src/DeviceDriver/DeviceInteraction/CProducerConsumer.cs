@@ -28,6 +28,8 @@ namespace DeviceDriver.DeviceInteraction
 		private readonly int[,] m_Required = new int[(int)eParamIdx.numDeviceParams, (int)eOnOfflineIdx.numOnOffIdx];
 		private readonly DateTime[] m_LastRead = new DateTime[(int)eParamIdx.numDeviceParams];
 		private readonly uint[] m_ResponseCode = new uint[(int)eParamIdx.numDeviceParams];
+		/// <summary>writes issued per parameter: a read answered after a later write is stale</summary>
+		private readonly int[] m_Writes = new int[(int)eParamIdx.numDeviceParams];
 
 		private readonly Queue<Action> m_Requests = new Queue<Action>();
 		private readonly AutoResetEvent m_RequestEvent = new AutoResetEvent(false);
@@ -246,6 +248,7 @@ namespace DeviceDriver.DeviceInteraction
 			ChangeFlags(param, eOnOfflineIdx.online, tParamFlags.F_TXN_PENDING, true);
 			lock (m_Requests)
 				m_Active++;
+			int writes = m_Writes[(int)param];
 			m_Device.Read(param, (value, responseCode) => Post(() =>
 			{
 				lock (m_Requests)
@@ -257,7 +260,8 @@ namespace DeviceDriver.DeviceInteraction
 					ChangeFlags(param, eOnOfflineIdx.online, tParamFlags.F_ACCESS_ERROR, true);
 					return;
 				}
-				((CAttrValue)m_Values[(int)param, (int)eOnOfflineIdx.online]).SetValueAnyType(value);
+				if (writes == m_Writes[(int)param])
+					((CAttrValue)m_Values[(int)param, (int)eOnOfflineIdx.online]).SetValueAnyType(value);
 				m_LastRead[(int)param] = DateTime.UtcNow;
 				ChangeFlags(param, eOnOfflineIdx.online, tParamFlags.F_ACCESS_ERROR, false);
 				ChangeFlags(param, eOnOfflineIdx.online, tParamFlags.F_TXN_COMPLETED, true);
@@ -360,6 +364,7 @@ namespace DeviceDriver.DeviceInteraction
 				ChangeFlags(param, OnOffl, tParamFlags.F_TXN_PENDING, true);
 				lock (m_Requests)
 					m_Active++;
+				m_Writes[(int)param]++;
 				m_Device.Write(param, value, responseCode => Post(() =>
 				{
 					lock (m_Requests)
