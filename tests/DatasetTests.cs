@@ -6,7 +6,8 @@ using Xunit;
 namespace DeviceDriver.Tests
 {
 	/// <summary>
-	/// Copy and refresh of a data set, through the driver's front on the simulated device.
+	/// The data set jobs (copy, refresh, GetOD, edit scope), through the driver's front on the
+	/// simulated device.
 	/// </summary>
 	public class DatasetTests
 	{
@@ -52,6 +53,58 @@ namespace DeviceDriver.Tests
 
 				Assert.True(Done(d, cb => d.Dd.AttributeComputation.RefreshDataset(eOnOfflineIdx.online, cb)));
 				Assert.True(Driver.Until(() => Equals(d.Last[1], 99f)));
+			}
+		}
+
+		[Fact]
+		public void GetODChecksTheIdentityOfTheDevice()
+		{
+			eAttributeIdx identCheck = Driver.Value(eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult);
+			using (Driver d = new Driver())
+			{
+				Assert.True(Done(d, cb => d.Dd.AttributeComputation.TriggerGetOD(cb)));
+				Assert.Equal(1.0, Read(d, identCheck));
+				Assert.Equal(1.0, Read(d, Driver.Value(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE)));
+				Assert.Contains("MANUFAC_ID 0x452B48", (string)Read(d, Driver.Value(eParamIdx.idxParam___DDC_addons_0_LOCAL39___DDC__GETODMESSAGE), eOnOfflineIdx.offline));
+				Assert.Null(d.Frame.LastError);
+			}
+			using (Driver d = new Driver())
+			{
+				d.Device[eParamIdx.idxParam___resource_block_2_0_PARAM11_DEV_TYPE] = 0x1052;
+				Assert.True(Done(d, cb => d.Dd.AttributeComputation.TriggerGetOD(cb)));
+				Assert.Equal(3.0, Read(d, identCheck));
+				Assert.NotNull(d.Frame.LastError);
+			}
+		}
+
+		static double Read(Driver d, eAttributeIdx attr)
+		{
+			return System.Convert.ToDouble(Read(d, attr, eOnOfflineIdx.online));
+		}
+
+		static object Read(Driver d, eAttributeIdx attr, eOnOfflineIdx set)
+		{
+			tAttributeFlags af;
+			tParamFlags pf;
+			return ((IParamValue)d.Dd.TriggerObserve(attr, set, out af, out pf)).GetValueAnyType();
+		}
+
+		[Fact]
+		public void EditScopeCompletesOnParametersAndFailsOnOtherAttributes()
+		{
+			using (Driver d = new Driver())
+			{
+				eChangeScopeStatus? enter = null, exit = null, byTLO = null, other = null;
+				d.Dd.AttributeComputation.EnterScope(Driver.Value(PrivateCode), eOnOfflineIdx.offline, true, s => enter = s);
+				d.Dd.AttributeComputation.ExitScope(Driver.Value(PrivateCode), eOnOfflineIdx.offline, true, s => exit = s);
+				d.Dd.AttributeComputation.EnterScope(558, eOnOfflineIdx.offline, true, s => byTLO = s);
+				d.Dd.AttributeComputation.EnterScope(eAttributeIdx.attrIdx_CorTB_0_PARAM28_PROCPARALOWFLOWCUTONVAL_cil_handling_attr, eOnOfflineIdx.offline, true, s => other = s);
+
+				Assert.True(Driver.Until(() => enter != null && exit != null && byTLO != null && other != null));
+				Assert.Equal(eChangeScopeStatus.changeScopingRequestIsCompleted, enter);
+				Assert.Equal(eChangeScopeStatus.changeScopingRequestIsCompleted, exit);
+				Assert.Equal(eChangeScopeStatus.changeScopingRequestIsCompleted, byTLO);
+				Assert.Equal(eChangeScopeStatus.sendChangeScopeRequestFailed, other);
 			}
 		}
 	}

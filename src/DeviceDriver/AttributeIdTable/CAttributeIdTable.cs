@@ -148,19 +148,28 @@ namespace DeviceDriver.AttributeIdTable
 			{ 1940, eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX_enumerated },
 		};
 
+		/// <summary>
+		/// The variables of the tables above are parameters; no method TLO is known here.
+		/// </summary>
 		public static eTLOKind GetTLOKind(short TLOId)
 		{
-			return eTLOKind.Unknown;
+			return s_Items.ContainsKey(TLOId) || s_EnumerationLists.ContainsKey(TLOId) ? eTLOKind.Parameter : eTLOKind.Unknown;
 		}
 
 		/// <summary>
 		/// The attribute that a selector names for a TLO: 7 the value attribute of a variable, 8 its
-		/// enumeration list (attrIdx_*_enumerated); noAttribute when the TLO has none.
+		/// enumeration list (attrIdx_*_enumerated); noAttribute when the TLO has none. The device
+		/// description names no edit actions, so the pre-edit (4 of a method, 14 of a parameter) and
+		/// post-edit (5, 15) action lists are the markers that stand for "none".
 		/// </summary>
 		public static eAttributeIdx GetTLOAttributeId(short TLOId, int selector)
 		{
 			eParamIdx param;
 			eAttributeIdx attr;
+			if (selector == 4 || selector == 14)
+				return eAttributeIdx.AttributeOffset_Lastcil_method_parameter_decls;
+			if (selector == 5 || selector == 15)
+				return eAttributeIdx.AttributeOffset_Lastcil_pre_edit_actions_attr;
 			if (selector == 8 && s_EnumerationLists.TryGetValue(TLOId, out attr))
 				return attr;
 			if (!s_Items.TryGetValue(TLOId, out param))
