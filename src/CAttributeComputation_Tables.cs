@@ -79,31 +79,35 @@ namespace DeviceDriver.AttributeComputation
 		/// <summary>
 		/// An enumeration list with the item values. The label texts are not in the sources, so an
 		/// item's label is the string id attribute that holds its value, in the free slots after the
-		/// value attributes as with the unit lists; a list without a compute method of its own only
-		/// tells its observers.
+		/// value attributes.
 		/// </summary>
-		private static void EnumList(tAttribute_const[] table, eAttributeIdx list, params uint[] values)
+		private static CAttrValueEnumList LabelledList(tAttribute_const[] table, uint[] values)
 		{
 			int[] labels = values.Select(v => (int)eAttributeIdx.numParams + (int)eParamIdx.numDeviceParams + (int)v).ToArray();
 			for (int i = 0; i < values.Length; i++)
 				table[labels[i]].initvalue = new CAttrValueStringId { value = (ushort)values[i] };
-			table[(int)list].initvalue = new CAttrValueEnumList(values, labels);
+			return new CAttrValueEnumList(values, labels);
+		}
+
+		/// <summary>
+		/// A labelled enumeration list; a list without a compute method of its own only tells its
+		/// observers.
+		/// </summary>
+		private static void EnumList(tAttribute_const[] table, eAttributeIdx list, params uint[] values)
+		{
+			table[(int)list].initvalue = LabelledList(table, values);
 			table[(int)list].StartCompute = table[(int)list].StartCompute ?? StartComputeGeneric4ConstValue;
 		}
 
 		/// <summary>
 		/// The unit lists of the scales (SCALE3_UNITS_INDEX) hold the units that CUnitConversion
-		/// knows: each item's value is the unit's string id, and its label a constant attribute that
-		/// holds that id. These label attributes take free slots after the value attributes.
+		/// knows: each item's value is the unit's string id.
 		/// </summary>
 		private static void InitUnitLists(tAttribute_const[] table)
 		{
 			uint[] values = CUnitConversion.Factors.Keys.Select(id => (uint)id).ToArray();
-			int[] labels = values.Select(id => (int)eAttributeIdx.numParams + (int)eParamIdx.numDeviceParams + (int)id).ToArray();
-			for (int i = 0; i < values.Length; i++)
-				table[labels[i]].initvalue = new CAttrValueStringId { value = (ushort)values[i] };
 			foreach (string name in Enum.GetNames(typeof(eAttributeIdx)).Where(n => n.EndsWith("_SCALE3_UNITS_INDEX_enumerated")))
-				table[(int)Enum.Parse(typeof(eAttributeIdx), name)].initvalue = new CAttrValueEnumList(values, labels);
+				table[(int)Enum.Parse(typeof(eAttributeIdx), name)].initvalue = LabelledList(table, values);
 		}
 
 		/// <summary>
