@@ -166,8 +166,8 @@ namespace DeviceDriver.AttributeComputation
 
             // return parameters
             attrflags = AttributeGetFlags(attr, OnOffl);
-            // Observers always see computed and computing in addition to the stored flags.
-            attrflags |= tAttributeFlags.computed | tAttributeFlags.computing;
+            // Observers always see computed in addition to the stored flags.
+            attrflags |= tAttributeFlags.computed;
             paramflags = AttributeGetParamFlags(attr);
             IAttributeValueBase val;
             val = AttributeGetValue(attr, OnOffl);

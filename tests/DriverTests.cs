@@ -90,6 +90,10 @@ namespace DeviceDriver.Tests
 				d.Dd.AttributeComputation.StartObserve(ManufacturerId, eOnOfflineIdx.offline, d.Observer);
 				d.Dd.AttributeComputation.StartObserve(ManufacturerId, eOnOfflineIdx.online, d.Observer);
 				Assert.True(Driver.Until(() => d.Last[0] != null));
+				tAttributeFlags af;
+				tParamFlags pf;
+				d.Dd.TriggerObserve(ManufacturerId, eOnOfflineIdx.offline, out af, out pf);
+				Assert.Equal(tAttributeFlags.computed, af & (tAttributeFlags.computed | tAttributeFlags.computing));
 				Assert.Equal(1, d.Frame.OnlineRequests);
 				Assert.Null(d.Last[1]);
 

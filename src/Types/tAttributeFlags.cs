@@ -18,7 +18,7 @@ namespace Types
 		computing = 0x10,
 		/// <summary>Set with computing (0x30) when a new observer queues the attribute; also set at start on parameters without inputs.</summary>
 		queued = 0x20,
-		/// <summary>Reported to every observer by TriggerObserve, together with computing.</summary>
+		/// <summary>Reported to every observer by TriggerObserve.</summary>
 		computed = 0x40,
 		/// <summary>Set on an observed value attribute when a flag of its parameter is set (StatusFlagsUpdate).</summary>
 		ParamFlagDirty = 0x80,
