@@ -87,6 +87,8 @@ namespace DeviceDriver.AttributeComputation
                 // Held for the whole walk. Adds from compute methods on this thread re-enter the
                 // mutex; Adds from other threads wait until the walk ends.
                 m_ComputationQueue.QueueLock();
+                try
+                {
                 for (global::Types.eOnOfflineIdx OnOffIdx = 0; OnOffIdx < global::Types.eOnOfflineIdx.numOnOffIdx; OnOffIdx++)
                 {
                   Types.eAttributeIdx attr = m_ComputationQueue.DestructiveGetFirst(OnOffIdx);
@@ -106,7 +108,11 @@ namespace DeviceDriver.AttributeComputation
                     attr = m_ComputationQueue.DestructiveGetNext(attr, OnOffIdx);
                   }//while for all attr
                 }//for AllOnOff
-                m_ComputationQueue.QueueUnlock();
+                }
+                finally
+                {
+                  m_ComputationQueue.QueueUnlock();
+                }
                 // Each case jumps on to all later ones. A wake at index k runs consumers k through
                 // evRefreshDataset in this fixed order, and evDefault runs them all.
                 goto case eventArrayIdx.evTriggerGetOD;
