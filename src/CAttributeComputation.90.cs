@@ -97,7 +97,6 @@ namespace DeviceDriver.AttributeComputation
             while (!(this as CProducerConsumer).IsThreadEmpty)
                 Thread.Sleep(100);
 
-            //  case  22.569
             if (eOnOfflineIdx.online == toDataset)
             {
                 // when performing COPY offline->online , sanity check is put to queue after copy operation
@@ -131,7 +130,7 @@ namespace DeviceDriver.AttributeComputation
             IParamValue paramvaluebase = m_DeviceInteraction.DevParameterGetValue(paramIdx, dataset);
             byte[] bytes = paramvaluebase.GetValueBytes();
 
-            if ((paramvaluebase is IParamValueString && !(paramvaluebase is IParamValueStringBit))   // case  19.812  spBug.doku chap. 2.19.3.2
+            if ((paramvaluebase is IParamValueString && !(paramvaluebase is IParamValueStringBit))
             || paramvaluebase is IParamValueStringOctet)
             {
                 // The string length must not exceed the byte buffer, or Array.Copy throws.
@@ -180,7 +179,7 @@ namespace DeviceDriver.AttributeComputation
                 if ((m_DeviceInteraction.DevParameterGetFlags(paramIdx) & tParamFlags.isVotedParam) != 0)
                     set_flags |= tParamFlags.dirty;
                 else 
-                    reset_flags |= tParamFlags.dirty; // force download, case  16.737
+                    reset_flags |= tParamFlags.dirty; // force download
 
                 m_DeviceInteraction.DevParameterDelFlags(paramIdx, reset_flags);
 
@@ -309,7 +308,7 @@ namespace DeviceDriver.AttributeComputation
                                   "Do not use constant attributes " + attr + " in Function 'AttributeAddToComputationQueueWithoutCheck'", log);
 
             // notwendige bedingung für compute: erst wenn alle Vorgänger berechnet sind
-            if (IsComputable(attr, OnOffl))/*case 20.123*//*case 13159*/
+            if (IsComputable(attr, OnOffl))
             {
                 AttributeSetFlags(attr, OnOffl, tAttributeFlags.computing);
                 m_ComputationQueue.Add(attr, OnOffl);

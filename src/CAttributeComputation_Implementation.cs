@@ -187,7 +187,7 @@ namespace DeviceDriver.AttributeComputation
 
             m_ExecutionMode = CDeviceDriver.eExecutionMode.NormalRunningMode;
 
-            // UGLY UGLY UGLY case 14.820 (dependency REFRESH)
+            // dependency REFRESH
             tObserverCallBack observerCallback = new tObserverCallBack(RefreshRelationObserverCallback_dummy);
             // These dummy observers keep the refresh-relation attributes observed online, which
             // AttributeAddToComputationQueue requires before queuing them.

@@ -172,7 +172,7 @@ namespace DeviceDriver.AttributeComputation
             IAttributeValueBase val;
             val = AttributeGetValue(attr, OnOffl);
 
-            // case  14.109: TriggerObserve: if refreshTime is over, tell observer the the parameter was not computet due
+            // TriggerObserve: if refreshTime is over, tell observer the the parameter was not computet due
             // to bad read state
             // np: !isComputed known keepDynamic attributes are EW or AW
             bool isValueParam = CAttributeIdx.IsValueAttrIdx(attr);
@@ -185,7 +185,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 eParamIdx parami = CAttributeIdx.ValueAttrIdx2ParamIdx(attr);
                 if (m_DeviceInteraction.IsOverRefreshTimeAnyThread(parami))   // eindeutigkeit wegen plural
-                    paramflags |= tParamFlags.computing;    // case  11769 
+                    paramflags |= tParamFlags.computing;
             }
 
             if (isDebugEnabled)
@@ -203,7 +203,6 @@ namespace DeviceDriver.AttributeComputation
         /// because of lack of reail time abilities in .net
         /// BUT now this functionality is supported by the communication layer: a variable will be read as quickly
         /// as possible if it does not have a checkbit
-        /// this is case  13126
         /// </summary>
         /// <param name="paramvalue_attr">attribute id of the Attribute Value</param>
         /// <param name="OnOffl">offline or online value is controlled</param>
