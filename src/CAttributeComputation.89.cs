@@ -275,7 +275,7 @@ namespace DeviceDriver.AttributeComputation
 
 			if(needInformNeedComputeOnRequired)
             {
-				AttributeSetFlags(attr, OnOffl, (tAttributeFlags)48);
+				AttributeSetFlags(attr, OnOffl, tAttributeFlags.computing | tAttributeFlags.queued);
 				// A queued attribute gets no direct call to this observer here.
 				this.m_ComputationQueue.Add(attr, OnOffl);
 			}

@@ -94,7 +94,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private void WaitForFinishedTasksInAttrCompAndCall(tMethodExecCallBack callback, eOnOfflineIdx toDataset)
         {
-            while (!(this as CProducerConsumer).IsThreadEmpty)
+            while (!IsThreadEmpty)
                 Thread.Sleep(100);
 
             if (eOnOfflineIdx.online == toDataset)
@@ -114,7 +114,7 @@ namespace DeviceDriver.AttributeComputation
         {
             // Both queues must be empty in the same check. Either one still busy keeps the wait
             // going.
-            while (!(this as CProducerConsumer).IsThreadEmpty
+            while (!IsThreadEmpty
                 || !m_DeviceInteraction.IsThreadEmpty)
                 Thread.Sleep(100);
             callback.Invoke(eMethodExecStatus.SUCCESS);

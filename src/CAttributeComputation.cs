@@ -90,7 +90,7 @@ namespace DeviceDriver.AttributeComputation
 
 		internal CProducerConsumer enqueue
 		{
-			get { return (CProducerConsumer)(object)this; }
+			get { return this; }
 		}
 
 

@@ -177,7 +177,7 @@ namespace DeviceDriver.AttributeComputation
       {
         // Pops the NDC entry pushed at the start, including when a stop request returns from the
         // loop.
-        if (ndcStack != null) ((System.IDisposable)ndcStack).Dispose();
+        if (ndcStack != null) ndcStack.Dispose();
       }
     }// ComputeThread()
      // </computeThread-member-routines>
