@@ -74,10 +74,10 @@ namespace Types
 		Default = ReadWrite,
 		_default = ReadWrite,
 		eValid = ReadWrite,
-		// CAttributeComputation.25.cs stores it where its siblings store the editable value.
+		// The handling of analog input blocks 0 and 1 stores it where its siblings store the editable value.
 		SHOW_READ_ONLY = ReadWrite,
 
-		// Parts combined with | in CAttributeComputation.33.cs: Method|Modification gives 1 or 3.
+		// Parts combined with | in the handling of analog input blocks 4 and 5: Method|Modification gives 1 or 3.
 		enDisableMethod = 0,
 		enDisableModification = 1,
 		enEnableMethod = 2,
