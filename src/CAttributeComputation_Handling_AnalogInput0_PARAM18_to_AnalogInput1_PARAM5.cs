@@ -19,12 +19,12 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM18_PV_FTIME_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             // Read this as (X && Y) || Z, because && binds tighter than ||. DOWNLOAD_ACTIVE == 1
-            // alone gives SHOW_READ_ONLY, whatever the data-set state, write lock, mode or
+            // alone gives ReadWrite, whatever the data-set state, write lock, mode or
             // display locking are. Otherwise both halves are needed. X: the data-set state is 0,
             // or the write lock is 1 while bit 128 of the actual mode is set. Y: display locking
             // is 1 or 2. Brackets around the last || would change the result.
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.ReadWrite;
             else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             // This runs after the handling value is written and in both branches, so the cleared
@@ -43,7 +43,7 @@ namespace DeviceDriver.AttributeComputation
             // Mode bit example: 0x88 & 128 = 128, so the bit counts as set. With 0x08 & 128 = 0
             // the write lock makes no difference.
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.ReadWrite;
             else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
@@ -57,7 +57,7 @@ namespace DeviceDriver.AttributeComputation
             // Evaluation stops early. When the data-set state is 0, the write lock and mode are
             // not read. HMISTATELOCKING is read a second time only when the first read was not 1.
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.ReadWrite;
             else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
@@ -68,10 +68,10 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM27_HI_PRI_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
-            // Despite its name, SHOW_READ_ONLY is the editable value; only SIGNAL_ERROR__RO leaves
-            // the setting read-only, so the condition is what makes these settings writable.
+            // Only SIGNAL_ERROR__RO leaves the setting read-only, so the condition is what makes
+            // these settings writable.
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.ReadWrite;
             else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
@@ -83,7 +83,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM28_HI_LIM_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.ReadWrite;
             else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
@@ -95,7 +95,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM29_LO_PRI_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.ReadWrite;
             else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
@@ -107,7 +107,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM30_LO_LIM_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.ReadWrite;
             else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
@@ -119,7 +119,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM31_LO_LO_PRI_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.ReadWrite;
             else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
@@ -131,7 +131,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM32_LO_LO_LIM_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.ReadWrite;
             else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
@@ -143,7 +143,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_0_CHAR0___ai_character1_BLOCK_TAG_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.ReadWrite;
             else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
@@ -156,7 +156,7 @@ namespace DeviceDriver.AttributeComputation
             // locking and download flags are the same parameters for both blocks. Check the block
             // index when copying a method.
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.ReadWrite;
             else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
@@ -168,7 +168,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_1_PARAM3_STRATEGY_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.ReadWrite;
             else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
@@ -180,7 +180,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___analog_input_block_1_PARAM4_ALERT_KEY_cil_handling_attr(CAttributeComputation me,eAttributeIdx attr,eOnOfflineIdx idx)
         {
             if (((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0)||((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1)&&((((CAttr_bitenum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL,idx)).value&128)!=0)))&&((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.ReadWrite;
             else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             me.AttributeDelFlags(attr,idx,tAttributeFlags.F_VALID);
@@ -195,7 +195,7 @@ namespace DeviceDriver.AttributeComputation
             // resource-block write lock of 1 unlocks it. Any other value, including 0, gives
             // SIGNAL_ERROR__RO.
             if ((((CAttr_enum0)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1))
-              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SHOW_READ_ONLY;
+              ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.ReadWrite;
             else
               ((CAttr_handling)me.AttributeGetValue(attr,idx)).value=eHandling.SIGNAL_ERROR__RO;
             // The flag is cleared whichever branch ran, as in the other methods.

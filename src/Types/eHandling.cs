@@ -74,8 +74,6 @@ namespace Types
 		Default = ReadWrite,
 		_default = ReadWrite,
 		eValid = ReadWrite,
-		// The handling of analog input blocks 0 and 1 stores it where its siblings store the editable value.
-		SHOW_READ_ONLY = ReadWrite,
 
 		// Parts combined with | in the handling of analog input blocks 4 and 5: Method|Modification gives 1 or 3.
 		enDisableMethod = 0,

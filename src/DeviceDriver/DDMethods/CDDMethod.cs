@@ -4149,16 +4149,15 @@ namespace DeviceDriver.DDMethods
                     // timeout, and any callback resets the counter.
                     if (observerCallback.WaitGetReceivedData(1000,out value,out attrflags,out paramflags,out Attr, out Status)) {
                         waitTime = 0;
-                        // Despite its name, BlComplete is true while a transaction is still
-                        // pending. BlTXN records that a pending state was seen at least once.
-                        bool BlComplete = !(((paramflags & global::Types.tParamFlags.F_TXN_PENDING) == 0));
-                        BlTXN |= BlComplete;
+                        // BlTXN records that a pending state was seen at least once.
+                        bool BlPending = !(((paramflags & global::Types.tParamFlags.F_TXN_PENDING) == 0));
+                        BlTXN |= BlPending;
                         BlCommErr = !(((paramflags & global::Types.tParamFlags.F_ACCESS_ERROR) == 0));
                         BlRespCode =  !BlCommErr && (paramflags & global::Types.tParamFlags.F_RESPONSE_CODE_ERROR) != 0;
                         // The loop leaves once a pending state was seen and the transaction is no
                         // longer pending, with or without an error flag. Any other end comes
                         // through the timeout or offline-abort branch.
-                        if (!BlComplete && BlTXN != false)
+                        if (!BlPending && BlTXN != false)
                             break;
                     }
                     else {
