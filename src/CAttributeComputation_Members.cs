@@ -131,9 +131,9 @@ namespace DeviceDriver.AttributeComputation
             // write results into pre-defined atts
             eAttributeIdx m_idAttr2;
             m_idAttr2 = CAttributeIdTable.GetParameterValueAttribute(_strGetODResult);
-            SetValue(m_idAttr2, eOnOfflineIdx.offline, (object)res, null);
+            SetValue(m_idAttr2, eOnOfflineIdx.offline, res, null);
             m_idAttr2 = CAttributeIdTable.GetParameterValueAttribute(_strGetODMessage);
-            SetValue(m_idAttr2, eOnOfflineIdx.offline, (object)msg, null);
+            SetValue(m_idAttr2, eOnOfflineIdx.offline, msg, null);
             #endregion
 
             // start the method
@@ -148,7 +148,7 @@ namespace DeviceDriver.AttributeComputation
             m_idAttr2 = CAttributeIdTable.GetParameterValueAttribute(_strDataSetState);
             // A missing attribute yields noAttribute, and the state write is skipped.
             if (m_idAttr2 != eAttributeIdx.noAttribute)
-                SetValue(m_idAttr2, eOnOfflineIdx.online, (object)1, null);
+                SetValue(m_idAttr2, eOnOfflineIdx.online, _ciDataSetOnline, null);
 
             if (isDebugEnabled)
                 log.Debug("GetOD()");
