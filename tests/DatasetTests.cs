@@ -26,7 +26,9 @@ namespace DeviceDriver.Tests
 		{
 			using (Driver d = new Driver())
 			{
-				d.Dd.AttributeComputation.SetValue(Driver.Value(PrivateCode), eOnOfflineIdx.offline, 77, null);
+				bool set = false;
+				d.Dd.AttributeComputation.SetValue(Driver.Value(PrivateCode), eOnOfflineIdx.offline, 77, s => set = true);
+				Assert.True(Driver.Until(() => set));
 				Assert.True(Done(d, cb => d.Dd.AttributeComputation.CopyDataset(eOnOfflineIdx.offline, eOnOfflineIdx.online, cb)));
 				Assert.Equal(77.0, Convert.ToDouble(d.Device[PrivateCode]));
 				Assert.Equal((double)0x452B48, d.Device[eParamIdx.idxParam___resource_block_2_0_PARAM10_MANUFAC_ID]);
