@@ -100,19 +100,19 @@ namespace DeviceDriver.AttributeComputation
 					{
 						double inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 						double resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, resultValue, null);
 
 						inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 						resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, resultValue, null);
 
 						inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
 						resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM10_XD_SCALE1_EU_100, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM10_XD_SCALE1_EU_100, idx, resultValue, null);
 
 						inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
 						resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM10_XD_SCALE2_EU_0, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM10_XD_SCALE2_EU_0, idx, resultValue, null);
 					}
 				}
 				else
@@ -195,55 +195,55 @@ namespace DeviceDriver.AttributeComputation
 						// matching Destroy line.
 						double inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM8_OUT2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 						double resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM8_OUT2_VALUE, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM8_OUT2_VALUE, idx, resultValue, null);
 
 						inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
 						resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM11_OUT_SCALE1_EU_100, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM11_OUT_SCALE1_EU_100, idx, resultValue, null);
 
 						inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
 						resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM11_OUT_SCALE2_EU_0, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM11_OUT_SCALE2_EU_0, idx, resultValue, null);
 
 						inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM17_LOW_CUT__ParamValueAttr, idx)).GetValueAnyType());
 						resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM17_LOW_CUT, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM17_LOW_CUT, idx, resultValue, null);
 
 						inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM7_PV2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 						resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM7_PV2_VALUE, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM7_PV2_VALUE, idx, resultValue, null);
 
 						inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM26_HI_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
 						resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM26_HI_HI_LIM, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM26_HI_HI_LIM, idx, resultValue, null);
 
 						inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM28_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
 						resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM28_HI_LIM, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM28_HI_LIM, idx, resultValue, null);
 
 						inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM30_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
 						resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM30_LO_LIM, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM30_LO_LIM, idx, resultValue, null);
 
 						inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM32_LO_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
 						resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM32_LO_LO_LIM, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM32_LO_LO_LIM, idx, resultValue, null);
 
 						inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 						resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM33_HI_HI_ALM5_VALUE, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM33_HI_HI_ALM5_VALUE, idx, resultValue, null);
 
 						inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 						resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM34_HI_ALM5_VALUE, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM34_HI_ALM5_VALUE, idx, resultValue, null);
 
 						inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 						resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM35_LO_ALM5_VALUE, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM35_LO_ALM5_VALUE, idx, resultValue, null);
 
 						inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_5_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 						resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM36_LO_LO_ALM5_VALUE, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_5_PARAM36_LO_LO_ALM5_VALUE, idx, resultValue, null);
 					}
 				}
 				else
@@ -326,19 +326,19 @@ namespace DeviceDriver.AttributeComputation
 					{
 						double inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 						double resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, resultValue, null);
 
 						inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 						resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, resultValue, null);
 
 						inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
 						resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM10_XD_SCALE1_EU_100, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM10_XD_SCALE1_EU_100, idx, resultValue, null);
 
 						inputValue  = Convert.ToDouble( ((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
 						resultValue = CUnitConversion.UnitConversion( oldUnit,  inputValue,  newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM10_XD_SCALE2_EU_0, idx, (object)resultValue, null);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_6_PARAM10_XD_SCALE2_EU_0, idx, resultValue, null);
 					}
 				}
 				else
