@@ -263,6 +263,10 @@ namespace DeviceDriver.AttributeComputation {
 					} else if ( callback != null ) {
 						callback(global::Types.eChangeScopeStatus.changeScopingRequestIsCompleted);    // no precheck available -> fake positive
 					}
+				} else {                            // inValid attrIdx for this overload of the function
+					if ( callback != null ) {
+						callback(global::Types.eChangeScopeStatus.sendChangeScopeRequestFailed);
+					}
 				}
 			}
 

@@ -96,17 +96,19 @@ namespace DeviceDriver.Tests
 		{
 			using (Driver d = new Driver())
 			{
-				eChangeScopeStatus? enter = null, exit = null, byTLO = null, other = null;
+				eChangeScopeStatus? enter = null, exit = null, byTLO = null, other = null, otherExit = null;
 				d.Dd.AttributeComputation.EnterScope(Driver.Value(PrivateCode), eOnOfflineIdx.offline, true, s => enter = s);
 				d.Dd.AttributeComputation.ExitScope(Driver.Value(PrivateCode), eOnOfflineIdx.offline, true, s => exit = s);
 				d.Dd.AttributeComputation.EnterScope(558, eOnOfflineIdx.offline, true, s => byTLO = s);
 				d.Dd.AttributeComputation.EnterScope(eAttributeIdx.attrIdx_CorTB_0_PARAM28_PROCPARALOWFLOWCUTONVAL_cil_handling_attr, eOnOfflineIdx.offline, true, s => other = s);
+				d.Dd.AttributeComputation.ExitScope(eAttributeIdx.attrIdx_CorTB_0_PARAM28_PROCPARALOWFLOWCUTONVAL_cil_handling_attr, eOnOfflineIdx.offline, true, s => otherExit = s);
 
-				Assert.True(Driver.Until(() => enter != null && exit != null && byTLO != null && other != null));
+				Assert.True(Driver.Until(() => enter != null && exit != null && byTLO != null && other != null && otherExit != null));
 				Assert.Equal(eChangeScopeStatus.changeScopingRequestIsCompleted, enter);
 				Assert.Equal(eChangeScopeStatus.changeScopingRequestIsCompleted, exit);
 				Assert.Equal(eChangeScopeStatus.changeScopingRequestIsCompleted, byTLO);
 				Assert.Equal(eChangeScopeStatus.sendChangeScopeRequestFailed, other);
+				Assert.Equal(eChangeScopeStatus.sendChangeScopeRequestFailed, otherExit);
 			}
 		}
 	}
